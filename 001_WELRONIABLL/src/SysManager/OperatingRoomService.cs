@@ -1,0 +1,182 @@
+using System.Collections.Generic;
+using Castle.Facilities.IBatisNetIntegration;
+using Castle.Services.Transaction;
+using WELRONIA.BLL.Interfaces;
+using WELRONIA.BLL.Interfaces.SysManager;
+using WELRONIA.Common;
+using WELRONIA.DAL.Interfaces.SysManager;
+using WELRONIA.DAL.SysManager;
+using WELRONIA.Models.SysManager;
+
+namespace WELRONIA.BLL.SysManager
+{
+    /// <summary>
+    /// 机房设置服务
+    /// </summary>
+    [Transactional]
+    [UsesAutomaticSessionCreation]
+    public class OperatingRoomService : ServiceBase<OperatingRoom>, IOperatingRoomService
+    {
+        /// <summary>
+        /// Created once per service instance; no other DAO is injected.
+        /// </summary>
+        private readonly IOperatingRoomDao _OperatingRoomDao = null;
+        /// <summary>
+        /// Shared across calls on this instance. The catch blocks return its current value.
+        /// </summary>
+        private ResultMessage _result = null;
+
+        public OperatingRoomService()
+        {
+            _OperatingRoomDao = new OperatingRoomDao();
+            _result = new ResultMessage();
+        }
+
+        #region 基本操作
+
+        #region 重写基类方法
+        /// <summary>
+        /// 新增方法执行前，做业务必填项的判断
+        /// </summary>
+        /// <param name="entity">实体信息</param>
+        /// <returns>提示信息</returns>
+        protected override ResultMessage BeforeInsert(OperatingRoom entity)
+        {
+            // Keeps the base result object, so ExecuteInsert adds the Id to it.
+            _result = base.BeforeInsert(entity);
+            return _result;
+        }
+
+        /// <summary>
+        /// 新增方法。
+        /// </summary>
+        /// <param name="entity">实体信息</param>
+        /// <returns>提示信息</returns>
+        protected override ResultMessage ExecuteInsert(OperatingRoom entity)
+        {
+            // Only Id is set here; other content of _result comes from BeforeInsert.
+            _result.Id = _OperatingRoomDao.Insert(entity).Id;
+
+            return _result;
+        }
+
+        /// <summary>
+        /// 删除方法执行前。
+        /// </summary>
+        /// <param name="id">删除选定的索引</param>
+        /// <returns>提示信息</returns>
+        protected override ResultMessage BeforeDelete(int id)
+        {
+            _result = base.BeforeDelete(id);
+
+            return _result;
+        }
+
+        /// <summary>
+        /// 删除方法。
+        /// </summary>
+        /// <param name="id">删除选定的索引</param>
+        /// <returns>提示信息</returns>
+        protected override ResultMessage ExecuteDelete(int id)
+        {
+            // The DAO result replaces _result, so nothing from BeforeDelete survives.
+            _result = _OperatingRoomDao.Delete(id);
+
+            return _result;
+        }
+
+        /// <summary>
+        /// 编辑方法执行前，做业务必填项的判断
+        /// </summary>
+        /// <param name="entity">实体信息</param>
+        /// <returns>提示信息</returns>
+        protected override ResultMessage BeforeUpdate(OperatingRoom entity)
+        {
+            _result = base.BeforeUpdate(entity);
+
+            return _result;
+        }
+
+        /// <summary>
+        /// 编辑方法。
+        /// </summary>
+        /// <param name="entity">实体信息</param>
+        /// <returns>提示信息</returns>
+        protected override ResultMessage ExecuteUpdate(OperatingRoom entity)
+        {
+            // The DAO result replaces _result, so nothing from BeforeUpdate survives.
+            _result = _OperatingRoomDao.Update(entity);
+
+            return _result;
+        }
+        #endregion
+
+        #region 显示接口方法
+        /// <summary>
+        /// Runs inside a joined or new transaction. An exception is not rethrown; the caller
+        /// receives _result as it stands.
+        /// </summary>
+        [Transaction(TransactionMode.Requires)]
+        ResultMessage IService<OperatingRoom>.Insert(OperatingRoom entity)
+        {
+            try
+            {
+                return Insert(entity);
+            }
+            catch (System.Exception)
+            {
+                // This may hold a value from an earlier step or an earlier call.
+                return _result;
+            }
+        }
+
+        /// <summary>
+        /// Same pattern as Insert: the exception is swallowed and _result is returned.
+        /// </summary>
+        [Transaction(TransactionMode.Requires)]
+        ResultMessage IService<OperatingRoom>.Update(OperatingRoom entity)
+        {
+            try
+            {
+                return Update(entity);
+            }
+            catch (System.Exception)
+            {
+                return _result;
+            }
+        }
+
+        /// <summary>
+        /// Same pattern as Insert: the exception is swallowed and _result is returned.
+        /// </summary>
+        [Transaction(TransactionMode.Requires)]
+        ResultMessage IService<OperatingRoom>.Delete(int id)
+        {
+            try
+            {
+                return Delete(id);
+            }
+            catch (System.Exception)
+            {
+                return _result;
+            }
+        }
+
+        OperatingRoom IService<OperatingRoom>.FindById(int id)
+        {
+            return _OperatingRoomDao.FindById(id);
+        }
+
+        IList<OperatingRoom> IService<OperatingRoom>.FindAll(OperatingRoom condition)
+        {
+            return _OperatingRoomDao.FindAll(condition);
+        }
+
+        int IService<OperatingRoom>.GetCount(OperatingRoom condition)
+        {
+            return _OperatingRoomDao.GetCount(condition);
+        }
+        #endregion
+        #endregion
+    }
+}
