@@ -145,5 +145,10 @@ namespace WELRONIA.BLL.CashManage
 			return _LossesRecordTableDao.GetCount(condition);
 
 		}
+
+		IList<LossesRecordTable> ILossesRecordTableService.FindByCardId(int cardId)
+		{
+			return _LossesRecordTableDao.FindByCardId(cardId);
+		}
 	}
 }

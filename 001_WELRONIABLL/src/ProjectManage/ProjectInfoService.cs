@@ -6,7 +6,6 @@ using WELRONIA.Common;
 using WELRONIA.DAL.Interfaces.ProjectManage;
 using WELRONIA.DAL.ProjectManage;
 using WELRONIA.Models.ProjectManage;
-using Castle.Core;
 
 
 namespace WELRONIA.BLL.ProjectManage

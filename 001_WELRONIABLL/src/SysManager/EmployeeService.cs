@@ -6,7 +6,6 @@ using WELRONIA.Common;
 using WELRONIA.DAL.Interfaces.SysManager;
 using WELRONIA.DAL.SysManager;
 using WELRONIA.Models.SysManager;
-using Castle.Core;
 
 
 namespace WELRONIA.BLL.SysManager

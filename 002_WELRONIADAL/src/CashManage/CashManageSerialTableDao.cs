@@ -7,7 +7,6 @@ using WELRONIA.Models.MemberManager;
 using WELRONIA.Models.NotMemberManager;
 using WELRONIA.Models.ProjectManage;
 using WELRONIA.Models.FreeCardManage;
-using WELRONIA.Models.ReservationManage;
 using System;
 using System.Collections.Generic;
 using System.Linq;

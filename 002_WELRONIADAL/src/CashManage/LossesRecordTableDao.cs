@@ -5,7 +5,6 @@ using WELRONIA.DAL.Interfaces.CashManage;
 using WELRONIA.Models.CashManage;
 using WELRONIA.Common;
 using IBatisNet.DataMapper;
-using WELRONIA.Models.StatForm;
 namespace WELRONIA.DAL.CashManage
 {
     /// <summary>

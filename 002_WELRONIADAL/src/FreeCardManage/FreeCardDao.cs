@@ -5,6 +5,9 @@ using WELRONIA.DAL.Interfaces.FreeCardManage;
 using WELRONIA.Models.FreeCardManage;
 using IBatisNet.DataMapper;
 using WELRONIA.DAL.Interfaces;
+using WELRONIA.Models.NotMemberManager;
+using WELRONIA.Models.SysManager;
+using IBatisNet.Common;
 
 namespace WELRONIA.DAL.FreeCardManage
 {
@@ -93,6 +96,38 @@ namespace WELRONIA.DAL.FreeCardManage
         {
             return Mapper.Instance().QueryForObject<int>("SelectFreeCardCount", condition);
         }
+        #endregion
+
+        #region IFreeCardDao 成员
+
+        /// <summary>
+        /// 免费卡查询（带类别、状态和销售人员）
+        /// </summary>
+        IList<FreeCard> IFreeCardDao.FindInfoForSearch(FreeCard condition)
+        {
+            return Mapper.Instance().QueryForList<FreeCard>("SelectFreeCardInfoForSearchList", condition);
+        }
+
+        /// <summary>
+        /// 免费卡销售：登记客户，再以导购的员工号写销售记录，同一事务
+        /// </summary>
+        /// <param name="theGuide">导购</param>
+        /// <param name="theCustomer">客户</param>
+        /// <param name="theSaleRecord">销售记录</param>
+        ResultMessage IFreeCardDao.FreeCardSale(Employee theGuide, MemberNotInfo theCustomer, CardSaleRecord theSaleRecord)
+        {
+            _result = new ResultMessage();
+            using (IDalSession session = Mapper.Instance().BeginTransaction())
+            {
+                theSaleRecord.CustomerId = (int)Mapper.Instance().Insert("InsertMemberNotInfo", theCustomer);
+                theSaleRecord.UserNo = theGuide.ENo;
+                _result.Id = (int)Mapper.Instance().Insert("InsertCardSaleRecord", theSaleRecord);
+                session.Complete();
+            }
+            _result.Message = "免费卡销售成功";
+            return _result;
+        }
+
         #endregion
     }
 }

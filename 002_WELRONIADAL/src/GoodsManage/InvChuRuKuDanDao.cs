@@ -1,6 +1,5 @@
 using WELRONIA.Common;
 using WELRONIA.Common.Enum;
-using WELRONIA.Common.Utility;
 using WELRONIA.DAL.Interfaces;
 using WELRONIA.DAL.Interfaces.GoodsManage;
 using WELRONIA.Models.GoodsManage;

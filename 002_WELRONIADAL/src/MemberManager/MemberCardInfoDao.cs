@@ -10,8 +10,6 @@ using WELRONIA.Common;
 using WELRONIA.DAL.Interfaces;
 using WELRONIA.Models.GoodsManage;
 using WELRONIA.DAL.Interfaces.MemberManager;
-using WELRONIA.Models.Settings;
-using WELRONIA.Models.SystemManage;
 
 namespace WELRONIA.DAL.MemberManager
 {
@@ -1772,6 +1770,383 @@ namespace WELRONIA.DAL.MemberManager
             }
 
             return this._result;
+        }
+
+        //查询会员卡查询信息表
+        IList<MemberCardInfo> IMemberCardInfoDao.FindInfoForSearch(MemberCardInfo condition)
+        {
+            return IBatisNet.DataMapper.Mapper.Instance().QueryForList<MemberCardInfo>("SelectMemberCardInfoForSearchList", condition);
+        }
+
+        //会员卡转让
+        ResultMessage IMemberCardInfoDao.Transfer(MemberCardInfo TransferCard, List<MemberCardProject> OldCardProjects,
+            List<MemberCardProject> TransferCardProjects, ChargeHistoryTable ChargeTransfer, List<StaffPercentageTable> Staffs,
+            List<InvGoods> TransferGoods,CashManageSerialTable serialTable)
+        {
+            // Errors are returned in the result. Disposing the session without Complete rolls back
+            // both the changes to the source card and the additions to the target card.
+            try
+            {
+                _result = new ResultMessage();
+              
+               ISqlMapper sqlMap = Mapper.Instance();
+
+               using (ISqlMapSession session = sqlMap.BeginTransaction())
+                {
+                    #region 对原会员卡进行修改和对应转让消费历史记录的新增
+
+                    /*转让计次卡并且项目剩余次数大于0的票券没有生成卡项目*/
+                    int ComId = -1;//套餐编号
+                    foreach (MemberCardProject item in OldCardProjects)
+                    {
+                        #region OldCardProject
+                        // A stand-alone project only loses the transferred count. For example, 10
+                        // left with 3 transferred leaves 7. Nothing here checks for going below
+                        // zero.
+                        if (item.CombosId == 0)//未附属套餐
+                        {
+                            item.LeavingTimes -= item.VirtualTransferTime;
+                            IBatisNet.DataMapper.Mapper.Instance().Update("UpdateMemberCardProject", item);
+                        }
+                        else if (item.CombosId > 0)//附属套餐
+                        {
+                            // Transferring any part of a combo project empties that project and
+                            // closes the whole member combo, with SynthesizeTimes at 0 and
+                            // IsFinished at "1".
+                            if (item.VirtualTransferTime > 0)
+                            {
+                                ComId = item.VirtualShowOrder;
+                                //变剩余次数
+                                item.LeavingTimes = 0;
+                                IBatisNet.DataMapper.Mapper.Instance().Update("UpdateMemberCardProject", item);
+                                //标记完成
+                                IList<MemberCombos> memberCombos = IBatisNet.DataMapper.Mapper.Instance().QueryForList
+                                    <MemberCombos>("SelectMemberCombosList", new MemberCombos { MemberCombosId = item.MemberCombosId });
+                                // The member combo is looked up by its key. At least one row must
+                                // come back, or indexing throws.
+                                memberCombos[0].SynthesizeTimes = 0;
+                                memberCombos[0].IsFinished = "1";
+                                IBatisNet.DataMapper.Mapper.Instance().Update("UpdateMemberCombos", memberCombos[0]);
+
+                            }
+                            else if (ComId == item.VirtualShowOrder)
+                            {
+                                ComId = item.VirtualShowOrder;
+                                item.LeavingTimes = 0;
+                                IBatisNet.DataMapper.Mapper.Instance().Update("UpdateMemberCardProject", item);
+
+                            }
+                        }
+                        #endregion
+
+                    }
+                    #endregion
+                    #region 对新会员卡进行新增，包括会员卡信息和会员卡项目还有消费记录，赠品出库，顾问业绩
+                    
+                    #region 会员卡入转让会员卡
+
+                    // With no goods to transfer, services move as card projects and a charge
+                    // record. With goods, the goods path below moves stock and records a cash sale
+                    // instead.
+                    if (TransferGoods == null || TransferGoods.Count == 0)
+                    {
+                        int TranComId = -1;//套餐编号
+                        int TransMemComId = 0;
+                        #region 服务项目
+                        // The target card's current projects are loaded so that count cards can
+                        // add to an existing project instead of creating a duplicate.
+                        IList<MemberCardProject> TransferProjects = IBatisNet.DataMapper.Mapper.Instance().QueryForList<MemberCardProject>
+                                                        ("SelectMemberCardProjectList", new MemberCardProject { MemberCardId = TransferCard.MemberCardId });
+                        foreach (MemberCardProject item in TransferCardProjects)
+                        {
+                            int exist = 0;
+                            foreach (MemberCardProject TItem in TransferProjects)
+                            {
+                                //计次卡判断服务项目是否相同来叠加次数
+                                if (TransferCard.VirtualMemberCardSaleTypeInfo[0].MemberCardSaleTypeNo == "NUMCARDS" && item.ProjectId == TItem.ProjectId)
+                                {
+                                    TItem.LeavingTimes += item.VirtualChargeTime;
+                                    IBatisNet.DataMapper.Mapper.Instance().Update("UpdateMemberCardProject", TItem);
+                                    exist = 1;
+                                    break;
+                                }
+                            }
+                            // A project that was not merged is inserted new. Card types other than
+                            // count and combo insert nothing here.
+                            if (exist == 0)
+                            {
+                                if (TransferCard.VirtualMemberCardSaleTypeInfo[0].MemberCardSaleTypeNo == "NUMCARDS")
+                                {
+                                    // Both total and remaining count start at the transferred
+                                    // amount, and the project never expires.
+                                    item.Times = item.LeavingTimes = item.VirtualChargeTime;
+                                    item.InsertDateTime = System.DateTime.Now;
+                                    item.Deadline = System.DateTime.MaxValue;
+                                    item.MemberCardId = TransferCard.MemberCardId;
+                                    IBatisNet.DataMapper.Mapper.Instance().Insert("InsertMemberCardProject", item);
+                                }
+                                //套餐卡新增会员套餐后加入卡项目
+                                else if (TransferCard.VirtualMemberCardSaleTypeInfo[0].MemberCardSaleTypeNo == "COMBOSCARDS")
+                                {
+                                    // A member combo is inserted when the show order differs from
+                                    // TranComId. The new key is then given to the project below.
+                                    if (TranComId != item.VirtualShowOrder)
+                                    {
+                                        MemberCombos memberCombos = new MemberCombos();
+                                        memberCombos.CombosId = item.CombosId;
+                                        memberCombos.MemberCardId = TransferCard.MemberCardId;
+                                        memberCombos.IsFinished = "0";
+                                        // The combo's SynthesizeTimes comes from the first loaded
+                                        // combo info, which must exist.
+                                        memberCombos.SynthesizeTimes = item.VirtualCombosInfo[0].SynthesizeTimes;
+                                        TransMemComId = (int)IBatisNet.DataMapper.Mapper.Instance().Insert(
+                                            "InsertMemberCombos", memberCombos);
+                                    }
+                                    item.MemberCombosId = TransMemComId;
+                                    item.InsertDateTime = System.DateTime.MaxValue;
+                                    item.Deadline = System.DateTime.MaxValue;
+                                    item.MemberCardId = TransferCard.MemberCardId;
+                                    IBatisNet.DataMapper.Mapper.Instance().Insert("InsertMemberCardProject", item);
+                                }
+                            }
+                        }
+                        #endregion
+
+                        #region 转入会员卡及其相关表添加
+
+                        #region 会员卡
+
+                        //更改转入卡的还款时间
+                        IBatisNet.DataMapper.Mapper.Instance().Update("UpdateMemberCardInfo", TransferCard);
+
+                        #endregion
+
+                        #region 充值消费记录表
+
+                        //转卡最新交易的会员卡编号
+                        ChargeTransfer.ChargeTime = System.DateTime.Now;
+                        // The charge history is linked by card number, while the debt and the
+                        // operation history use the card key.
+                        ChargeTransfer.MemberCardId = TransferCard.MemberCardNo;
+
+                        // This cast requires the insert to return a boxed int. The key links the
+                        // details, the commissions and the debt.
+                        int ReturnObject = (int)IBatisNet.DataMapper.Mapper.Instance().Insert("InsertChargeHistoryTable", ChargeTransfer);
+
+                        #endregion
+
+                        #region 充值详情表
+
+                        foreach (MemberCardProject item in TransferCardProjects)
+                        {
+                            ChargeDetailsTable Details = new ChargeDetailsTable();
+
+                            Details.ChargeID = ReturnObject;
+                            //充值服务项目ID
+                            Details.SericeID = item.ProjectId;
+                            //剩余次数
+                            Details.Surplus = item.LeavingTimes;
+                            //充值次数
+                            Details.ChargeNum = item.VirtualChargeTime;
+                            //充值价格
+                            Details.ChargePrice = item.Price * item.VirtualChargeTime;
+                            //套餐ID
+                            Details.CombosId = item.CombosId;
+                            IBatisNet.DataMapper.Mapper.Instance().Insert("InsertChargeDetailsTable", Details);
+                        }
+
+                        #endregion
+
+                        #region 员工业绩表
+
+                        foreach (StaffPercentageTable item in Staffs)
+                        {
+                            item.ChargeId = ReturnObject;
+                            // The commission type is forced to a charge type, overriding the
+                            // caller's value.
+                            item.PercentageType = "P__Charge";
+                            IBatisNet.DataMapper.Mapper.Instance().Insert("InsertStaffPercentageTable", item);
+                        }
+
+                        #endregion
+
+                        #region 欠款表
+                        // A positive ChargeMoney on the transfer charge is booked as an open debt
+                        // on the target card.
+                        if (ChargeTransfer.ChargeMoney > 0)
+                        {
+                            LossesRecordTable LossesTable = new LossesRecordTable();
+
+                            LossesTable.ChargeID = ReturnObject;
+                            LossesTable.CardID = TransferCard.MemberCardId;
+                            LossesTable.LossesPrice = ChargeTransfer.ChargeMoney;
+                            LossesTable.Time = System.DateTime.Now;
+                            LossesTable.LeftLossesPrice = ChargeTransfer.ChargeMoney;
+
+                            IBatisNet.DataMapper.Mapper.Instance().Insert("InsertLossesRecordTable", LossesTable);
+                        }
+
+                        #endregion
+
+                        #region 会员历史表
+
+                        MemberOperationHistory History = new MemberOperationHistory();
+
+                        History.MemberCardId = TransferCard.MemberCardId;
+                        // The transfer is logged on the target card as a charge operation, with
+                        // the card's remark.
+                        History.Operation = "CHARGECARD";
+                        History.Remark = TransferCard.VirtualRemark;
+                        History.Time = System.DateTime.Now;
+
+                        History.OperatorId = ChargeTransfer.OperateId;
+
+                        IBatisNet.DataMapper.Mapper.Instance().Insert("InsertMemberOperationHistory", History);
+                        #endregion
+
+                        #endregion
+
+                    }
+                    #endregion
+                    #region 物品转转让会员卡
+                    else
+                    {
+                        #region 虚拟仓物品数量检查
+
+                        #region 虚拟库存不足，则无法转让
+
+                        // Each transferred good is taken out of the virtual warehouse by sending a
+                        // negative quantity. For example, 2 units send -2.
+                        foreach (var iGoods in TransferGoods)
+                        {
+                            InvWarehouseGoods invWarehouseGoods = new InvWarehouseGoods()
+                            {
+                                Quantity = -iGoods.VirtualChargeNum,
+                                WarehouseId = ChargeTransfer.VirtualWarehouseId,
+                                GoodsId = iGoods.GoodsId
+                            };
+                            IBatisNet.DataMapper.Mapper.Instance().Update("UpdateInToHGCondition", invWarehouseGoods);
+                        }
+
+
+                        #endregion
+
+                        #endregion
+
+                        #region 会员卡费用
+                        //插入转让收费记录
+                        object cashSerialId = IBatisNet.DataMapper.Mapper.Instance().Insert("InsertCashManageSerialTable", serialTable);
+
+
+                        #region 插入消费记录
+
+                        foreach (InvGoods invGoods in TransferGoods)
+                        {
+
+                            //收费序列表中的服务消费信息
+                            IBatisNet.DataMapper.Mapper.Instance().Insert("InsertSerivesInfoTable", new SerivesInfoTable()
+                            {
+                                //传入收费序列表唯一ID
+                                CashManageId = (int)cashSerialId,
+                                //插入商品ID
+                                SaleGoodsId = invGoods.GoodsId,
+                                //商品数量
+                                Num = invGoods.VirtualChargeNum,
+                                //单价
+                                Price = invGoods.PriceCurrentRetail,
+                                //折扣率
+                                SaleRate = 10d,
+                                //折扣价格
+                                SalePrice = invGoods.PriceCurrentRetail
+                            });
+
+                        }
+
+                        #endregion
+
+                        #region 插入员工业绩
+
+                        foreach (StaffPercentageTable StaffTable in Staffs)
+                        {
+                            //收费表唯一ID
+                            StaffTable.CashManageId = (int)cashSerialId;
+                            //业绩类型
+                            StaffTable.PercentageType = "P__goods";
+                            IBatisNet.DataMapper.Mapper.Instance().Insert("InsertStaffPercentageTable", StaffTable);
+                        }
+
+                        #endregion
+
+                        #region 处理欠款
+
+                        //实际收费小于收费价格，存在欠款
+                        if (serialTable.ChargeMoney > new decimal(0))
+                        {
+
+                            //会员欠款记录操作
+                            LossesRecordTable LossesTable = new LossesRecordTable
+                            {
+                                //设置收费序列表唯一ID
+                                CashManageId = (int)cashSerialId,
+                                //设置会员卡唯一ID
+                                CardID = TransferCard.MemberCardId,
+                                //设置欠款
+                                LossesPrice = serialTable.ChargeMoney,
+                                //设置消费时间
+                                Time = System.DateTime.Now,
+                                //设置未还款
+                                LeftLossesPrice = serialTable.ChargeMoney
+                            };
+                            IBatisNet.DataMapper.Mapper.Instance().Insert("InsertLossesRecordTable", LossesTable);
+
+                        }
+
+                        #endregion
+
+                        #region 会员操作历史记录操作
+
+                        //会员历史记录操作项目
+                        IBatisNet.DataMapper.Mapper.Instance().Insert("InsertMemberOperationHistory", new MemberOperationHistory()
+                        {
+                            //设置会员消费历史记录操作项目的会员卡编号
+                            MemberCardId = TransferCard.MemberCardId,
+                            //会员充值
+                            Operation = "CHARGECARD",
+                            //备注
+                            Remark = TransferCard.VirtualRemark,
+                            //操作时间
+                            Time = System.DateTime.Now,
+                            //操作员
+                            OperatorId = ChargeTransfer.OperateId
+                        });
+
+                        #endregion
+
+                        #endregion
+
+                    }
+                    #endregion
+
+                    #endregion
+                    // This commits the source card changes together with whichever transfer path
+                    // ran.
+                    session.Complete();
+
+                }
+                }
+            catch(Exception e)
+            {
+                _result.Errors.Add("Exception", e.Message);
+
+            }
+            return _result;
+        }
+
+        int IMemberCardInfoDao.GetFindAllCount(MemberCardInfo condition)
+        {
+            // This count uses its own statement, separate from GetCount, so the two can differ for
+            // the same condition.
+            return IBatisNet.DataMapper.Mapper.Instance().QueryForObject<int>("SelectMemberCardInfoFindAllCount", condition);
         }
         #endregion
     }

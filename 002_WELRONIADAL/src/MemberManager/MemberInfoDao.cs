@@ -7,7 +7,6 @@ using WELRONIA.DAL.Interfaces;
 using IBatisNet.DataMapper;
 using WELRONIA.DAL.Interfaces.MemberManager;
 using WELRONIA.Models.MemberManager;
-using WELRONIA.Models.ConsoleManager;
 
 namespace WELRONIA.DAL.MemberManager
 {
@@ -128,6 +127,17 @@ namespace WELRONIA.DAL.MemberManager
         public MemberInfo FindByPhone(string trim)
         {
             return Mapper.Instance().QueryForObject<MemberInfo>("SelectMemberInfoByPhone", trim);
+        }
+
+        /// <summary>
+        /// 会员查询
+        /// </summary>
+        /// <param name="condition">会员信息实体</param>
+        IList<MemberInfo> IMemberInfoDao.FindInfoForSearch(MemberInfo condition)
+        {
+            // A separate search statement from FindAll; the same condition object may filter
+            // differently.
+            return Mapper.Instance().QueryForList<MemberInfo>("SelectMemberInfoForSearchList", condition);
         }
 
         #endregion

@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using WELRONIA.DAL.Interfaces;
 using IBatisNet.DataMapper;
-using WELRONIA.DAL.Interfaces.RegisterConsoleManager;
 using WELRONIA.DAL.Interfaces.MsgManager;
 using WELRONIA.Models.MsgManager;
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using IBatisNet.DataMapper;
 using WELRONIA.Common;
+using WELRONIA.DAL.Interfaces;
 using WELRONIA.DAL.Interfaces.NotMemberManager;
 using WELRONIA.Models.NotMemberManager;
 

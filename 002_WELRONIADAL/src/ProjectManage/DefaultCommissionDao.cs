@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using IBatisNet.DataMapper;
 using WELRONIA.Common;
+using WELRONIA.DAL.Interfaces;
 using WELRONIA.DAL.Interfaces.ProjectManage;
 using WELRONIA.Models.ProjectManage;
 
@@ -118,6 +119,15 @@ namespace WELRONIA.DAL.ProjectManage
         int IDao<DefaultCommission>.GetCount(DefaultCommission condition)
         {
             return Mapper.Instance().QueryForObject<int>("SelectDefaultCommissionCount", condition);
+        }
+
+        /// <summary>
+        /// 取得某个服务项目的默认提成，没有时为 null
+        /// </summary>
+        /// <param name="projectId">服务项目Id</param>
+        DefaultCommission IDefaultCommissionDao.FindByProjectId(int projectId)
+        {
+            return Mapper.Instance().QueryForObject<DefaultCommission>("SelectDefaultCommissionByProjectId", projectId);
         }
     }
 }

@@ -61,5 +61,10 @@ namespace WELRONIA.Models.AppointmentManager
         }
 
         #endregion
+
+        /// <summary>
+        /// 预约的服务项目（虚）
+        /// </summary>
+        public virtual System.Collections.Generic.IList<AppointmentProjects> VirtualAppointmentProjects { get; set; }
     }
 }

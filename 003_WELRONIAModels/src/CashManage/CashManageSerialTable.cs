@@ -600,5 +600,9 @@ namespace WELRONIA.Models.CashManage
         {
 
         }
+        /// <summary>
+        /// 商品出库单号（虚）
+        /// </summary>
+        public virtual string VirtualChuKuDanNo { get; set; }
     }
 }

@@ -193,5 +193,13 @@ namespace WELRONIA.Models.CashManage
         /// </summary>
         public virtual IList<StaffPercentageTable> VirtualStaffPercentageTable { get; set; }
         #endregion
+        /// <summary>
+        /// 会员卡服务项目编号
+        /// </summary>
+        public int MemberCardProjectId { get; set; }
+        /// <summary>
+        /// 商品编号（商品明细）
+        /// </summary>
+        public int GoodsId { get; set; }
     }
 }

@@ -376,5 +376,17 @@ namespace WELRONIA.Models.CashManage
             // CancelEdit always throws for sold service lines.
             throw new NotImplementedException();
         }
+        /// <summary>
+        /// 会员卡服务项目编号
+        /// </summary>
+        public int MemberCardProjectId { get; set; }
+        /// <summary>
+        /// 项目来源（虚）
+        /// </summary>
+        public virtual int VirtualProjectFrom { get; set; }
+        /// <summary>
+        /// 折后售价（虚）
+        /// </summary>
+        public virtual decimal VirtualSalePriceAfterCheck { get; set; }
     }
 }

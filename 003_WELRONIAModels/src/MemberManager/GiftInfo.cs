@@ -220,5 +220,9 @@ namespace WELRONIA.Models.MemberManager
         {
             throw new NotImplementedException();
         }
+        /// <summary>
+        /// 会员套餐编号
+        /// </summary>
+        public int MemberCombosId { get; set; }
     }
 }

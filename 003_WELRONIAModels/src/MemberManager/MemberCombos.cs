@@ -161,5 +161,9 @@ namespace WELRONIA.Models.MemberManager
             throw new NotImplementedException();
         }
         #endregion
+        /// <summary>
+        /// 原会员套餐编号（虚）
+        /// </summary>
+        public virtual int VirtualOldMemberCombosId { get; set; }
     }
 }

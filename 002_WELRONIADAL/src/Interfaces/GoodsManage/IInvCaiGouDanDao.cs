@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using WELRONIA.Common;
 using WELRONIA.Models.GoodsManage;
-using WELRONIA.Models.SupplierManage;
 
 namespace WELRONIA.DAL.Interfaces.GoodsManage
 {

@@ -63,5 +63,20 @@ namespace WELRONIA.DAL.Interfaces.MemberManager
         /// <returns></returns>
         Int32 GetFindAllCount(MemberCardInfo condition);
        
+
+        /// <summary>
+        /// 办综合卡
+        /// </summary>
+        ResultMessage NewSyntheticalCard(NewCardSet newCardSet);
+
+        /// <summary>
+        /// 转卡（含套餐项目）
+        /// </summary>
+        ResultMessage Transfer(MemberCardInfo TransferCard, List<MemberCardProject> OldCardProjects, List<MemberCardProject> TransferCardProjects, List<MemberCardProject> TransferCardCombosProjects, ChargeHistoryTable ChargeTransfer, List<StaffPercentageTable> Staffs, List<InvGoods> TransferGoods, CashManageSerialTable serialTable);
+
+        /// <summary>
+        /// 会员领取赠品
+        /// </summary>
+        ResultMessage MemberReceiveGifts(MemberCardInfo MemberCard, CashManageSerialTable CashManage, List<GiftInfo> TheGifts, List<StaffPercentageTable> staffs, MemberOperationHistory OperationHistory);
     }
 }

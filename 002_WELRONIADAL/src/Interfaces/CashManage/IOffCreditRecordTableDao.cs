@@ -1,0 +1,11 @@
+using WELRONIA.Models.CashManage;
+
+namespace WELRONIA.DAL.Interfaces.CashManage
+{
+    /// <summary>
+    /// 还款记录
+    /// </summary>
+    public interface IOffCreditRecordTableDao : IDao<OffCreditRecordTable>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using WELRONIA.Models.SysManager;
+
+namespace WELRONIA.DAL.Interfaces.SysManager
+{
+    /// <summary>
+    /// 用户
+    /// </summary>
+    public interface ISysUserDao : IDao<SysUser>
+    {
+    }
+}

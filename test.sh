@@ -1,0 +1,20 @@
+#!/usr/bin/env bash
+# Builds the solution and runs the tests under Mono against a fresh database; the last line reads "N passed, N failed".
+set -eo pipefail
+cd "$(dirname "$0")"
+. ./db.sh
+export MONO_IOMAP=all
+pg_start
+db_load welronia_test fresh
+dotnet build WELRONIA.sln -c Release -v q -nologo
+export WELRONIA_CONNECTION="Host=127.0.0.1;Port=5432;Database=welronia_test;Username=welronia;Password=welronia"
+runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net452/xunit.console.exe)
+set +e
+xvfb-run -a mono "$runner" tests/WELRONIA.Tests/bin/Release/net48/WELRONIA.Tests.dll -nocolor | tee /tmp/welronia-tests.log
+status=${PIPESTATUS[0]}
+set -e
+summary=$(grep -E "^=== TEST EXECUTION SUMMARY ===" -A2 /tmp/welronia-tests.log | grep -E "Total:" | tail -1)
+total=$(sed -E 's/.*Total: ([0-9]+).*/\1/' <<<"$summary")
+failed=$(sed -E 's/.*Failed: ([0-9]+).*/\1/' <<<"$summary")
+echo "$((total - failed)) passed, $failed failed"
+exit $status
