@@ -5,15 +5,17 @@ cd "$(dirname "$0")"
 . ./db.sh
 export MONO_IOMAP=all
 pg_start
-db_load welronia_test fresh
+db=${WELRONIA_TEST_DB:-welronia_test}
+db_load "$db" fresh
 dotnet build WELRONIA.sln -c Release -v q -nologo
-export WELRONIA_CONNECTION="Host=127.0.0.1;Port=5432;Database=welronia_test;Username=welronia;Password=welronia"
+export WELRONIA_CONNECTION="Host=127.0.0.1;Port=5432;Database=$db;Username=welronia;Password=welronia"
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net452/xunit.console.exe)
+log=$(mktemp)
 set +e
-xvfb-run -a mono "$runner" tests/WELRONIA.Tests/bin/Release/net48/WELRONIA.Tests.dll -nocolor | tee /tmp/welronia-tests.log
+xvfb-run -a mono "$runner" tests/WELRONIA.Tests/bin/Release/net48/WELRONIA.Tests.dll -nocolor | tee "$log"
 status=${PIPESTATUS[0]}
 set -e
-summary=$(grep -E "^=== TEST EXECUTION SUMMARY ===" -A2 /tmp/welronia-tests.log | grep -E "Total:" | tail -1)
+summary=$(grep -E "^=== TEST EXECUTION SUMMARY ===" -A2 "$log" | grep -E "Total:" | tail -1)
 total=$(sed -E 's/.*Total: ([0-9]+).*/\1/' <<<"$summary")
 failed=$(sed -E 's/.*Failed: ([0-9]+).*/\1/' <<<"$summary")
 echo "$((total - failed)) passed, $failed failed"
