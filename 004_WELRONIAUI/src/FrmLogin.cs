@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using WELRONIA.BLL.Imp;
 using WELRONIA.Models.SysManager;
 using WELRONIA.Common;
 using WELRONIA.Common.Consts;

@@ -6,28 +6,21 @@ using System.Windows.Forms;
 using System.Diagnostics;
 using log4net;
 using DevComponents.DotNetBar;
-using WELRONIA.Models.Product;
-using WELRONIA.Models.Stock;
 using WELRONIA.Models.SysManager;
 using WELRONIA.UI.CashManage;
 using WELRONIA.UI.Customers;
-using WELRONIA.UI.Customers.SearchMember;
 using WELRONIA.UI.Goods;
 using WELRONIA.UI.Project;
 using WELRONIA.UI.RealTimeData;
 using WELRONIA.UI.Sys;
 using WELRONIA.UIProcess;
 using System.Threading;
-using WELRONIA.BLL.IBLL.Stock;
-using WELRONIA.BLL.ManagerFactory;
-using WELRONIA.Models.Customer;
 using WELRONIA.UI.AppointmentManager;
 using WELRONIA.UI.Aggregate;
 using WELRONIA.UI.AttendanceManage;
 using WELRONIA.Common;
 using WELRONIA.Common.Log;
 using System.Globalization;
-using WELRONIA.Common.Utility.Excel;
 
 #endregion
 

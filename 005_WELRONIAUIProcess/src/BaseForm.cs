@@ -8,7 +8,6 @@ using System.Resources;
 using System.Threading;
 using System.Windows.Forms;
 using WELRONIA.BLL;
-using WELRONIA.Models.ClientManager;
 using WELRONIA.Models.SysManager;
 using System.Linq;
 using WELRONIA.Common;

@@ -69,7 +69,7 @@ namespace WELRONIA.UIProcess
             /// <param name="dgv"></param>
             /// <param name="gridColumnEntities"></param>
             /// <param name="isMultipleTable"></param>
-            public static void InitGridView(DataGridView dgv, List<GridColumnEntity> gridColumnEntities, Boolean isMultipleTable)
+            public static void InitGridView(DataGridView dgv, List<GridColumnEntity> gridColumnEntities, Boolean isMultipleTable = false)
             {
                 // Clearing columns and unbinding the source first keeps old columns from piling up
                 // when the grid is set up again with a new column list.

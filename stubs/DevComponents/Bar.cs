@@ -26,6 +26,7 @@ namespace DevComponents.DotNetBar
                 base.Items.Remove(i.GetStripItem());
             };
             ShowItemToolTips = true;
+            Renderer = new BarRenderer();
         }
 
         public new ItemCollection<BaseItem> Items { get; }
@@ -40,7 +41,6 @@ namespace DevComponents.DotNetBar
                 {
                     LayoutStyle = ToolStripLayoutStyle.HorizontalStackWithOverflow;
                     Padding = new Padding(2, 1, 2, 1);
-                    BackColor = Scheme.StripBack;
                 }
             }
         }
@@ -50,9 +50,6 @@ namespace DevComponents.DotNetBar
         public Color SingleLineColor { get; set; }
         public bool Stretch { get; set; }
         public eDotNetBarStyle Style { get; set; }
-        public bool RoundCorners { get; set; }
-        public bool CanCustomize { get; set; }
-        public bool DockSide { get; set; }
 
         public void BeginInit() { SuspendLayout(); }
         public void EndInit() { ResumeLayout(true); }
@@ -62,19 +59,22 @@ namespace DevComponents.DotNetBar
             base.OnParentChanged(e);
             if (_type == eBarType.MenuBar && Parent is Form f && f.MainMenuStrip == null) f.MainMenuStrip = this;
         }
+    }
 
-        protected override bool ProcessCmdKey(ref Message m, Keys keyData)
+    /// <summary>Paints the bar background in the Office 2007 blue of the other stand-ins.</summary>
+    internal sealed class BarRenderer : ToolStripProfessionalRenderer
+    {
+        protected override void OnRenderToolStripBackground(ToolStripRenderEventArgs e)
         {
-            foreach (ToolStripItem i in base.Items)
-                if (i is ToolStripMenuItem mi && mi.DropDown.Visible && ProcessOpen(mi.DropDown, keyData)) return true;
-            return base.ProcessCmdKey(ref m, keyData);
+            if (e.ToolStrip is ToolStripDropDown) { base.OnRenderToolStripBackground(e); return; }
+            Scheme.Fill(e.Graphics, new Rectangle(Point.Empty, e.ToolStrip.Size), Color.FromArgb(227, 239, 255), Scheme.StripBack, 90);
         }
 
-        static bool ProcessOpen(ToolStripDropDown dd, Keys keyData)
+        protected override void OnRenderToolStripBorder(ToolStripRenderEventArgs e)
         {
-            foreach (ToolStripItem i in dd.Items)
-                if (i is ToolStripMenuItem mi && mi.DropDown.Visible && ProcessOpen(mi.DropDown, keyData)) return true;
-            return ButtonItem.ProcessDropDownKey(dd, keyData);
+            if (e.ToolStrip is ToolStripDropDown) { base.OnRenderToolStripBorder(e); return; }
+            using (var p = new Pen(Scheme.TabBorder))
+                e.Graphics.DrawLine(p, 0, e.ToolStrip.Height - 1, e.ToolStrip.Width, e.ToolStrip.Height - 1);
         }
     }
 }

@@ -12,13 +12,8 @@ namespace DevComponents.Editors
     public class ComboItem
     {
         public ComboItem() { }
-        public ComboItem(string text) { Text = text; }
-        public ComboItem(string text, object value) { Text = text; Value = value; }
         public string Text { get; set; } = "";
         public object Value { get; set; }
-        public string Name { get; set; } = "";
-        public object Tag { get; set; }
-        public Image Image { get; set; }
         public override string ToString() => Text ?? "";
     }
 
@@ -82,15 +77,10 @@ namespace DevComponents.Editors.DateTimeAdv
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
         public InputButtonSettings ButtonDropDown { get; } = new InputButtonSettings();
         public InputButtonSettings ButtonFreeText { get; } = new InputButtonSettings();
-        public InputButtonSettings ButtonClear { get; } = new InputButtonSettings();
         public MonthCalendarSettings MonthCalendar { get; } = new MonthCalendarSettings();
         public DayOfWeek FirstDayOfWeek { get; set; } = DayOfWeek.Monday;
         public bool IsPopupCalendarOpen { get; set; }
         public eDotNetBarStyle Style { get; set; }
-        public bool AllowEmptyState { get; set; } = true;
-        public string WatermarkText { get; set; }
-
-        public bool IsEmpty => !_hasValue;
 
         public new eDateTimePickerFormat Format
         {
@@ -217,7 +207,7 @@ namespace DevComponents.Editors.DateTimeAdv
 
         protected override void OnKeyDown(KeyEventArgs e)
         {
-            if ((e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back) && AllowEmptyState && _hasValue)
+            if ((e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back) && _hasValue)
             {
                 SetEmpty();
                 e.Handled = true;

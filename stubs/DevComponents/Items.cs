@@ -98,7 +98,6 @@ namespace DevComponents.DotNetBar
         public object Tag { get; set; }
         public bool GlobalItem { get; set; }
         public bool AutoExpandOnClick { get; set; }
-        public bool BeginGroup { get; set; }
         public bool ClickAutoRepeat { get; set; }
 
         [Localizable(true)]
@@ -146,16 +145,10 @@ namespace DevComponents.DotNetBar
 
         public event EventHandler Click;
         public event MouseEventHandler MouseDown;
-        public event MouseEventHandler MouseUp;
         internal event EventHandler Changed;
 
-        public void RaiseClick() => OnClick(EventArgs.Empty);
-        public virtual void PerformClick() => OnClick(EventArgs.Empty);
         protected internal virtual void OnClick(EventArgs e) { if (Enabled) Click?.Invoke(this, e); }
         protected internal virtual void OnMouseDown(MouseEventArgs e) => MouseDown?.Invoke(this, e);
-        protected internal virtual void OnMouseUp(MouseEventArgs e) => MouseUp?.Invoke(this, e);
-
-        public void Refresh() => OnChanged();
 
         protected void OnChanged()
         {
@@ -211,17 +204,12 @@ namespace DevComponents.DotNetBar
     public class ButtonItem : BaseItem
     {
         public ButtonItem() { }
-        public ButtonItem(string name) { Name = name; }
-        public ButtonItem(string name, string text) { Name = name; Text = text; }
 
         bool _checked;
         Image _image;
         public bool Checked { get => _checked; set { _checked = value; OnChanged(); } }
         public Image Image { get => _image; set { _image = value; OnChanged(); } }
         public eButtonColor ColorTable { get; set; }
-        public int ImagePaddingHorizontal { get; set; }
-        public int ImagePaddingVertical { get; set; }
-        public Size FixedSize { get; set; }
 
         internal override ToolStripItem CreateStripItem() => new MenuView(this);
 
@@ -245,29 +233,18 @@ namespace DevComponents.DotNetBar
         }
 
         /// <summary>Menu entry. Its shortcuts act while the menu that shows it is open (the designers give
-        /// the same F-keys to entries of different menus).</summary>
+        /// the same F-keys to entries of different menus), see ShortcutMenu.</summary>
         sealed class MenuView : ToolStripMenuItem
         {
             readonly ButtonItem _item;
             public MenuView(ButtonItem item) { _item = item; }
 
+            protected override ToolStripDropDown CreateDefaultDropDown() => new ShortcutMenu { OwnerItem = this };
+
             protected override void OnClick(EventArgs e)
             {
                 base.OnClick(e);
                 _item.OnClick(e);
-            }
-
-            protected override bool ProcessCmdKey(ref Message m, Keys keyData)
-            {
-                if (Enabled && Available && Owner is ToolStripDropDown dd && dd.Visible && Matches(keyData))
-                {
-                    dd.Close(ToolStripDropDownCloseReason.Keyboard);
-                    for (ToolStripItem o = OwnerItem; o != null; o = (o.Owner as ToolStripDropDown)?.OwnerItem)
-                        if (o.Owner is ToolStripDropDown up) up.Close(ToolStripDropDownCloseReason.Keyboard);
-                    PerformClick();
-                    return true;
-                }
-                return base.ProcessCmdKey(ref m, keyData);
             }
 
             internal bool Matches(Keys keyData)
@@ -277,8 +254,17 @@ namespace DevComponents.DotNetBar
             }
         }
 
+        /// <summary>Drop-down that runs the shortcut of one of its entries.</summary>
+        sealed class ShortcutMenu : ToolStripDropDownMenu
+        {
+            protected override bool ProcessCmdKey(ref Message m, Keys keyData)
+                => ProcessDropDownKey(this, keyData) || base.ProcessCmdKey(ref m, keyData);
+            protected override bool ProcessDialogKey(Keys keyData)
+                => ProcessDropDownKey(this, keyData) || base.ProcessDialogKey(keyData);
+        }
+
         /// <summary>Looks for a visible, enabled entry with this shortcut among the items of an open drop-down.</summary>
-        internal static bool ProcessDropDownKey(ToolStripDropDown dd, Keys keyData)
+        static bool ProcessDropDownKey(ToolStripDropDown dd, Keys keyData)
         {
             foreach (ToolStripItem i in dd.Items)
                 if (i is MenuView mv && mv.Enabled && mv.Available && mv.Matches(keyData))
@@ -296,20 +282,13 @@ namespace DevComponents.DotNetBar
     /// <summary>Text in a Bar (status bar field). Click works.</summary>
     public class LabelItem : BaseItem
     {
-        int _width, _padLeft, _padRight;
+        int _width, _padRight;
         StringAlignment _align;
         public LabelItem() { }
-        public LabelItem(string name, string text) { Name = name; Text = text; }
 
         public int Width { get => _width; set { _width = value; OnChanged(); } }
-        public int PaddingLeft { get => _padLeft; set { _padLeft = value; OnChanged(); } }
         public int PaddingRight { get => _padRight; set { _padRight = value; OnChanged(); } }
         public StringAlignment TextAlignment { get => _align; set { _align = value; OnChanged(); } }
-        public StringAlignment TextLineAlignment { get; set; } = StringAlignment.Center;
-        public Color ForeColor { get; set; } = Color.Empty;
-        public Color BackColor { get; set; } = Color.Empty;
-        public eBorderType BorderType { get; set; }
-        public Color SingleLineColor { get; set; }
 
         internal override ToolStripItem CreateStripItem() => new LabelView(this);
 
@@ -318,10 +297,9 @@ namespace DevComponents.DotNetBar
             base.SyncStrip(s);
             s.AutoSize = Width <= 0;
             if (Width > 0) s.Width = Width;
-            s.Padding = new Padding(PaddingLeft, 0, PaddingRight, 0);
+            s.Padding = new Padding(0, 0, PaddingRight, 0);
             s.TextAlign = TextAlignment == StringAlignment.Far ? ContentAlignment.MiddleRight
                 : TextAlignment == StringAlignment.Center ? ContentAlignment.MiddleCenter : ContentAlignment.MiddleLeft;
-            if (!ForeColor.IsEmpty) s.ForeColor = ForeColor;
         }
 
         sealed class LabelView : ToolStripLabel
@@ -337,8 +315,6 @@ namespace DevComponents.DotNetBar
     {
         ToolStripTextBox _box;
         bool _syncing;
-        public int TextBoxWidth { get; set; } = 64;
-        public string WatermarkText { get; set; }
 
         public override string Text
         {
@@ -362,7 +338,6 @@ namespace DevComponents.DotNetBar
             _syncing = true;
             base.SyncStrip(s);
             s.Text = t;
-            s.Width = TextBoxWidth;
             _syncing = was;
         }
     }
@@ -372,16 +347,12 @@ namespace DevComponents.DotNetBar
     {
         Controls.ComboBoxEx _combo;
         public Controls.ComboBoxEx ComboBoxEx => _combo ?? (_combo = new Controls.ComboBoxEx { DropDownStyle = ComboBoxStyle.DropDownList });
-        public int ComboWidth { get; set; } = 64;
-        public int ItemHeight { get; set; }
-        public bool DropDownStyleList { get; set; }
         internal override ToolStripItem CreateStripItem() => new ToolStripControlHost(ComboBoxEx);
         internal override void SyncStrip(ToolStripItem s)
         {
             s.Name = Name;
             s.Available = Visible;
             s.Enabled = Enabled;
-            s.Width = ComboWidth;
         }
     }
 
@@ -390,10 +361,9 @@ namespace DevComponents.DotNetBar
     {
         Timer _timer;
         int _angle;
-        public bool IsRunning { get; private set; }
-        public Color ProgressColor { get; set; } = Color.FromArgb(59, 97, 156);
-        public int Diameter { get; set; } = 16;
-        public int AnimationSpeed { get; set; } = 100;
+        bool IsRunning;
+        static readonly Color ProgressColor = Color.FromArgb(59, 97, 156);
+        const int Diameter = 16;
 
         public void Start()
         {
@@ -401,7 +371,7 @@ namespace DevComponents.DotNetBar
             IsRunning = true;
             if (_timer == null)
             {
-                _timer = new Timer { Interval = Math.Max(30, AnimationSpeed) };
+                _timer = new Timer { Interval = 100 };
                 _timer.Tick += (s, e) => { _angle = (_angle + 30) % 360; _view?.Invalidate(); };
             }
             _timer.Start();
@@ -438,13 +408,13 @@ namespace DevComponents.DotNetBar
             protected override void OnPaint(PaintEventArgs e)
             {
                 if (!_item.IsRunning) return;
-                int d = Math.Min(_item.Diameter, Math.Min(Width, Height) - 2);
+                int d = Math.Min(Diameter, Math.Min(Width, Height) - 2);
                 var r = new Rectangle((Width - d) / 2, (Height - d) / 2, d, d);
                 e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
                 for (int i = 0; i < 8; i++)
                 {
                     int alpha = 40 + 215 * i / 7;
-                    using (var p = new Pen(Color.FromArgb(alpha, _item.ProgressColor), 2.5f))
+                    using (var p = new Pen(Color.FromArgb(alpha, ProgressColor), 2.5f))
                         e.Graphics.DrawArc(p, r, _item._angle + i * 45, 30);
                 }
             }

@@ -50,7 +50,6 @@ namespace DevComponents.DotNetBar
     {
         public Color Color { get; set; } = Color.Empty;
         public eColorSchemePart ColorSchemePart { get; set; }
-        public int Alpha { get; set; } = 255;
         internal Color Resolve() => !Color.IsEmpty ? Color : Scheme.Get(ColorSchemePart);
     }
 
@@ -59,14 +58,13 @@ namespace DevComponents.DotNetBar
     public class ItemStyle
     {
         public StringAlignment Alignment { get; set; } = StringAlignment.Near;
-        public StringAlignment LineAlignment { get; set; } = StringAlignment.Center;
+        internal StringAlignment LineAlignment = StringAlignment.Center;
         public ColorEx BackColor1 { get; } = new ColorEx();
         public ColorEx BackColor2 { get; } = new ColorEx();
         public ColorEx BorderColor { get; } = new ColorEx();
         public ColorEx ForeColor { get; } = new ColorEx();
         public eBorderType Border { get; set; }
         public eBorderSide BorderSide { get; set; } = eBorderSide.All;
-        public int BorderWidth { get; set; } = 1;
         public int GradientAngle { get; set; } = 90;
         public Image BackgroundImage { get; set; }
         public int CornerDiameter { get; set; }
@@ -108,18 +106,13 @@ namespace DevComponents.DotNetBar
         public int BorderRightWidth { get; set; }
         public int BorderTopWidth { get; set; }
         public Color BorderBottomColor { get; set; } = Color.Empty;
-        public Color BorderLeftColor { get; set; } = Color.Empty;
-        public Color BorderRightColor { get; set; } = Color.Empty;
-        public Color BorderTopColor { get; set; } = Color.Empty;
         public Color BorderColor { get; set; } = Color.Empty;
         public Color BackColor { get; set; } = Color.Empty;
         public Color BackColor2 { get; set; } = Color.Empty;
-        public Color TextColor { get; set; } = Color.Empty;
         public eColorSchemePart BackColorSchemePart { get; set; }
         public eColorSchemePart BackColor2SchemePart { get; set; }
         public eColorSchemePart BorderColorSchemePart { get; set; }
         public eColorSchemePart BorderTopColorSchemePart { get; set; }
-        public eColorSchemePart BorderBottomColorSchemePart { get; set; }
         public eColorSchemePart TextColorSchemePart { get; set; }
         public int BackColorGradientAngle { get; set; }
         public eStyleTextAlignment TextAlignment { get; set; }
@@ -127,7 +120,7 @@ namespace DevComponents.DotNetBar
 
         internal Color Back => !BackColor.IsEmpty ? BackColor : Scheme.Get(BackColorSchemePart);
         internal Color Back2 => !BackColor2.IsEmpty ? BackColor2 : Scheme.Get(BackColor2SchemePart);
-        internal Color TextCol => !TextColor.IsEmpty ? TextColor : Scheme.Get(TextColorSchemePart);
+        internal Color TextCol => Scheme.Get(TextColorSchemePart);
         internal Color BorderCol
         {
             get
@@ -151,10 +144,6 @@ namespace DevComponents.DotNetBar
         public Color TabItemHotBorderLight { get; set; }
         public Color TabItemSelectedBorder { get; set; } = Scheme.TabBorder;
         public Color TabItemSelectedBorderDark { get; set; }
-        public Color TabItemSelectedBorderLight { get; set; }
-        public Color TabItemBackground { get; set; } = Scheme.TabBack;
-        public Color TabItemSelectedBackground { get; set; } = Scheme.TabSelected;
         public Color TabPanelBorder { get; set; } = Scheme.TabBorder;
-        public Color TabBackground { get; set; } = Scheme.StripBack;
     }
 }

@@ -2,19 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using WELRONIA.UIProcess;
-using WELRONIA.Common.Resources;
-using WELRONIA.Common.Properties;
-using WELRONIA.Models.MemberManage;
 using WELRONIA.Common;
-using WELRONIA.BLL.MemberManage;
-using WELRONIA.Common.Enums;
-using WELRONIA.UI.MemberManage;
-using WELRONIA.Models.ShowMember;
-using WELRONIA.BLL.BasidDataBLL;
 using WELRONIA.Models.CashManage;
-using WELRONIA.BLL.PowerManage;
-using WELRONIA.BLL.VipServices;
-using WELRONIA.BLL.CardPackageManage;
 using WELRONIA.BLL.CashManage;
 
 namespace WELRONIA.UI.Aggregate
@@ -320,20 +309,5 @@ namespace WELRONIA.UI.Aggregate
             return Monday;
         }
         #endregion
-
-        /// <summary>
-        /// 清理所有正在使用的资源。
-        /// </summary>
-        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
-        protected override void Dispose(bool disposing)
-        {
-            // The components container exists only when the designer added components. This check
-            // avoids a null dereference otherwise.
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -6,11 +6,7 @@ using System.Windows.Forms;
 using WELRONIA.UIProcess;
 using WELRONIA.Utility;
 using WELRONIA.BLL;
-using WELRONIA.Common.Resources;
 using WELRONIA.Models;
-using WELRONIA.Models.Coupon;
-using WELRONIA.BLL.Constants;
-using WELRONIA.Models.Good;
 using WELRONIA.Models.CashManage;
 using WELRONIA.Common;
 

@@ -6,7 +6,7 @@ using System.Collections;
 using WELRONIA.Common;
 using WELRONIA.Models.AttendanceManage;
 using WELRONIA.Models.SysManager;
-using WELRONIA.UIProcess.GridViewUtil;
+using static WELRONIA.UIProcess.GridViewUtil;
 using DevComponents.Schedule.Model;
 using WELRONIA.Utility;
 using DevComponents.Schedule;

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using WELRONIA.Models.AttendanceManage;
 using WELRONIA.Models.SysManager;
-using WELRONIA.UIProcess.GridViewUtil;
+using static WELRONIA.UIProcess.GridViewUtil;
 using WELRONIA.UIProcess;
 using WELRONIA.Utility;
 using System.Data;

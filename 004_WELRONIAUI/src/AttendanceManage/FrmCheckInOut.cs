@@ -7,7 +7,7 @@ using WELRONIA.UIProcess;
 using FaceCoreFunction;
 using WELRONIA.Utility;
 using WELRONIA.Models.AttendanceManage;
-using WELRONIA.UIProcess.GridViewUtil;
+using static WELRONIA.UIProcess.GridViewUtil;
 using WELRONIA.Common;
 using log4net;
 using DevComponents.DotNetBar;

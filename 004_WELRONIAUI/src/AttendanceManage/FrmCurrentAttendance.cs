@@ -5,7 +5,7 @@ using WELRONIA.Common;
 using WELRONIA.Models.AttendanceManage;
 using WELRONIA.Models.SysManager;
 using WELRONIA.UIProcess;
-using WELRONIA.UIProcess.GridViewUtil;
+using static WELRONIA.UIProcess.GridViewUtil;
 using DevComponents.DotNetBar;
 
 namespace WELRONIA.UI.AttendanceManage

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevComponents.Schedule.Model;
-using WELRONIA.BLL.Impl.AttendanceManager;
-using WELRONIA.BLL.Impl.SysManager;
 using WELRONIA.BLL.Interfaces;
 using WELRONIA.Common;
 using WELRONIA.Models.AttendanceManage;
@@ -378,7 +376,6 @@ namespace WELRONIA.UI.AttendanceManage
         /// <param name="parentTreeNode"></param>
         private void AddPostNode(SysDepartment sysDepartment, TreeNode parentTreeNode)
         {
-            List<SysPost> posts = sysDepartment.VirtualPosts;
             IList<Employee> employeeList = this.ServiceManager.EmployeeService.FindAll(new Employee { DeptId = sysDepartment.Id });
 
             if (employeeList.Count > 0)

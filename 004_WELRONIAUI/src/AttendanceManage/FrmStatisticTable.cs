@@ -11,7 +11,7 @@ using WELRONIA.BLL;
 using WELRONIA.BLL.Interfaces;
 using WELRONIA.Models.AttendanceManage;
 using WELRONIA.Models.SysManager;
-using WELRONIA.UIProcess.GridViewUtil;
+using static WELRONIA.UIProcess.GridViewUtil;
 using WELRONIA.Utility;
 using WELRONIA.Common;
 

@@ -4,31 +4,16 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using WELRONIA.Utility;
-using WELRONIA.Utility.PrintManager.PrinterTool;
-using WELRONIA.Utility.PrintManager.PosPrinter;
-using WELRONIA.Utility.PrintCenter;
 
 using WELRONIA.UIProcess;
-using WELRONIA.UIProcess.GridViewUtil;
-using WELRONIA.WebServices;
+using static WELRONIA.UIProcess.GridViewUtil;
 using WELRONIA.Models.MemberManager;
-using WELRONIA.Models.MemberManager.Request;
-using WELRONIA.Models.MemberManager.Reponse;
 using WELRONIA.Models.CashManage;
-using WELRONIA.Models.CashManage.Request;
-using WELRONIA.Models.CashManage.Reponse;
 using WELRONIA.Models.ProjectManage;
-using WELRONIA.Models.ProjectManage.Request;
-using WELRONIA.Models.ProjectManage.Response;
 using WELRONIA.Models.SysManager;
-using WELRONIA.Models.SysManager.Reponse;
 using DevComponents.DotNetBar;
 using WELRONIA.UIProcess.SmallTicketMaker;
-using WELRONIA.UIProcess.Print;
-using WELRONIA.Models.Requests;
-using WELRONIA.UI.Beautician;
 using WELRONIA.UI.Sys;
-using WELRONIA.UI.MemberManager;
 using System.Linq;
 
 

@@ -8,7 +8,6 @@ using WELRONIA.UIProcess;
 using WELRONIA.Models.CashManage;
 using WELRONIA.Models.ProjectManage;
 using WELRONIA.Models.MemberManager;
-using WELRONIA.BLL.Mgr;
 using WELRONIA.Models.SysManager;
 using WELRONIA.UI.Project;
 using WELRONIA.UI.Sys;

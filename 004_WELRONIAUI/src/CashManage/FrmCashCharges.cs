@@ -10,13 +10,11 @@ using WELRONIA.Models.SysManager;
 using WELRONIA.Models.MemberManager;
 using WELRONIA.Models.CashManage;
 using WELRONIA.Models.ProjectManage;
-using WELRONIA.Utility.Printer;
 using WELRONIA.Models;
 using WELRONIA.Utility;
 using log4net;
 using WELRONIA.Common;
 using System.Collections;
-using Interop.SQLDMO;
 
 namespace WELRONIA.UI.CashManage
 {
@@ -323,7 +321,7 @@ namespace WELRONIA.UI.CashManage
             NullStringToZero();
             GetAdviserPercentage();
 
-            SerialNumMaker.SerialNumMaker serialNumMaker = new SerialNumMaker.SerialNumMaker();
+            WELRONIA.UIProcess.SerialNumMaker.SerialNumMaker serialNumMaker = new WELRONIA.UIProcess.SerialNumMaker.SerialNumMaker();
             // A new serial is generated every time this window is loaded, so reopening the window
             // gives a different number even if no top-up was saved.
             string ChargeCode = serialNumMaker.SerialNumMakerFunction("[ST&CZ]%[YY]%[MM]%[DD]%[HH]%[mm]%[ss]%[NO&4&2]", base.CurrentUser);

@@ -1,13 +1,10 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using WELRONIA.BLL.CashManage;
-using WELRONIA.BLL.SetMeal;
 using WELRONIA.Models.CashManage;
-using WELRONIA.Models.SetMeal;
 using WELRONIA.UIProcess;
 using WELRONIA.Utility;
 using WELRONIA.Models.SysManager;
-using WELRONIA.BLL.Vip;
 using WELRONIA.BLL.SysManager;
 using DevComponents.DotNetBar;
 

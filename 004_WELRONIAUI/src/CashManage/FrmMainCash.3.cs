@@ -8,28 +8,18 @@ using System.Drawing;
 using System.Windows.Forms;
 using WELRONIA.Models;
 using WELRONIA.UIProcess;
-using WELRONIA.UIProcess.GridViewUtil;
+using static WELRONIA.UIProcess.GridViewUtil;
 using WELRONIA.Models.CashManage;
-using WELRONIA.Models.CustomerManager;
 using WELRONIA.Models.SysManager;
-using WELRONIA.Models.ProductManager;
 using WELRONIA.Models.MemberManager;
 using WELRONIA.Common;
 using WELRONIA.Utility;
-using WELRONIA.Common.Exceptions;
 using WELRONIA.UI.Sys;
 using WELRONIA.Models.NotMemberManager;
 using DevComponents.DotNetBar;
-using Interop.grproLib;
 using log4net;
-using WELRONIA.Models.HelpModel;
 using DevComponents.Editors;
-using WELRONIA.Common.Util;
 using System.Windows;
-using SQLDMO;
-using WELRONIA.UI.WELRONIACallCenter;
-using WELRONIA.UI.DataExchange;
-using WELRONIA.UI.Utils;
 
 
 namespace WELRONIA.UI.CashManage

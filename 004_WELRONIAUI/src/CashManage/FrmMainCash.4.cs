@@ -7,18 +7,13 @@ using WELRONIA.BLL;
 using WELRONIA.BLL.Interfaces;
 using WELRONIA.Models;
 using WELRONIA.Common;
-using FaceCore;
 using DevComponents.Editors;
 using WELRONIA.UIProcess;
-using WELRONIA.UIProcess.GridViewUtil;
+using static WELRONIA.UIProcess.GridViewUtil;
 using WELRONIA.Models.MemberManager;
 using WELRONIA.Models.CashManage;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
-using WELRONIA.MemControl;
-using Utility;
-using WELRONIA.UI.CommonUI;
-using WELRONIA.UI.MemberCardManager;
 
 namespace WELRONIA.UI.CashManage
 {

@@ -12,18 +12,11 @@ using WELRONIA.Models.CashManage;
 using WELRONIA.Models.FreeCardManage;
 using WELRONIA.Models.MemberManager;
 using WELRONIA.Models.NotMemberManager;
-using WELRONIA.Models.Query;
-using WELRONIA.Models.SalesProducts;
 using WELRONIA.Models.SysManager;
-using WELRONIA.Models.WorkContorl;
 using WELRONIA.UIProcess;
 using WELRONIA.BLL.Interfaces;
 using WELRONIA.UI.Customers;
-using WELRONIA.UI.FreeCardManage;
-using WELRONIA.UI.WorkControl;
 using WELRONIA.Utility;
-using LogHelper = WELRONIA.Common.LogHelper;
-using WELRONIA.Models.Authorization;
 
 namespace WELRONIA.UI.CashManage
 {

@@ -1,19 +1,12 @@
 using WELRONIA.BLL.CashManage;
 using WELRONIA.BLL.MemberManager;
 using WELRONIA.BLL.SysManager;
-using WELRONIA.BLL.WorkingManager;
 using WELRONIA.Common;
 using WELRONIA.Models.CashManage;
 using WELRONIA.Models.FreeCardManage;
 using WELRONIA.Models.MemberManager;
 using WELRONIA.Models.SysManager;
-using WELRONIA.Models.Weixin;
-using WELRONIA.UI.CashManage.UI.ServicesManage;
-using WELRONIA.UI.CashManage.UI.Supplies;
 using WELRONIA.UIProcess;
-using WELRONIA.UIProcess.CashManage;
-using WELRONIA.UIProcess.CashManage.UI;
-using WELRONIA.UIProcess.WorkingManager.UI;
 using WELRONIA.Utility;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -22,9 +15,7 @@ namespace WELRONIA.UI.CashManage
 {
     public partial class FrmMainCash : BaseForm
     {
-        private MemberCardInfo CurrentMemberCardInfo { get; set; }
         private StaffPercentageCopyInfo copyOfStaff { get; set; }
-        private FreeCard _freeCard;
         /// <summary>
         /// Commission flags are set per staff entry on every line of both grids: all false while a
         /// member card or free card is in use, all true otherwise. Lines whose

@@ -4,13 +4,11 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
 using WELRONIA.BLL.CashManage;
 using WELRONIA.BLL.FreeCardManage;
 using WELRONIA.BLL.SysManager;
 using WELRONIA.BLL.GoodsManage;
 using WELRONIA.BLL.MemberManager;
-using WELRONIA.BLL.OperatingRoomManage;
 using WELRONIA.BLL.ProjectManage;
 using WELRONIA.Common;
 using WELRONIA.Models;
@@ -18,21 +16,11 @@ using WELRONIA.Models.CashManage;
 using WELRONIA.Models.GoodsManage;
 using WELRONIA.Models.MemberManager;
 using WELRONIA.Models.NotMemberManager;
-using WELRONIA.Models.OperatingRoomManage;
 using WELRONIA.Models.ProjectManage;
-using WELRONIA.Models.RoomDispositionManage;
 using WELRONIA.Models.SysManager;
-using WELRONIA.UI.BaseInfo;
-using WELRONIA.UI.CommonUserControl;
-using WELRONIA.UI.FreeCardManage;
-using WELRONIA.UI.GoodsManage;
-using WELRONIA.UI.NotMemberManage;
-using WELRONIA.UI.SecondCardManage;
-using WELRONIA.UI.TechnicianManage;
-using WELRONIA.UI.CommonUserControl.BoundGVCashApplication;
 using WELRONIA.Models.FreeCardManage;
 using WELRONIA.UIProcess;
-using WELRONIA.UIProcess.GridViewUtil;
+using static WELRONIA.UIProcess.GridViewUtil;
 using System.Runtime.CompilerServices;
 
 namespace WELRONIA.UI.CashManage
@@ -99,17 +87,12 @@ namespace WELRONIA.UI.CashManage
         #endregion
 
         #region 控件声明
-        private System.ComponentModel.IContainer components;
-        private DevComponents.DotNetBar.TabStrip menu_top;
-        private DevComponents.DotNetBar.TabItem tabNewOrder;
         private DevComponents.DotNetBar.TabItem TabSaveOrder;
         private DevComponents.DotNetBar.TabItem tabPay;
         private DevComponents.DotNetBar.TabItem TabCancel;
         private DevComponents.DotNetBar.TabItem tabDelete;
         private DevComponents.DotNetBar.TabItem tabPrint;
         private DevComponents.DotNetBar.TabItem tabservice;
-        private DevComponents.DotNetBar.TabItem tabNewCard;
-        private DevComponents.DotNetBar.TabItem tabAddCash;
         private DevComponents.DotNetBar.PanelEx panelSearchBar;
         private DevComponents.DotNetBar.Controls.ComboBoxEx comboBoxCustomerType;
         private DevComponents.Editors.ComboItem femaletourist;
@@ -165,11 +148,9 @@ namespace WELRONIA.UI.CashManage
         private DevComponents.DotNetBar.SuperTabControl Tab_Sale;
         private DevComponents.DotNetBar.SuperTabControlPanel superTabControlPanel4;
         private DevComponents.DotNetBar.PanelEx panel_projectinfo;
-        private DevComponents.DotNetBar.Controls.DataGridViewX FrmCashdataGridfile;
         private DevComponents.DotNetBar.SuperTabItem TabProject;
         private DevComponents.DotNetBar.SuperTabControlPanel superTabControlPanel5;
         private DevComponents.DotNetBar.PanelEx panelEx1;
-        private DevComponents.DotNetBar.Controls.DataGridViewX FrmCashdataGridGoodsale;
         private DevComponents.DotNetBar.SuperTabItem tabProductInfo;
         private DevComponents.DotNetBar.TabControl tabCommsion;
         private DevComponents.DotNetBar.TabControlPanel tabControlPanel1;
@@ -244,9 +225,7 @@ namespace WELRONIA.UI.CashManage
         private DevComponents.DotNetBar.LabelItem labelItem2;
         private DevComponents.DotNetBar.TextBoxItem txtMemberNo;
         private DevComponents.DotNetBar.LabelItem labelItem1;
-        private DevComponents.DotNetBar.TabItem Button_chooseMember;
         private System.Windows.Forms.ToolStripMenuItem MenuObs;
-        private DevComponents.DotNetBar.TabItem tabFreeCard;
         private DevComponents.DotNetBar.LabelItem labelItem3;
         private DevComponents.DotNetBar.PanelEx panelEx8;
         private DevComponents.DotNetBar.LabelItem labelItem4;
@@ -625,26 +604,5 @@ namespace WELRONIA.UI.CashManage
         #endregion
 
 
-        #region 复制员工
-
-        /// <summary>
-        /// 项目选中行的员工
-        /// </summary>
-        struct StaffPercentageCopyInfo
-        {
-            public List<StaffPercentageTable> staffP;
-
-            public bool IsCopy;
-
-            public bool IsPasteTo;
-        }
-
-        /// <summary>
-        /// Being a struct, this property returns a copy, so changing a field requires assigning the
-        /// whole value again.
-        /// </summary>
-        private StaffPercentageCopyInfo copyOfStaff { get; set; }
-
-        #endregion
     }
 }

@@ -4,19 +4,14 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using DevComponents.DotNetBar;
-using WELRONIA.Common.ToolHelper;
 using WELRONIA.UIProcess;
-using WELRONIA.UIProcess.GridViewUtil;
+using static WELRONIA.UIProcess.GridViewUtil;
 using WELRONIA.Models;
 using WELRONIA.BLL;
 using WELRONIA.Models.CashManage;
 using WELRONIA.Models.SysManager;
 using WELRONIA.Utility;
 using System.Linq;
-using WELRONIA.Models.CashM;
-using WELRONIA.Models.Finance;
-using WELRONIA.BLL.Customer;
-using WELRONIA.BLL.Finance;
 
 
 namespace WELRONIA.UI.CashManage

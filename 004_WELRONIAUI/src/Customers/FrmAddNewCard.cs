@@ -1,11 +1,8 @@
 using System;
 using System.Windows.Forms;
 using WELRONIA.UIProcess;
-using WELRONIA.BLL.SetMeal;
 using WELRONIA.Utility;
 using WELRONIA.Models.CashManage;
-using WELRONIA.BLL.Vip;
-using WELRONIA.Models.Vip;
 using WELRONIA.BLL.SysManager;
 
 namespace WELRONIA.UI.Customers

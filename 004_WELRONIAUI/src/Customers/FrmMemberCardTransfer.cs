@@ -11,7 +11,7 @@ using WELRONIA.Models.ProjectManage;
 using WELRONIA.Models.SysManager;
 using WELRONIA.UI.Project;
 using WELRONIA.UIProcess;
-using WELRONIA.UIProcess.GridViewUtil;
+using static WELRONIA.UIProcess.GridViewUtil;
 
 namespace WELRONIA.UI.Customers
 {

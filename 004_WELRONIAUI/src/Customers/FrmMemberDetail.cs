@@ -6,19 +6,12 @@ using DevComponents.DotNetBar.Controls;
 using WELRONIA.BLL;
 using WELRONIA.BLL.Interfaces;
 using WELRONIA.Common;
-using WELRONIA.FaceCore;
 using WELRONIA.Models;
 using WELRONIA.Models.CashManage;
-using WELRONIA.Models.CommModels;
-using WELRONIA.Models.DictionaryManager;
 using WELRONIA.Models.MemberManager;
-using WELRONIA.Models.SystemSetting;
-using WELRONIA.Models.UserManager;
-using WELRONIA.Models.WareHouseManager;
 using WELRONIA.Utility;
-using WELRONIA.UI.Reports;
 using WELRONIA.UIProcess;
-using WELRONIA.UIProcess.GridViewUtil;
+using static WELRONIA.UIProcess.GridViewUtil;
 
 
 namespace WELRONIA.UI.Customers

@@ -9,13 +9,11 @@ using WELRONIA.Models.CashManage;
 using WELRONIA.Models.MemberManager;
 using WELRONIA.Models.ProjectManage;
 using WELRONIA.Models.SysManager;
-using WELRONIA.Models.Vehicle;
 using WELRONIA.UI.Project;
 using WELRONIA.UI.Sys;
 using WELRONIA.UIProcess;
 using WELRONIA.Utility;
 using WELRONIA.Common;
-using DevComponents.DotNetBar.Rendering;
 using WELRONIA.BLL.Interfaces;
 
 namespace WELRONIA.UI.Customers

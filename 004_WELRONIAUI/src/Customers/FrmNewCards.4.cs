@@ -5,26 +5,18 @@ using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Rendering;
 using WELRONIA.UI.CashManage;
 using WELRONIA.BLL.Interfaces;
 using WELRONIA.Models.CashManage;
 using WELRONIA.Models.MemberManager;
 using WELRONIA.Models.NotMemberManager;
 using WELRONIA.Models.ProjectManage;
-using WELRONIA.Models.StorageManage;
 using WELRONIA.Models.SysManager;
 using WELRONIA.Models;
-using WELRONIA.UI.Member;
 using WELRONIA.UI.Project;
-using WELRONIA.UI.StorageManage;
 using WELRONIA.UI.Sys;
 using WELRONIA.UIProcess;
-using WELRONIA.UIProcess.Common;
-using WELRONIA.Utility.Common;
-using WELRONIA.UI.Server;
-using WELRONIA.UIProcess.GridViewUtil;
-using WELRONIA.UIProcess.Principal;
+using static WELRONIA.UIProcess.GridViewUtil;
 
 namespace WELRONIA.UI.Customers
 {

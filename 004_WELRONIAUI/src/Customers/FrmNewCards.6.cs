@@ -7,16 +7,13 @@ namespace WELRONIA.UI.Customers
     using System.Windows.Forms;
     using WELRONIA.BLL.Interfaces;
     using WELRONIA.Common;
-    using WELRONIA.Models.BaseDataManage;
     using WELRONIA.Models.CashManage;
     using WELRONIA.Models.FreeCardManage;
     using WELRONIA.Models.MemberManager;
     using WELRONIA.Models.NotMemberManager;
-    using WELRONIA.Models.PositionManage;
     using WELRONIA.Models.ProjectManage;
     using WELRONIA.UI.CashManage;
     using WELRONIA.UIProcess;
-    using WELRONIA.UIProcess.Common;
     using WELRONIA.UIProcess.SerialNumMaker;
     using DevComponents.DotNetBar;
     using DevComponents.DotNetBar.Controls;

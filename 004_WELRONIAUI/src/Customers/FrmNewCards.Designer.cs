@@ -2,7 +2,6 @@ namespace WELRONIA.UI.Customers
 {
     partial class FrmNewCards
     {
-        private System.ComponentModel.IContainer components;
         private DevComponents.DotNetBar.Controls.SlidePanel sPanelLeft;
         private DevComponents.DotNetBar.Controls.SlidePanel sPanelRight;
         private DevComponents.DotNetBar.SuperTabControl tabMemberInfo;

@@ -5,7 +5,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using WELRONIA.Models;
 using WELRONIA.UIProcess;
-using WELRONIA.UIProcess.GridViewUtil;
+using static WELRONIA.UIProcess.GridViewUtil;
 using WELRONIA.Models.GoodsManage;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace WELRONIA.UI.Goods
 {
     using WELRONIA.Models.GoodsManage;
-    using WELRONIA.UIProcess.GridViewUtil;
+    using static WELRONIA.UIProcess.GridViewUtil;
     using WELRONIA.UIProcess;
 
     public partial class FrmDetail : BaseForm

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using WELRONIA.BLL.Interfaces;
 using WELRONIA.Models.GoodsManage;
-using WELRONIA.Models.ReportManage;
 using WELRONIA.Models.SysManager;
 using WELRONIA.UIProcess;
 using WELRONIA.Utility;

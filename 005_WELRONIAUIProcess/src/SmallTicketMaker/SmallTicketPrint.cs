@@ -7,12 +7,9 @@ using System.Collections.Generic;
 using System.Diagnostics;//引入对进程操作的命名空间
 using System.Windows.Forms;
 using log4net;
-using WELRONIA.SmallTicketPrinter;
 using WELRONIA.Models;
-using WELRONIA.ClientServices;
 using WELRONIA.Models.MemberManager;
 using WELRONIA.Models.CashManage;
-using WELRONIA.Common.Communication;
 using WELRONIA.Common;
 #endregion
 
