@@ -33,6 +33,22 @@ SELECT e.k, t.EnumTypeId, e.v, '', e.o, true, 1 FROM (VALUES ('男', 'MALE', 1),
 -- == MemberManager ==
 
 -- == ProjectManage ==
+INSERT INTO EnumerationType (ParentEnumTypeId, Name, Code, Status) VALUES (0, '项目类别', 'PROJECTTYPE', 1);
+INSERT INTO Enumeration (EnumKey, EnumTypeId, EnumValue, Remarks, ShowOrder, IsConstant, EnumStatu)
+SELECT e.k, t.EnumTypeId, e.v, '', e.o, true, 1 FROM (VALUES ('面部护理', 'FACIAL', 1), ('身体护理', 'BODY', 2)) AS e(k, v, o), EnumerationType t WHERE t.Code = 'PROJECTTYPE';
+
+INSERT INTO ProjectInfo (ProjectName, ProjectCode, ProjectTypeKey, UnitKey, UnitPrice, CostPrice, Status, UserId, InsertDateTime, LastedTime, Points)
+SELECT p.name, p.code, p.type, '次', p.price, p.cost, 'USABLE', u.Userid, localtimestamp, localtimestamp, 0
+FROM (VALUES ('深层清洁', 'P001', 'FACIAL', 98, 30), ('补水护理', 'P002', 'FACIAL', 168, 50), ('肩颈按摩', 'P003', 'BODY', 128, 40)) AS p(name, code, type, price, cost),
+     SysUser u WHERE u.Username = 'demo01';
+-- The cash desk reads each project's first default commission when it saves a bill
+INSERT INTO DefaultCommission (ProjectId, Cash, Percentage, IsUsedCard)
+SELECT ProjectId, 10, 10, false FROM ProjectInfo WHERE ProjectCode IN ('P001', 'P002', 'P003');
+
+INSERT INTO Combos (CombosName, CombosCode, UnitPrice, CostPrice, Status, UserId, InsertDateTime, LastedTime, AllowGetMoney, Points, DayOnline, SalePoint, SynthesizeTimes)
+SELECT '面部护理套餐', 'C001', 1000, 300, 'USABLE', Userid, localtimestamp, localtimestamp, false, 0, 365, 0, 10 FROM SysUser WHERE Username = 'demo01';
+INSERT INTO ProjectCombos (ProjectId, CombosId, Expense, TotalNum)
+SELECT p.ProjectId, c.CombosId, p.UnitPrice, 5 FROM ProjectInfo p, Combos c WHERE p.ProjectCode IN ('P001', 'P002') AND c.CombosCode = 'C001';
 
 -- == CashManage ==
 
@@ -41,6 +57,18 @@ SELECT e.k, t.EnumTypeId, e.v, '', e.o, true, 1 FROM (VALUES ('男', 'MALE', 1),
 -- == FreeCardManage ==
 
 -- == AttendanceManage ==
+INSERT INTO EnumerationType (ParentEnumTypeId, Name, Code, Status) VALUES (0, '考勤状态', 'ATTENDANCEHISTORYSTATE', 1), (0, '班次状态', 'SHIFTSTATE', 1);
+INSERT INTO Enumeration (EnumKey, EnumTypeId, EnumValue, Remarks, ShowOrder, IsConstant, EnumStatu)
+SELECT e.k, t.EnumTypeId, e.v, '', e.o, true, 1
+FROM (VALUES ('正常', 'NORMAL', 1), ('迟到', 'LATE', 2), ('早退', 'EARLY', 3), ('旷工', 'ABSENCE', 4), ('请假', 'LEAVE', 5), ('未考勤', 'NOTCHECK', 6)) AS e(k, v, o),
+     EnumerationType t WHERE t.Code = 'ATTENDANCEHISTORYSTATE';
+INSERT INTO Enumeration (EnumKey, EnumTypeId, EnumValue, Remarks, ShowOrder, IsConstant, EnumStatu)
+SELECT e.k, t.EnumTypeId, e.v, '', e.o, true, 1 FROM (VALUES ('启用', 'USABLE', 1), ('禁用', 'DISABLED', 2)) AS e(k, v, o), EnumerationType t WHERE t.Code = 'SHIFTSTATE';
+
+-- The shifts FrmAddShift offers (no screen creates them)
+INSERT INTO ShiftInfo (Name, StartWorkTime, EndWorkTime, LateMinutes, EarlyMinutes, AbsentHour, State, EnableTime, Remark)
+VALUES ('早班', '09:00', '17:00', '10', '10', '2', 'USABLE', '2014-01-01', ''),
+       ('晚班', '13:00', '21:00', '10', '10', '2', 'USABLE', '2014-01-01', '');
 
 -- == AppointmentManager ==
 
