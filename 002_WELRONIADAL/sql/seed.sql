@@ -13,20 +13,34 @@ SELECT '一号店仓库', Id, '店长', Telephone, '13800000001', DepAddress, 0,
 
 INSERT INTO SysPositionInfo (PositionCode, PositionName, DepId, LeaderShip, VacationNumber, Description, CreatedBy, CreatedTime, Enable, Point)
 SELECT p.code, p.name, d.Id, 0, 0, p.name, 0, localtimestamp, 'USABLE', p.point
-FROM (VALUES ('1013', '顾问', 10), ('1017', '店长', 0), ('1021', '技师', 10), ('1029', '初级技师', 10),
-             ('1030', '中级技师', 15), ('1031', '高级技师', 20), ('1033', '前台', 0)) AS p(code, name, point),
+FROM (VALUES ('1013', '顾问', 10), ('1017', '导购', 0), ('1021', '技师', 10), ('1029', '初级美容师', 10),
+             ('1030', '中级美容师', 15), ('1031', '高级美容师', 20), ('1033', '前台导购', 0)) AS p(code, name, point),
      SysDepartment d WHERE d.Depname = '一号店';
 
 INSERT INTO SysUser (Username, Password, Truename, Sex, Role, Department, State, CreateTime, ShowOrder, IsOnline)
-SELECT 'demo01', 'u6Yq3c0qA+g=', '演示用户', '男', 'ADMIN', Id, '0', localtimestamp, 1, 0 FROM SysDepartment WHERE Depname = '一号店';
+SELECT 'demo01', 'u6Yq3c0qA+g=', '演示用户', 'MAN', 'ADMIN', Id, '0', localtimestamp, 1, 0 FROM SysDepartment WHERE Depname = '一号店';
 
 INSERT INTO Employee (ENo, EName, Sex, Phone, Sstate, EntryDate, DeptId, PostCode, CreateTime, UserId, ShowOrder, DeleteState)
-SELECT 'E0001', '演示用户', '男', '13800000001', 'ONJOB', localtimestamp, d.Id, p.Id, localtimestamp, u.Userid, 1, 0
+SELECT 'E0001', '演示用户', 'MAN', '13800000001', '0', localtimestamp, d.Id, p.Id, localtimestamp, u.Userid, 1, 0
 FROM SysDepartment d, SysPositionInfo p, SysUser u WHERE d.Depname = '一号店' AND p.PositionCode = '1017' AND p.DepId = d.Id AND u.Username = 'demo01';
 
-INSERT INTO EnumerationType (ParentEnumTypeId, Name, Code, Status) VALUES (0, '性别', 'SEX', 1);
+-- Operating tables of the store: the cash desk offers the enabled ones under a parent room (ParentOperatingRoomId <> 0)
+INSERT INTO OperatingRoom (ParentOperatingRoomId, DeptId, OperatingRoomName, Remark, OrderNo, IsEnable, IsDelete)
+SELECT 0, Id, '美容室', '', 1, 'USABLE', 0 FROM SysDepartment WHERE Depname = '一号店';
+INSERT INTO OperatingRoom (ParentOperatingRoomId, DeptId, OperatingRoomName, Remark, OrderNo, IsEnable, IsDelete)
+SELECT r.OperatingRoomId, r.DeptId, t.name, '', t.o, 'USABLE', 0
+FROM (VALUES ('1号台', 1), ('2号台', 2), ('3号台', 3)) AS t(name, o), OperatingRoom r WHERE r.OperatingRoomName = '美容室';
+
+INSERT INTO NoticeType (TypeName, Remark) VALUES ('公告', '');
+
+-- SEX: WOMAN first (the cash desk selects index 0 for WOMAN); Percentage_*: the adviser's commission in percent (Remarks)
+-- when he assists a senior, medium or junior beautician (positions 1031, 1030, 1029)
+INSERT INTO EnumerationType (ParentEnumTypeId, Name, Code, Status) VALUES (0, '性别', 'SEX', 1), (0, '顾问提成比例', 'PERCENTAGE', 1);
 INSERT INTO Enumeration (EnumKey, EnumTypeId, EnumValue, Remarks, ShowOrder, IsConstant, EnumStatu)
-SELECT e.k, t.EnumTypeId, e.v, '', e.o, true, 1 FROM (VALUES ('男', 'MALE', 1), ('女', 'FEMALE', 2)) AS e(k, v, o), EnumerationType t WHERE t.Code = 'SEX';
+SELECT e.k, t.EnumTypeId, e.v, e.r, e.o, true, 1
+FROM (VALUES ('SEX', '女', 'WOMAN', '', 1), ('SEX', '男', 'MAN', '', 2), ('PERCENTAGE', '高级', 'Percentage_Senior', '15', 1),
+             ('PERCENTAGE', '中级', 'Percentage_Medium', '10', 2), ('PERCENTAGE', '初级', 'Percentage_Junior', '5', 3)) AS e(c, k, v, r, o),
+     EnumerationType t WHERE t.Code = e.c;
 
 -- == NotMemberManager ==
 
