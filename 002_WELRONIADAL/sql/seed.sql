@@ -35,8 +35,30 @@ SELECT e.k, t.EnumTypeId, e.v, '', e.o, true, 1 FROM (VALUES ('男', 'MALE', 1),
 -- == ProjectManage ==
 
 -- == CashManage ==
+-- Enumerations the cash desk and the top-up screen ask for by code: bill states, customer types (the first is the
+-- cash desk's default, a walk-in), charge types, the advisers' commission rates (Remarks, percent) and consume types.
+INSERT INTO EnumerationType (ParentEnumTypeId, Name, Code, Status)
+VALUES (0, '单据状态', 'ACCOUNTS', 1), (0, '顾客类型', 'CUSTOMERS', 1), (0, '充值类型', 'CHARGETYPE', 1),
+       (0, '顾问提成比例', 'PERCENTAGE', 1), (0, '消费类型', 'CONSUMETYPE', 1);
+INSERT INTO Enumeration (EnumKey, EnumTypeId, EnumValue, Remarks, ShowOrder, IsConstant, EnumStatu)
+SELECT e.k, t.EnumTypeId, e.v, e.r, e.o, true, 1
+FROM (VALUES ('ACCOUNTS', '新单', 'NEWFILE', '', 1), ('ACCOUNTS', '已保存', 'SAVEDACCOUNTS', '', 2),
+             ('ACCOUNTS', '已结账', 'SETTLEACCOUNTS', '', 3), ('ACCOUNTS', '已作废', 'DISCARDACCOUNTS', '', 4),
+             ('ACCOUNTS', '已删除', 'DELETEACCOUNTS', '', 5),
+             ('CUSTOMERS', '散客（女）', 'UNMEMBERWOMAN', '', 1), ('CUSTOMERS', '散客（男）', 'UNMEMBERMAN', '', 2),
+             ('CUSTOMERS', '会员', 'MEMBERTYPE', '', 3),
+             ('CHARGETYPE', '办卡', 'ADDNEWCARD', '', 1), ('CHARGETYPE', '充值', 'RECHARGE', '', 2),
+             ('PERCENTAGE', '高级顾问提成', 'Percentage_Senior', '10', 1), ('PERCENTAGE', '中级顾问提成', 'Percentage_Medium', '8', 2),
+             ('PERCENTAGE', '初级顾问提成', 'Percentage_Junior', '5', 3),
+             ('CONSUMETYPE', '现场消费', 'CONSUMETYPE_PRESALES', '', 1), ('CONSUMETYPE', '老顾客消费', 'CONSUMETYPE_AFTERSALE', '', 2),
+             ('CONSUMETYPE', '转介绍消费', 'CONSUMETYPE_HONOREDGUEST', '', 3)) AS e(c, k, v, r, o)
+JOIN EnumerationType t ON t.Code = e.c;
 
 -- == GoodsManage ==
+-- cash desk: the stock-out slip types of a settled sale of goods (Mark 6) and of gift goods handed out with a top-up (Mark 19)
+INSERT INTO InvChuRuKuDanType (ChuRuKuDanTypeName, Description, CreatTime, Creator, ShowOrder, IsZongBu, IsChuKu, Mark)
+VALUES ('销售出库', '收银结账售出的商品', localtimestamp, 0, 6, 0, 1, '6'), ('赠品出库', '充值赠送的商品', localtimestamp, 0, 19, 0, 1, '19');
+-- cash desk: end
 
 -- == FreeCardManage ==
 
