@@ -66,10 +66,10 @@ SELECT p.ProjectId, c.CombosId, p.UnitPrice, 5 FROM ProjectInfo p, Combos c WHER
 
 -- == CashManage ==
 -- Enumerations the cash desk and the top-up screen ask for by code: bill states, customer types (the first is the
--- cash desk's default, a walk-in), charge types, the advisers' commission rates (Remarks, percent) and consume types.
+-- cash desk's default, a walk-in), charge types and consume types (the advisers' rates are in the SysManager section).
 INSERT INTO EnumerationType (ParentEnumTypeId, Name, Code, Status)
 VALUES (0, '单据状态', 'ACCOUNTS', 1), (0, '顾客类型', 'CUSTOMERS', 1), (0, '充值类型', 'CHARGETYPE', 1),
-       (0, '顾问提成比例', 'PERCENTAGE', 1), (0, '消费类型', 'CONSUMETYPE', 1);
+       (0, '消费类型', 'CONSUMETYPE', 1);
 INSERT INTO Enumeration (EnumKey, EnumTypeId, EnumValue, Remarks, ShowOrder, IsConstant, EnumStatu)
 SELECT e.k, t.EnumTypeId, e.v, e.r, e.o, true, 1
 FROM (VALUES ('ACCOUNTS', '新单', 'NEWFILE', '', 1), ('ACCOUNTS', '已保存', 'SAVEDACCOUNTS', '', 2),
@@ -78,8 +78,6 @@ FROM (VALUES ('ACCOUNTS', '新单', 'NEWFILE', '', 1), ('ACCOUNTS', '已保存',
              ('CUSTOMERS', '散客（女）', 'UNMEMBERWOMAN', '', 1), ('CUSTOMERS', '散客（男）', 'UNMEMBERMAN', '', 2),
              ('CUSTOMERS', '会员', 'MEMBERTYPE', '', 3),
              ('CHARGETYPE', '办卡', 'ADDNEWCARD', '', 1), ('CHARGETYPE', '充值', 'RECHARGE', '', 2),
-             ('PERCENTAGE', '高级顾问提成', 'Percentage_Senior', '10', 1), ('PERCENTAGE', '中级顾问提成', 'Percentage_Medium', '8', 2),
-             ('PERCENTAGE', '初级顾问提成', 'Percentage_Junior', '5', 3),
              ('CONSUMETYPE', '现场消费', 'CONSUMETYPE_PRESALES', '', 1), ('CONSUMETYPE', '老顾客消费', 'CONSUMETYPE_AFTERSALE', '', 2),
              ('CONSUMETYPE', '转介绍消费', 'CONSUMETYPE_HONOREDGUEST', '', 3)) AS e(c, k, v, r, o)
 JOIN EnumerationType t ON t.Code = e.c;

@@ -314,7 +314,7 @@ namespace IBatisNet.DataMapper
             }
         }
 
-        /// <summary>&lt;result select&gt;: runs the statement with the column value; a list property gets a List&lt;T&gt; (maybe empty), else the first row or null.</summary>
+        /// <summary>&lt;result select&gt;: runs the statement with the column value; a list property gets a List&lt;T&gt; (maybe empty), else the first row or null; a NULL column leaves the property null.</summary>
         private void SetNested(object target, ResultMap map, ResultProperty r, object key)
         {
             var prop = target is IDictionary ? null : ObjectAccess.WritableProperty(target.GetType(), r.Property);
@@ -324,8 +324,7 @@ namespace IBatisNet.DataMapper
             Type elem = ObjectAccess.ListElementType(propType);
             string context = $"resultMap '{map.Id}' property '{r.Property}' (select '{r.Select}')";
             List<object> rows;
-            if (key == null || key is DBNull) rows = new List<object>();
-            else
+            if (key == null || key is DBNull) return; // no key: the property keeps its default (null)
             {
                 if (_depth >= MaxNesting) throw new DataMapperException($"{context}: nested selects go deeper than {MaxNesting} levels");
                 try
