@@ -37,6 +37,35 @@ SELECT e.k, t.EnumTypeId, e.v, '', e.o, true, 1 FROM (VALUES ('男', 'MALE', 1),
 -- == CashManage ==
 
 -- == GoodsManage ==
+INSERT INTO InvChuRuKuDanType (ChuRuKuDanTypeName, Description, CreatTime, Creator, ShowOrder, IsZongBu, IsChuKu, Mark)
+SELECT t.name, t.name, localtimestamp, 0, t.mark::integer, 0, t.chuku, t.mark
+FROM (VALUES ('6', '销售出库', 1), ('7', '顾客退货', 0), ('8', '领用出库', 1), ('9', '领用退库', 0), ('10', '调配出库', 1),
+             ('11', '调配入库', 0), ('12', '报废出库', 1), ('13', '要货入库', 0), ('15', '员工换劵', 1), ('19', '赠品出库', 1)) AS t(mark, name, chuku);
+
+-- Goods types and units. Goods keep the unit's value, which is the word itself because several screens show it as stored.
+INSERT INTO EnumerationType (ParentEnumTypeId, Name, Code, Status) VALUES (0, '商品类型', 'GOODSTYPE', 1), (0, '计量单位', 'GOODSUNIT', 1);
+INSERT INTO Enumeration (EnumKey, EnumTypeId, EnumValue, Remarks, ShowOrder, IsConstant, EnumStatu)
+SELECT e.k, t.EnumTypeId, e.v, '', e.o, true, 1
+FROM (VALUES ('GOODSTYPE', '护肤品', 'SKINCARE', 1), ('GOODSTYPE', '美发用品', 'HAIRCARE', 2), ('GOODSTYPE', '美容耗材', 'CONSUMABLE', 3),
+             ('GOODSUNIT', '瓶', '瓶', 1), ('GOODSUNIT', '盒', '盒', 2), ('GOODSUNIT', '支', '支', 3), ('GOODSUNIT', '套', '套', 4)) AS e(code, k, v, o),
+     EnumerationType t WHERE t.Code = e.code;
+
+-- Suppliers (shown as the brand of their series), series, goods and their stock in the store's warehouse.
+INSERT INTO InvSupplier (SupplierName, LianXiRen, ZuoJiHaoMa, ShouJiHaoMa, Description, CreatTime, Creator, ShowOrder, Address)
+VALUES ('悦颜', '张经理', '023-22222222', '13900000001', '护肤品供应商', localtimestamp, 0, 1, '重庆'),
+       ('丝润', '李经理', '023-33333333', '13900000002', '美发用品供应商', localtimestamp, 0, 2, '重庆');
+INSERT INTO InvSeries (SupplierId, SeriesName, Description, CreatTime, Creator, ShowOrder)
+SELECT p.SupplierId, s.name, s.name, localtimestamp, 0, s.o
+FROM (VALUES ('悦颜', '悦颜补水系列', 1), ('悦颜', '悦颜美白系列', 2), ('丝润', '丝润护发系列', 3)) AS s(supplier, name, o), InvSupplier p WHERE p.SupplierName = s.supplier;
+INSERT INTO InvGoods (GoodsTypeId, SeriesId, ArtNo, GoodsName, Specification, IsUsing, CreatTime, Creator, ShowOrder, PriceCurrentRetail, Cost, Unit, MinStock, GoodsNum)
+SELECT g.type, s.SeriesId, g.artno, g.name, g.spec, true, localtimestamp, 0, g.o, g.price, g.cost, g.unit, 5, 0
+FROM (VALUES ('SKINCARE', '悦颜补水系列', 'YY-001', '补水精华液', '30ml', 168, 80, '瓶', 1),
+             ('SKINCARE', '悦颜补水系列', 'YY-002', '补水面膜', '5片', 98, 40, '盒', 2),
+             ('SKINCARE', '悦颜美白系列', 'YY-101', '美白乳液', '100ml', 198, 90, '瓶', 3),
+             ('HAIRCARE', '丝润护发系列', 'SR-001', '修护洗发水', '500ml', 88, 35, '瓶', 4)) AS g(type, series, artno, name, spec, price, cost, unit, o),
+     InvSeries s WHERE s.SeriesName = g.series;
+INSERT INTO InvWarehouseGoods (WarehouseId, GoodsId, Quantity)
+SELECT w.WarehouseId, g.GoodsId, 50 FROM InvWarehouse w, InvGoods g WHERE w.WarehouseName = '一号店仓库' AND g.ArtNo IN ('YY-001', 'YY-002', 'YY-101', 'SR-001');
 
 -- == FreeCardManage ==
 
