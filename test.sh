@@ -12,7 +12,7 @@ export WELRONIA_CONNECTION="Host=127.0.0.1;Port=5432;Database=$db;Username=welro
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net452/xunit.console.exe)
 log=$(mktemp)
 set +e
-xvfb-run -a mono "$runner" tests/WELRONIA.Tests/bin/Release/net48/WELRONIA.Tests.dll -nocolor | tee "$log"
+xvfb-run -a mono "$runner" tests/WELRONIA.Tests/bin/Release/net48/WELRONIA.Tests.dll -nocolor -parallel none | tee "$log"
 status=${PIPESTATUS[0]}
 set -e
 summary=$(grep -E "^=== TEST EXECUTION SUMMARY ===" -A2 "$log" | grep -E "Total:" | tail -1)
