@@ -29,8 +29,38 @@ INSERT INTO Enumeration (EnumKey, EnumTypeId, EnumValue, Remarks, ShowOrder, IsC
 SELECT e.k, t.EnumTypeId, e.v, '', e.o, true, 1 FROM (VALUES ('男', 'MALE', 1), ('女', 'FEMALE', 2)) AS e(k, v, o), EnumerationType t WHERE t.Code = 'SEX';
 
 -- == NotMemberManager ==
+-- Customer types (the cash desk's customer box lists them; a walk-in becomes MEMBERTYPE when given a card)
+INSERT INTO EnumerationType (ParentEnumTypeId, Name, Code, Status) VALUES (0, '顾客类型', 'CUSTOMERS', 1);
+INSERT INTO Enumeration (EnumKey, EnumTypeId, EnumValue, Remarks, ShowOrder, IsConstant, EnumStatu)
+SELECT e.k, t.EnumTypeId, e.v, '', e.o, true, 1
+FROM (VALUES ('会员', 'MEMBERTYPE', 1), ('散客（男）', 'UNMEMBERMAN', 2), ('散客（女）', 'UNMEMBERWOMAN', 3)) AS e(k, v, o), EnumerationType t WHERE t.Code = 'CUSTOMERS';
 
 -- == MemberManager ==
+INSERT INTO MemberCardSaleTypeInfo (MemberCardSaleTypeName, MemberCardSaleTypeNo, AllowGetMoney, "order", Remark, Status, OperatorId, InsertDateTime, Percent)
+VALUES ('次卡', 'NUMCARDS', 0, 1, '', 'USABLE', 0, localtimestamp, 100),
+       ('套餐卡', 'COMBOSCARDS', 0, 2, '', 'USABLE', 0, localtimestamp, 100),
+       ('储值卡', 'PRICECARDS', 1, 3, '', 'USABLE', 0, localtimestamp, 100),
+       ('时间卡', 'TIMECARDS', 0, 4, '', 'USABLE', 0, localtimestamp, 100);
+
+-- Card levels: Discount is a percentage of the price; the card screens pick the picture by MemberCardTypeNo
+INSERT INTO MemberCardTypeInfo (MemberCardTypeName, MemberCardTypeNo, MemberCardTypeImg, Discount, OperatorId, ShowOrder, InsertDateTime)
+VALUES ('普通卡', 'Nomal', '', 100, 0, 1, localtimestamp),
+       ('金卡', 'Gold', '', 95, 0, 2, localtimestamp),
+       ('白金卡', 'Platinum', '', 90, 0, 3, localtimestamp),
+       ('钻石卡', 'Diamond', '', 85, 0, 4, localtimestamp);
+
+-- Card states, shown by value (MemberCardInfo.VirtualStateName)
+INSERT INTO EnumerationType (ParentEnumTypeId, Name, Code, Status) VALUES (0, '会员卡状态', 'CARDSTATE', 1);
+INSERT INTO Enumeration (EnumKey, EnumTypeId, EnumValue, Remarks, ShowOrder, IsConstant, EnumStatu)
+SELECT e.k, t.EnumTypeId, e.v, '', e.o, true, 1
+FROM (VALUES ('正常', 'RUNNING', 1), ('挂失', 'LOST', 2), ('停用', 'BLOCK', 3)) AS e(k, v, o), EnumerationType t WHERE t.Code = 'CARDSTATE';
+
+-- Adviser commission (percent, in Remarks) by the level of the beautician served with; read by value when cards are sold
+INSERT INTO EnumerationType (ParentEnumTypeId, Name, Code, Status) VALUES (0, '顾问提成比例', 'ADVISERPERCENTAGE', 1);
+INSERT INTO Enumeration (EnumKey, EnumTypeId, EnumValue, Remarks, ShowOrder, IsConstant, EnumStatu)
+SELECT e.k, t.EnumTypeId, e.v, e.r, e.o, true, 1
+FROM (VALUES ('初级', 'Percentage_Junior', '5', 1), ('中级', 'Percentage_Medium', '8', 2), ('高级', 'Percentage_Senior', '10', 3)) AS e(k, v, r, o),
+     EnumerationType t WHERE t.Code = 'ADVISERPERCENTAGE';
 
 -- == ProjectManage ==
 
