@@ -43,8 +43,25 @@ FROM (VALUES ('SEX', '女', 'WOMAN', '', 1), ('SEX', '男', 'MAN', '', 2), ('PER
      EnumerationType t WHERE t.Code = e.c;
 
 -- == NotMemberManager ==
-
 -- == MemberManager ==
+INSERT INTO MemberCardSaleTypeInfo (MemberCardSaleTypeName, MemberCardSaleTypeNo, AllowGetMoney, "order", Remark, Status, OperatorId, InsertDateTime, Percent)
+VALUES ('次卡', 'NUMCARDS', 0, 1, '', 'USABLE', 0, localtimestamp, 100),
+       ('套餐卡', 'COMBOSCARDS', 0, 2, '', 'USABLE', 0, localtimestamp, 100),
+       ('储值卡', 'PRICECARDS', 1, 3, '', 'USABLE', 0, localtimestamp, 100),
+       ('时间卡', 'TIMECARDS', 0, 4, '', 'USABLE', 0, localtimestamp, 100);
+
+-- Card levels: Discount is a percentage of the price; the card screens pick the picture by MemberCardTypeNo
+INSERT INTO MemberCardTypeInfo (MemberCardTypeName, MemberCardTypeNo, MemberCardTypeImg, Discount, OperatorId, ShowOrder, InsertDateTime)
+VALUES ('普通卡', 'Nomal', '', 100, 0, 1, localtimestamp),
+       ('金卡', 'Gold', '', 95, 0, 2, localtimestamp),
+       ('白金卡', 'Platinum', '', 90, 0, 3, localtimestamp),
+       ('钻石卡', 'Diamond', '', 85, 0, 4, localtimestamp);
+
+-- Card states, shown by value (MemberCardInfo.VirtualStateName)
+INSERT INTO EnumerationType (ParentEnumTypeId, Name, Code, Status) VALUES (0, '会员卡状态', 'CARDSTATE', 1);
+INSERT INTO Enumeration (EnumKey, EnumTypeId, EnumValue, Remarks, ShowOrder, IsConstant, EnumStatu)
+SELECT e.k, t.EnumTypeId, e.v, '', e.o, true, 1
+FROM (VALUES ('正常', 'RUNNING', 1), ('挂失', 'LOST', 2), ('停用', 'BLOCK', 3)) AS e(k, v, o), EnumerationType t WHERE t.Code = 'CARDSTATE';
 
 -- == ProjectManage ==
 INSERT INTO EnumerationType (ParentEnumTypeId, Name, Code, Status) VALUES (0, '项目类别', 'PROJECTTYPE', 1);
