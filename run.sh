@@ -1,0 +1,12 @@
+#!/usr/bin/env bash
+# Starts the program: PostgreSQL (if it isn't running), the database "welronia" (created from schema.sql and seed.sql when
+# absent), a build, then the exe under Mono.
+set -eo pipefail
+cd "$(dirname "$0")"
+. ./db.sh
+pg_start
+db_load welronia
+dotnet build 004_WELRONIAUI/WELRONIA.UI.csproj -c Release -v q -nologo
+export MONO_IOMAP=all
+cd 004_WELRONIAUI/bin/Release/net48
+exec mono WELRONIA.UI.exe "$@"
