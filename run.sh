@@ -8,5 +8,7 @@ pg_start
 db_load welronia
 dotnet build 004_WELRONIAUI/WELRONIA.UI.csproj -c Release -v q -nologo
 export MONO_IOMAP=all
+# the forms ask for 宋体/SimSun; map them to the installed CJK font
+export FONTCONFIG_FILE="$PWD/004_WELRONIAUI/fonts.conf"
 cd 004_WELRONIAUI/bin/Release/net48
 exec mono WELRONIA.UI.exe "$@"

@@ -24,8 +24,6 @@ namespace DevComponents.Editors
         public eShortcut Shortcut { get; set; }
         public bool Visible { get; set; }
         public bool Checked { get; set; }
-        public bool Enabled { get; set; } = true;
-        public string Text { get; set; }
     }
 }
 
@@ -45,7 +43,6 @@ namespace DevComponents.Editors.DateTimeAdv
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
         public ElementStyle CommandsBackgroundStyle { get; } = new ElementStyle();
         public ElementStyle NavigationBackgroundStyle { get; } = new ElementStyle();
-        public DayOfWeek FirstDayOfWeek { get; set; }
     }
 
     /// <summary>

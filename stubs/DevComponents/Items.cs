@@ -21,15 +21,6 @@ namespace DevComponents.DotNetBar
             foreach (var i in items) Add(i);
         }
 
-        public T this[string name]
-        {
-            get
-            {
-                foreach (var i in this) if (i.Name == name) return i;
-                return null;
-            }
-        }
-
         protected override void InsertItem(int index, T item)
         {
             if (item == null) return;
@@ -95,7 +86,6 @@ namespace DevComponents.DotNetBar
         }
 
         public string Name { get; set; } = "";
-        public object Tag { get; set; }
         public bool GlobalItem { get; set; }
         public bool AutoExpandOnClick { get; set; }
         public bool ClickAutoRepeat { get; set; }
@@ -205,11 +195,6 @@ namespace DevComponents.DotNetBar
     {
         public ButtonItem() { }
 
-        bool _checked;
-        Image _image;
-        public bool Checked { get => _checked; set { _checked = value; OnChanged(); } }
-        public Image Image { get => _image; set { _image = value; OnChanged(); } }
-        public eButtonColor ColorTable { get; set; }
 
         internal override ToolStripItem CreateStripItem() => new MenuView(this);
 
@@ -217,8 +202,6 @@ namespace DevComponents.DotNetBar
         {
             base.SyncStrip(s);
             var m = (ToolStripMenuItem)s;
-            m.Checked = Checked;
-            m.Image = Image;
             m.ShortcutKeyDisplayString = Shortcuts.Count > 0 ? ShortcutsCollection.Describe(Shortcuts[0]) : null;
             m.ShowShortcutKeys = Shortcuts.Count > 0;
             var want = new List<ToolStripItem>();
@@ -266,6 +249,7 @@ namespace DevComponents.DotNetBar
         /// <summary>Looks for a visible, enabled entry with this shortcut among the items of an open drop-down.</summary>
         static bool ProcessDropDownKey(ToolStripDropDown dd, Keys keyData)
         {
+            if (!dd.Visible) return false;
             foreach (ToolStripItem i in dd.Items)
                 if (i is MenuView mv && mv.Enabled && mv.Available && mv.Matches(keyData))
                 {
@@ -361,14 +345,14 @@ namespace DevComponents.DotNetBar
     {
         Timer _timer;
         int _angle;
-        bool IsRunning;
+        bool _running;
         static readonly Color ProgressColor = Color.FromArgb(59, 97, 156);
         const int Diameter = 16;
 
         public void Start()
         {
-            if (IsRunning) return;
-            IsRunning = true;
+            if (_running) return;
+            _running = true;
             if (_timer == null)
             {
                 _timer = new Timer { Interval = 100 };
@@ -380,7 +364,7 @@ namespace DevComponents.DotNetBar
 
         public void Stop()
         {
-            IsRunning = false;
+            _running = false;
             _timer?.Stop();
             _view?.Invalidate();
         }
@@ -407,7 +391,7 @@ namespace DevComponents.DotNetBar
             public SpinnerView(CircularProgressItem item) { _item = item; }
             protected override void OnPaint(PaintEventArgs e)
             {
-                if (!_item.IsRunning) return;
+                if (!_item._running) return;
                 int d = Math.Min(Diameter, Math.Min(Width, Height) - 2);
                 var r = new Rectangle((Width - d) / 2, (Height - d) / 2, d, d);
                 e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;

@@ -67,9 +67,6 @@ namespace DevComponents.DotNetBar
         public eBorderSide BorderSide { get; set; } = eBorderSide.All;
         public int GradientAngle { get; set; } = 90;
         public Image BackgroundImage { get; set; }
-        public int CornerDiameter { get; set; }
-        public eCornerType CornerType { get; set; }
-        public bool WordWrap { get; set; }
 
         internal void Paint(Graphics g, Rectangle r, Color fallbackBack)
         {
@@ -106,9 +103,6 @@ namespace DevComponents.DotNetBar
         public int BorderRightWidth { get; set; }
         public int BorderTopWidth { get; set; }
         public Color BorderBottomColor { get; set; } = Color.Empty;
-        public Color BorderColor { get; set; } = Color.Empty;
-        public Color BackColor { get; set; } = Color.Empty;
-        public Color BackColor2 { get; set; } = Color.Empty;
         public eColorSchemePart BackColorSchemePart { get; set; }
         public eColorSchemePart BackColor2SchemePart { get; set; }
         public eColorSchemePart BorderColorSchemePart { get; set; }
@@ -118,14 +112,13 @@ namespace DevComponents.DotNetBar
         public eStyleTextAlignment TextAlignment { get; set; }
         public eStyleTextAlignment TextLineAlignment { get; set; } = eStyleTextAlignment.Center;
 
-        internal Color Back => !BackColor.IsEmpty ? BackColor : Scheme.Get(BackColorSchemePart);
-        internal Color Back2 => !BackColor2.IsEmpty ? BackColor2 : Scheme.Get(BackColor2SchemePart);
+        internal Color Back => Scheme.Get(BackColorSchemePart);
+        internal Color Back2 => Scheme.Get(BackColor2SchemePart);
         internal Color TextCol => Scheme.Get(TextColorSchemePart);
         internal Color BorderCol
         {
             get
             {
-                if (!BorderColor.IsEmpty) return BorderColor;
                 Color c = Scheme.Get(BorderColorSchemePart);
                 return c.IsEmpty ? Scheme.Get(BorderTopColorSchemePart) : c;
             }
