@@ -103,6 +103,11 @@ namespace WELRONIA.UI.Goods
             foreach (InvGoods goods in goodsList)
             {
                 goods.VirtualIsSelected = _chosen.Exists(g => g.GoodsId == goods.GoodsId);
+                if (_myGoods)
+                {
+                    // 收银台按 GoodsNum 限制可售数量：这里是本店仓库的库存
+                    goods.GoodsNum = goods.VirtualSendGoodsNum;
+                }
             }
             GridBind<InvGoods>.BindGridView(gvGoods, goodsList);
         }
