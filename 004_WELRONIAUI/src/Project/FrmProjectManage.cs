@@ -121,7 +121,8 @@ namespace WELRONIA.UI.Project
                 MessageBox.Show("请选择要修改的项目！");
                 return;
             }
-            SetProjectEditing(project);
+            // 编辑另取一份，未保存的修改不会留在表格里
+            SetProjectEditing(ServiceManager.ProjectInfoService.FindById(project.ProjectId));
         }
 
         /// <summary>
