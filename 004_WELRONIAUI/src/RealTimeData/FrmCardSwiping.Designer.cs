@@ -1,0 +1,215 @@
+namespace WELRONIA.UI.RealTimeData
+{
+    partial class FrmCardSwiping
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.GvCards = new DevComponents.DotNetBar.Controls.DataGridViewX();
+            this.panelQuery = new DevComponents.DotNetBar.PanelEx();
+            this.panelTotal = new DevComponents.DotNetBar.PanelEx();
+            this.labFrom = new DevComponents.DotNetBar.LabelX();
+            this.dtiFrom = new DevComponents.Editors.DateTimeAdv.DateTimeInput();
+            this.labTo = new DevComponents.DotNetBar.LabelX();
+            this.dtiTo = new DevComponents.Editors.DateTimeAdv.DateTimeInput();
+            this.labCardNo = new DevComponents.DotNetBar.LabelX();
+            this.txtCardNo = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.btnQuery = new DevComponents.DotNetBar.ButtonX();
+            this.labTotal = new DevComponents.DotNetBar.LabelX();
+            this.panelQuery.SuspendLayout();
+            this.panelTotal.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.GvCards)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtiFrom)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtiTo)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // GvCards
+            // 
+            this.GvCards.AllowUserToAddRows = false;
+            this.GvCards.AllowUserToDeleteRows = false;
+            this.GvCards.AllowUserToResizeRows = false;
+            this.GvCards.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.GvCards.BackgroundColor = System.Drawing.SystemColors.Window;
+            this.GvCards.GridColor = System.Drawing.Color.FromArgb(((int)(((byte)(208)))), ((int)(((byte)(215)))), ((int)(((byte)(229)))));
+            this.GvCards.MultiSelect = false;
+            this.GvCards.ReadOnly = true;
+            this.GvCards.RowHeadersVisible = false;
+            this.GvCards.RowTemplate.Height = 23;
+            this.GvCards.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.GvCards.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.GvCards.Location = new System.Drawing.Point(0, 36);
+            this.GvCards.Size = new System.Drawing.Size(900, 434);
+            this.GvCards.Name = "GvCards";
+            this.GvCards.TabIndex = 0;
+            // 
+            // panelQuery
+            // 
+            this.panelQuery.Controls.Add(this.labFrom);
+            this.panelQuery.Controls.Add(this.dtiFrom);
+            this.panelQuery.Controls.Add(this.labTo);
+            this.panelQuery.Controls.Add(this.dtiTo);
+            this.panelQuery.Controls.Add(this.labCardNo);
+            this.panelQuery.Controls.Add(this.txtCardNo);
+            this.panelQuery.Controls.Add(this.btnQuery);
+            this.panelQuery.CanvasColor = System.Drawing.SystemColors.Control;
+            this.panelQuery.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelQuery.Location = new System.Drawing.Point(0, 0);
+            this.panelQuery.Size = new System.Drawing.Size(900, 36);
+            this.panelQuery.Name = "panelQuery";
+            this.panelQuery.TabIndex = 1;
+            // 
+            // panelTotal
+            // 
+            this.panelTotal.Controls.Add(this.labTotal);
+            this.panelTotal.CanvasColor = System.Drawing.SystemColors.Control;
+            this.panelTotal.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panelTotal.Location = new System.Drawing.Point(0, 470);
+            this.panelTotal.Size = new System.Drawing.Size(900, 30);
+            this.panelTotal.Name = "panelTotal";
+            this.panelTotal.TabIndex = 2;
+            // 
+            // labFrom
+            // 
+            this.labFrom.BackgroundStyle.Class = "";
+            this.labFrom.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labFrom.Location = new System.Drawing.Point(10, 7);
+            this.labFrom.Size = new System.Drawing.Size(45, 23);
+            this.labFrom.Name = "labFrom";
+            this.labFrom.Text = "日期：";
+            this.labFrom.TabIndex = 0;
+            // 
+            // dtiFrom
+            // 
+            this.dtiFrom.BackgroundStyle.Class = "DateTimeInputBackground";
+            this.dtiFrom.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.dtiFrom.ButtonDropDown.Shortcut = DevComponents.DotNetBar.eShortcut.AltDown;
+            this.dtiFrom.ButtonDropDown.Visible = true;
+            this.dtiFrom.Format = DevComponents.Editors.eDateTimePickerFormat.Short;
+            this.dtiFrom.Location = new System.Drawing.Point(58, 8);
+            this.dtiFrom.Size = new System.Drawing.Size(105, 21);
+            this.dtiFrom.Name = "dtiFrom";
+            this.dtiFrom.TabIndex = 1;
+            // 
+            // labTo
+            // 
+            this.labTo.BackgroundStyle.Class = "";
+            this.labTo.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labTo.Location = new System.Drawing.Point(168, 7);
+            this.labTo.Size = new System.Drawing.Size(20, 23);
+            this.labTo.Name = "labTo";
+            this.labTo.Text = "至";
+            this.labTo.TabIndex = 2;
+            // 
+            // dtiTo
+            // 
+            this.dtiTo.BackgroundStyle.Class = "DateTimeInputBackground";
+            this.dtiTo.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.dtiTo.ButtonDropDown.Shortcut = DevComponents.DotNetBar.eShortcut.AltDown;
+            this.dtiTo.ButtonDropDown.Visible = true;
+            this.dtiTo.Format = DevComponents.Editors.eDateTimePickerFormat.Short;
+            this.dtiTo.Location = new System.Drawing.Point(190, 8);
+            this.dtiTo.Size = new System.Drawing.Size(105, 21);
+            this.dtiTo.Name = "dtiTo";
+            this.dtiTo.TabIndex = 3;
+            // 
+            // labCardNo
+            // 
+            this.labCardNo.BackgroundStyle.Class = "";
+            this.labCardNo.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labCardNo.Location = new System.Drawing.Point(305, 7);
+            this.labCardNo.Size = new System.Drawing.Size(65, 23);
+            this.labCardNo.Name = "labCardNo";
+            this.labCardNo.Text = "会员卡号：";
+            this.labCardNo.TabIndex = 4;
+            // 
+            // txtCardNo
+            // 
+            this.txtCardNo.Border.Class = "TextBoxBorder";
+            this.txtCardNo.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtCardNo.Location = new System.Drawing.Point(373, 8);
+            this.txtCardNo.Size = new System.Drawing.Size(120, 21);
+            this.txtCardNo.Name = "txtCardNo";
+            this.txtCardNo.TabIndex = 5;
+            // 
+            // btnQuery
+            // 
+            this.btnQuery.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btnQuery.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
+            this.btnQuery.Location = new System.Drawing.Point(505, 7);
+            this.btnQuery.Size = new System.Drawing.Size(70, 23);
+            this.btnQuery.Name = "btnQuery";
+            this.btnQuery.Text = "查询";
+            this.btnQuery.Click += new System.EventHandler(this.btnQuery_Click);
+            this.btnQuery.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.btnQuery.TabIndex = 6;
+            // 
+            // labTotal
+            // 
+            this.labTotal.BackgroundStyle.Class = "";
+            this.labTotal.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labTotal.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.labTotal.Location = new System.Drawing.Point(0, 0);
+            this.labTotal.Size = new System.Drawing.Size(900, 30);
+            this.labTotal.Name = "labTotal";
+            this.labTotal.TabIndex = 0;
+            // 
+            // FrmCardSwiping
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(900, 500);
+            this.Controls.Add(this.GvCards);
+            this.Controls.Add(this.panelQuery);
+            this.Controls.Add(this.panelTotal);
+            this.Name = "FrmCardSwiping";
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "顾客销卡明细表";
+            this.Load += new System.EventHandler(this.FrmCardSwiping_Load);
+            this.panelQuery.ResumeLayout(false);
+            this.panelTotal.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.GvCards)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtiFrom)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtiTo)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private DevComponents.DotNetBar.Controls.DataGridViewX GvCards;
+        private DevComponents.DotNetBar.PanelEx panelQuery;
+        private DevComponents.DotNetBar.PanelEx panelTotal;
+        private DevComponents.DotNetBar.LabelX labFrom;
+        private DevComponents.Editors.DateTimeAdv.DateTimeInput dtiFrom;
+        private DevComponents.DotNetBar.LabelX labTo;
+        private DevComponents.Editors.DateTimeAdv.DateTimeInput dtiTo;
+        private DevComponents.DotNetBar.LabelX labCardNo;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtCardNo;
+        private DevComponents.DotNetBar.ButtonX btnQuery;
+        private DevComponents.DotNetBar.LabelX labTotal;
+    }
+}
