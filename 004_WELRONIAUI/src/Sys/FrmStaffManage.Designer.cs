@@ -295,7 +295,7 @@ namespace WELRONIA.UI.Sys
             this.txtENo.Location = new System.Drawing.Point(53, 9);
             this.txtENo.Size = new System.Drawing.Size(80, 21);
             this.txtENo.Name = "txtENo";
-            this.txtENo.MaxLength = 20;
+            this.txtENo.MaxLength = 10;
             this.txtENo.TabIndex = 1;
             // 
             // labEName
@@ -316,7 +316,7 @@ namespace WELRONIA.UI.Sys
             this.txtEName.Location = new System.Drawing.Point(190, 9);
             this.txtEName.Size = new System.Drawing.Size(90, 21);
             this.txtEName.Name = "txtEName";
-            this.txtEName.MaxLength = 20;
+            this.txtEName.MaxLength = 50;
             this.txtEName.TabIndex = 3;
             // 
             // labSex
@@ -360,7 +360,7 @@ namespace WELRONIA.UI.Sys
             this.txtPhone.Location = new System.Drawing.Point(449, 9);
             this.txtPhone.Size = new System.Drawing.Size(100, 21);
             this.txtPhone.Name = "txtPhone";
-            this.txtPhone.MaxLength = 20;
+            this.txtPhone.MaxLength = 50;
             this.txtPhone.TabIndex = 7;
             // 
             // labScard
@@ -381,7 +381,7 @@ namespace WELRONIA.UI.Sys
             this.txtScard.Location = new System.Drawing.Point(616, 9);
             this.txtScard.Size = new System.Drawing.Size(150, 21);
             this.txtScard.Name = "txtScard";
-            this.txtScard.MaxLength = 20;
+            this.txtScard.MaxLength = 18;
             this.txtScard.TabIndex = 9;
             // 
             // labStore
