@@ -156,7 +156,8 @@ namespace WELRONIA.UI.Project
             int points = 0;
             cash = 0;
             percentage = 0;
-            if (txtCode.Text.Trim() == "" || txtName.Text.Trim() == "" || cboEditType.SelectedValue.ToString() == "")
+            string type = (string)cboEditType.SelectedValue;
+            if (txtCode.Text.Trim() == "" || txtName.Text.Trim() == "" || string.IsNullOrEmpty(type))
             {
                 result.Errors.Add("Required", "“编号”、“名称”和“类别”不能为空！");
             }
@@ -173,7 +174,7 @@ namespace WELRONIA.UI.Project
             {
                 _project.ProjectCode = txtCode.Text.Trim();
                 _project.ProjectName = txtName.Text.Trim();
-                _project.ProjectTypeKey = cboEditType.SelectedValue.ToString();
+                _project.ProjectTypeKey = type;
                 _project.UnitKey = txtUnit.Text.Trim();
                 _project.UnitPrice = price;
                 _project.CostPrice = cost;
