@@ -428,6 +428,7 @@ namespace WELRONIA.UI.Customers
             Infos = (List<ProjectInfo>)(frm.Tag);
 
             //获取用户新选择的项目
+            if (Infos != null)
             foreach (ProjectInfo item in thisProjects)
             {
                 Infos = (from te in Infos where te.ProjectId != item.ProjectId select te).ToList();
