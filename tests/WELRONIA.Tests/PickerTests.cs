@@ -1,32 +1,22 @@
-using System;
 using System.Collections.Generic;
-using System.Reflection;
-using System.Windows.Forms;
 using WELRONIA.Models.MemberManager;
 using WELRONIA.UI.Project;
 using Xunit;
 
 namespace WELRONIA.Tests
 {
+    /// <summary>The gift editor (FrmGiftItemAlter) as the top-up and new-card screens open it.</summary>
     public class PickerTests
     {
         [Fact]
         public void AlteredGiftGoodsCannotExceedTheStockLeft()
         {
             var goods = new GiftInfo { ProductId = 1, VirtualGiftName = "补水面膜", VirtualGiftNum = 4, VirtualWarehouseProductNum = 3 };
-            var gifts = new List<GiftInfo> { new GiftInfo { ProjectId = 1, VirtualGiftNum = 9 }, goods };
-            using (var form = new FrmGiftItemAlter(gifts))
-            {
-                MethodInfo ok = typeof(FrmGiftItemAlter).GetMethod("btnOk_Click", BindingFlags.NonPublic | BindingFlags.Instance);
-                ok.Invoke(form, new object[] { null, EventArgs.Empty });
-                Assert.NotEqual(DialogResult.OK, form.DialogResult);
-                Assert.Null(form.Tag);
+            var alter = new FrmGiftItemAlter(new List<GiftInfo> { new GiftInfo { ProjectId = 1, VirtualGiftNum = 9 }, goods });
 
-                goods.VirtualGiftNum = 3;
-                ok.Invoke(form, new object[] { null, EventArgs.Empty });
-                Assert.Equal(DialogResult.OK, form.DialogResult);
-                Assert.Same(gifts, form.Tag);
-            }
+            Assert.Equal("补水面膜 的赠送数量不能超过库存 3！", alter.CheckGiftNum());
+            goods.VirtualGiftNum = 3;
+            Assert.Null(alter.CheckGiftNum());
         }
     }
 }

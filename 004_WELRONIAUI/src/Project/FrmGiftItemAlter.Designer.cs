@@ -29,7 +29,6 @@ namespace WELRONIA.UI.Project
         private void InitializeComponent()
         {
             this.GvGifts = new DevComponents.DotNetBar.Controls.DataGridViewX();
-            this.labMessage = new DevComponents.DotNetBar.LabelX();
             this.btnDelete = new DevComponents.DotNetBar.ButtonX();
             this.btnOk = new DevComponents.DotNetBar.ButtonX();
             this.btnCancel = new DevComponents.DotNetBar.ButtonX();
@@ -51,17 +50,9 @@ namespace WELRONIA.UI.Project
             this.GvGifts.TabIndex = 0;
             this.GvGifts.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.GvGifts_EditingControlShowing);
             // 
-            // labMessage
-            // 
-            this.labMessage.ForeColor = System.Drawing.Color.Red;
-            this.labMessage.Location = new System.Drawing.Point(12, 318);
-            this.labMessage.Name = "labMessage";
-            this.labMessage.Size = new System.Drawing.Size(600, 23);
-            this.labMessage.TabIndex = 1;
-            // 
             // btnDelete
             // 
-            this.btnDelete.Location = new System.Drawing.Point(170, 350);
+            this.btnDelete.Location = new System.Drawing.Point(170, 325);
             this.btnDelete.Name = "btnDelete";
             this.btnDelete.Size = new System.Drawing.Size(75, 23);
             this.btnDelete.TabIndex = 2;
@@ -70,7 +61,7 @@ namespace WELRONIA.UI.Project
             // 
             // btnOk
             // 
-            this.btnOk.Location = new System.Drawing.Point(270, 350);
+            this.btnOk.Location = new System.Drawing.Point(270, 325);
             this.btnOk.Name = "btnOk";
             this.btnOk.Size = new System.Drawing.Size(75, 23);
             this.btnOk.TabIndex = 3;
@@ -79,7 +70,7 @@ namespace WELRONIA.UI.Project
             // 
             // btnCancel
             // 
-            this.btnCancel.Location = new System.Drawing.Point(370, 350);
+            this.btnCancel.Location = new System.Drawing.Point(370, 325);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new System.Drawing.Size(75, 23);
             this.btnCancel.TabIndex = 4;
@@ -90,11 +81,10 @@ namespace WELRONIA.UI.Project
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(624, 385);
+            this.ClientSize = new System.Drawing.Size(624, 360);
             this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.btnOk);
             this.Controls.Add(this.btnDelete);
-            this.Controls.Add(this.labMessage);
             this.Controls.Add(this.GvGifts);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
@@ -111,7 +101,6 @@ namespace WELRONIA.UI.Project
         #endregion
 
         private DevComponents.DotNetBar.Controls.DataGridViewX GvGifts;
-        private DevComponents.DotNetBar.LabelX labMessage;
         private DevComponents.DotNetBar.ButtonX btnDelete;
         private DevComponents.DotNetBar.ButtonX btnOk;
         private DevComponents.DotNetBar.ButtonX btnCancel;

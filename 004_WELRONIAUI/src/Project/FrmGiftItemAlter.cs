@@ -51,11 +51,10 @@ namespace WELRONIA.UI.Project
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            // 赠送的商品不能超过库存
-            GiftInfo over = _gifts.FirstOrDefault(g => g.ProductId > 0 && g.VirtualGiftNum > g.VirtualWarehouseProductNum);
-            if (over != null)
+            string error = CheckGiftNum();
+            if (error != null)
             {
-                labMessage.Text = over.VirtualGiftName + " 的赠送数量不能超过库存 " + over.VirtualWarehouseProductNum + "！";
+                MessageBox.Show(error, "提示");
                 return;
             }
             this.Tag = _gifts;
@@ -65,6 +64,15 @@ namespace WELRONIA.UI.Project
         private void btnCancel_Click(object sender, EventArgs e)
         {
             this.DialogResult = DialogResult.Cancel;
+        }
+
+        /// <summary>
+        /// 赠送的商品不能超过库存：超过时返回提示，否则为 null
+        /// </summary>
+        internal string CheckGiftNum()
+        {
+            GiftInfo over = _gifts.FirstOrDefault(g => g.ProductId > 0 && g.VirtualGiftNum > g.VirtualWarehouseProductNum);
+            return over == null ? null : over.VirtualGiftName + " 的赠送数量不能超过库存 " + over.VirtualWarehouseProductNum + "！";
         }
 
         private void BindGifts()
