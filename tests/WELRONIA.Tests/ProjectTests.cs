@@ -54,6 +54,7 @@ namespace WELRONIA.Tests
             Assert.Equal(("深层清洁", 50m), (cardProject.VirtualProjectName, cardProject.ExpendPrice));
             Assert.NotEmpty(cardProject.VirtualProject[0].VirtualDefaultCommissions);
             Assert.Equal(card.FreeCardId, _services.CardSaleRecordService.FindAll(new CardSaleRecord { CustomerId = customer.MemberNotId }).Single().ChangeHistoryId);
+            Assert.Equal(customer.MemberNotId, _services.FreeCardService.FindAll(new FreeCard { FreeCardNo = card.FreeCardNo }).Single().VirtualCardSaleRecord[0].CustomerId);
         }
 
         [Fact]
