@@ -11,4 +11,6 @@ using System.Runtime.InteropServices;
 [assembly: ComVisible(false)]
 [assembly: AssemblyVersion("1.38.0.0")]
 [assembly: AssemblyFileVersion("1.38.0.0")]
+
+// 测试直接调用窗体里的校验方法（结账、卡密码）
 [assembly: InternalsVisibleTo("WELRONIA.Tests")]
