@@ -44,9 +44,12 @@ namespace WELRONIA.UI.CashManage
 
         private void BindGridView()
         {
-            List<StaffPercentageTable> list = ServiceManager.StaffPercentageTableService
-                .FindAllInfo(new StaffPercentageTable { StaffId = Convert.ToInt32(cboEmployee.SelectedValue) })
-                .Where(p => p.VirttualInsertTime.Date == dtiDate.Value.Date).ToList();
+            IList<StaffPercentageTable> list = ServiceManager.StaffPercentageTableService.FindAllInfo(new StaffPercentageTable
+                {
+                    StaffId = Convert.ToInt32(cboEmployee.SelectedValue),
+                    StartTime = dtiDate.Value.Date,
+                    EndTime = dtiDate.Value.Date.AddDays(1).AddMilliseconds(-1)
+                });
             lblTotal.Text = "提成合计：" + list.Sum(p => p.PercentagePrice) + " 元";
             GridBind<StaffPercentageTable>.BindGridView(gvCommission, list);
         }
