@@ -130,6 +130,18 @@ FROM (VALUES ('SKINCARE', '悦颜补水系列', 'YY-001', '补水精华液', '30
 INSERT INTO InvWarehouseGoods (WarehouseId, GoodsId, Quantity)
 SELECT w.WarehouseId, g.GoodsId, 50 FROM InvWarehouse w, InvGoods g WHERE w.WarehouseName = '一号店仓库' AND g.ArtNo IN ('YY-001', 'YY-002', 'YY-101', 'SR-001');
 
+-- Print templates of the stock slips (FrmDischargeReport, by slip type) and of the requisition (FrmOrderReport): the file
+-- (Remarks) is relative to the program's folder.
+INSERT INTO EnumerationType (ParentEnumTypeId, Name, Code, Status) VALUES (0, '报表模板', 'REPORTPATH', 1);
+INSERT INTO Enumeration (EnumKey, EnumTypeId, EnumValue, Remarks, ShowOrder, IsConstant, EnumStatu)
+SELECT e.k, t.EnumTypeId, e.v, e.r, e.o, true, 1
+FROM (VALUES ('要货单', 'PURCHASEPATH', 'Reports/OrderReport.txt', 1), ('要货入库单', 'PURCHASEINTOPATH', 'Reports/PurchaseIntoReport.txt', 2),
+             ('调货入库单', 'ALLOCATIONINPATH', 'Reports/DischargeReport.txt', 3), ('调货出库单', 'ALLOCATIONOUTPATH', 'Reports/DischargeReport.txt', 4),
+             ('领用退货单', 'RECEIVEINPATH', 'Reports/DischargeReport.txt', 5), ('领用出库单', 'RECEIVEOUTPATH', 'Reports/DischargeReport.txt', 6),
+             ('顾客退货单', 'RETURNBACKPATH', 'Reports/DischargeReport.txt', 7), ('报废出库单', 'SCRAPOUTPATH', 'Reports/DischargeReport.txt', 8),
+             ('员工换劵单', 'FORSECURITIESPATH', 'Reports/DischargeReport.txt', 9)) AS e(k, v, r, o),
+     EnumerationType t WHERE t.Code = 'REPORTPATH';
+
 -- == FreeCardManage ==
 
 -- == AttendanceManage ==

@@ -348,7 +348,7 @@ namespace WELRONIA.UI
                 string Menu = btn_BillsManage.Text;
                 if (TabAlreadyExists(Menu)) return;
 
-                OpenTab(Menu, typeof(FrmOrderManager), null, null);
+                OpenTab(Menu, typeof(FrmBillsManage), null, null);
             }
             else
             {

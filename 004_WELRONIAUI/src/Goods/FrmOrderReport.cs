@@ -1,6 +1,7 @@
 #region 引用
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using WELRONIA.BLL.Interfaces;
 using WELRONIA.Models.GoodsManage;
@@ -54,6 +55,17 @@ namespace WELRONIA.UI.Goods
         #endregion 构造函数
 
         #region 窗体事件处理
+        /// <summary>
+        /// 载入要货单报表模板（模板会清空记录，故先载模板再填记录），然后交给预览控件显示
+        /// </summary>
+        private void FrmOrderReport_Load(object sender, EventArgs e)
+        {
+            Enumeration path = SysEnumerations.First(p => p.EnumValue == "PURCHASEPATH");
+            _gridppReport.LoadFromFile(AppDomain.CurrentDomain.BaseDirectory + path.Remarks);
+            ReportFetchRecord();
+            axGRPrintViewer1.Report = _gridppReport;
+        }
+
         /// <summary>
         /// Chooses the fill path from the type of Tag. A boxed int is taken as an order id and
         /// loaded through the service layer. Any other value is cast to InvCaiGouDan, so a
