@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using WELRONIA.Models.GoodsManage;
-using WELRONIA.Models.SysManager;
 using WELRONIA.UIProcess;
 
 namespace WELRONIA.UI.Goods

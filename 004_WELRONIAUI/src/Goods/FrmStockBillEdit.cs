@@ -135,6 +135,8 @@ namespace WELRONIA.UI.Goods
         private void btnSave_Click(object sender, EventArgs e)
         {
             GvGoods.EndEdit();
+            // 按保存时的库存检查和计算
+            RefreshStock();
             if (CheckBill())
             {
                 SaveBill();
