@@ -87,7 +87,7 @@ namespace WELRONIA.Tests
             Assert.Equal("3", _services.InvCaiGouDanService.FindById(dan.CaiGouDanId).State);
             var bill = _services.InvChuRuKuDanService.FindAllInfo(new InvChuRuKuDan
             {
-                DanNo = dan.CaiGouDanNo, ChuRuKuDanTypeId = TypeId("13"), WarehouseId = store.WarehouseId, StartTime = _since, EndTime = DateTime.Now
+                DanNo = dan.CaiGouDanNo, ChuRuKuDanTypeId = TypeId("13"), WarehouseId = store.WarehouseId, StartTime = _since, EndTime = DateTime.Today // the bills screen passes the day picked in 到
             }).Single();
             Assert.Equal(new[] { "要货入库", "总部仓库", goods.GoodsName }, new[] { bill.VirtualChuRuKuDanTypeName, bill.VirtualSendWarehouseName, bill.VirtualInvChuRuKuDanGoods.Single().VirtualGoodsName });
         }
