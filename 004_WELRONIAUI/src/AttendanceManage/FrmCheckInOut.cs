@@ -466,13 +466,13 @@ namespace WELRONIA.UI.AttendanceManage
         {
             // Monitor is detached while the modal dialog is open and reattached afterwards. A null
             // Tag keeps the current department list.
-            FrmAdddepart ff = new FrmAdddepart(abledepartID);
+            FrmChooseOrg ff = new FrmChooseOrg(abledepartID);
             Application.Idle -= Monitor;
             ff.ShowDialog();
             Application.Idle += Monitor;
             if (ff.Tag != null)
             {
-                abledepartID = (List<int>)ff.Tag;
+                abledepartID = ((List<SysDepartment>)ff.Tag).Select(d => d.Id).ToList();
             }
             // _Facelist is appended to without being cleared, so departments already loaded are
             // added again.

@@ -437,7 +437,7 @@ namespace WELRONIA.UI.AttendanceManage
             this.combox_state.Name = "combox_state";
             this.combox_state.Size = new System.Drawing.Size(171, 20);
             this.combox_state.TabIndex = 1;
-            this.combox_state.TextChanged += new System.EventHandler(this.combox_state_TextChanged);
+            this.combox_state.SelectedIndexChanged += new System.EventHandler(this.combox_state_TextChanged);
             // 
             // label_Reason
             // 

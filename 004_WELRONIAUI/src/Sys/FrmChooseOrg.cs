@@ -10,9 +10,17 @@ namespace WELRONIA.UI.Sys
 {
     public partial class FrmChooseOrg : BaseForm
     {
+        //打开时预先勾选的店院
+        private readonly List<int> _checkedIds = new List<int>();
+
         public FrmChooseOrg()
         {
             InitializeComponent();
+        }
+
+        public FrmChooseOrg(List<int> checkedIds) : this()
+        {
+            _checkedIds = checkedIds;
         }
 
         private void FrmChooseOrg_Load(object sender, EventArgs e)
@@ -91,7 +99,7 @@ namespace WELRONIA.UI.Sys
             {
                 foreach (SysDepartment dep in child)
                 {
-                    var node = new TreeNode(dep.Depname) { Tag = dep, ImageIndex = 1, SelectedImageIndex = 1 };
+                    var node = new TreeNode(dep.Depname) { Tag = dep, ImageIndex = 1, SelectedImageIndex = 1, Checked = _checkedIds.Contains(dep.Id) };
                     if (dep.Layer < 3)
                     {
                         node.Expand();
