@@ -452,7 +452,6 @@ namespace WELRONIA.UI.AttendanceManage
             // 
             // dataGridCheck
             // 
-            this.dataGridCheck.AllowUserToAddRows = false;
             this.dataGridCheck.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dataGridCheck.BackgroundColor = System.Drawing.SystemColors.Control;
             this.dataGridCheck.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
