@@ -68,7 +68,7 @@ namespace WELRONIA.Common
                     writer.WriteStartElement("", "Workbook", Ss);
                     writer.WriteAttributeString("xmlns", "ss", null, Ss);
                     writer.WriteStartElement("", "Worksheet", Ss);
-                    writer.WriteAttributeString("Name", Ss, "Sheet1");
+                    writer.WriteAttributeString("ss", "Name", Ss, "Sheet1");
                     writer.WriteStartElement("", "Table", Ss);
                     foreach (IList<string> row in rows)
                     {
@@ -77,7 +77,7 @@ namespace WELRONIA.Common
                         {
                             writer.WriteStartElement("", "Cell", Ss);
                             writer.WriteStartElement("", "Data", Ss);
-                            writer.WriteAttributeString("Type", Ss, "String");
+                            writer.WriteAttributeString("ss", "Type", Ss, "String");
                             writer.WriteString(cell ?? "");
                             writer.WriteEndElement();
                             writer.WriteEndElement();
