@@ -89,6 +89,30 @@ namespace WELRONIA.UI.Aggregate
             this.dgvColOperator = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dgvColPcID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dgvColAccount = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.pager = new WELRONIA.UIProcess.GridViewPagerControl();
+            this.btnQuery = new DevComponents.DotNetBar.ButtonX();
+            this.labelX13 = new DevComponents.DotNetBar.LabelX();
+            this.txtTotalPrice = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.labelX14 = new DevComponents.DotNetBar.LabelX();
+            this.txtDiscountTotal = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.labelX15 = new DevComponents.DotNetBar.LabelX();
+            this.txtDiscountMoney = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.labelX16 = new DevComponents.DotNetBar.LabelX();
+            this.txtLastedTotalMoney = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.labelX17 = new DevComponents.DotNetBar.LabelX();
+            this.txtReceivedTotal = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.labelX18 = new DevComponents.DotNetBar.LabelX();
+            this.txtCashMoney = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.labelX19 = new DevComponents.DotNetBar.LabelX();
+            this.txtBankMoney = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.labelX20 = new DevComponents.DotNetBar.LabelX();
+            this.txtCouponMoney = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.labelX21 = new DevComponents.DotNetBar.LabelX();
+            this.txtDepositMoney = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.labelX22 = new DevComponents.DotNetBar.LabelX();
+            this.txtFreeMoney = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.labelX23 = new DevComponents.DotNetBar.LabelX();
+            this.txtChargeMoney = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.pnlContent.SuspendLayout();
             this.panel108.SuspendLayout();
             this.panel1.SuspendLayout();
@@ -108,6 +132,7 @@ namespace WELRONIA.UI.Aggregate
             this.txtMinAmount.Name = "txtMinAmount";
             this.txtMinAmount.Size = new System.Drawing.Size(60, 21);
             this.txtMinAmount.TabIndex = 88;
+            this.txtMinAmount.Visible = false;
             this.txtMinAmount.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtMinOrderNo_KeyPress);
             this.txtMinAmount.LostFocus += new System.EventHandler(this.txtMinOrderNo_LostFocus);
             // 
@@ -131,6 +156,7 @@ namespace WELRONIA.UI.Aggregate
             this.labelX1.Name = "labelX1";
             this.labelX1.Size = new System.Drawing.Size(78, 21);
             this.labelX1.TabIndex = 156;
+            this.labelX1.Visible = false;
             this.labelX1.Text = "按金额查询:";
             // 
             // labelX2
@@ -143,6 +169,7 @@ namespace WELRONIA.UI.Aggregate
             this.labelX2.Name = "labelX2";
             this.labelX2.Size = new System.Drawing.Size(64, 21);
             this.labelX2.TabIndex = 158;
+            this.labelX2.Visible = false;
             this.labelX2.Text = "最小金额";
             // 
             // txtMaxAmount
@@ -156,6 +183,7 @@ namespace WELRONIA.UI.Aggregate
             this.txtMaxAmount.Name = "txtMaxAmount";
             this.txtMaxAmount.Size = new System.Drawing.Size(60, 21);
             this.txtMaxAmount.TabIndex = 89;
+            this.txtMaxAmount.Visible = false;
             this.txtMaxAmount.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtMaxOrderNo_KeyPress);
             this.txtMaxAmount.LostFocus += new System.EventHandler(this.txtMaxOrderNo_LostFocus);
             // 
@@ -163,6 +191,7 @@ namespace WELRONIA.UI.Aggregate
             // 
             this.cmbEcongizeType.DisplayMember = "Text";
             this.cmbEcongizeType.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.cmbEcongizeType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbEcongizeType.FormattingEnabled = true;
             this.cmbEcongizeType.ItemHeight = 15;
             this.cmbEcongizeType.Location = new System.Drawing.Point(124, 28);
@@ -180,6 +209,7 @@ namespace WELRONIA.UI.Aggregate
             this.cmbChargebackType.Name = "cmbChargebackType";
             this.cmbChargebackType.Size = new System.Drawing.Size(218, 21);
             this.cmbChargebackType.TabIndex = 3;
+            this.cmbChargebackType.Visible = false;
             // 
             // pnlContent
             // 
@@ -218,6 +248,7 @@ namespace WELRONIA.UI.Aggregate
             this.cmbCtype.Name = "cmbCtype";
             this.cmbCtype.Size = new System.Drawing.Size(227, 21);
             this.cmbCtype.TabIndex = 5;
+            this.cmbCtype.Visible = false;
             // 
             // labelX3
             // 
@@ -230,6 +261,7 @@ namespace WELRONIA.UI.Aggregate
             this.labelX3.Name = "labelX3";
             this.labelX3.Size = new System.Drawing.Size(68, 18);
             this.labelX3.TabIndex = 157;
+            this.labelX3.Visible = false;
             this.labelX3.Text = "卡类型查询";
             // 
             // cmbAmountSymbol
@@ -242,6 +274,7 @@ namespace WELRONIA.UI.Aggregate
             this.cmbAmountSymbol.Name = "cmbAmountSymbol";
             this.cmbAmountSymbol.Size = new System.Drawing.Size(218, 21);
             this.cmbAmountSymbol.TabIndex = 7;
+            this.cmbAmountSymbol.Visible = false;
             this.cmbAmountSymbol.SelectedIndexChanged += new System.EventHandler(this.cmbAmountSymbol_SelectedIndexChanged);
             // 
             // labelX9
@@ -255,6 +288,7 @@ namespace WELRONIA.UI.Aggregate
             this.labelX9.Name = "labelX9";
             this.labelX9.Size = new System.Drawing.Size(64, 18);
             this.labelX9.TabIndex = 156;
+            this.labelX9.Visible = false;
             this.labelX9.Text = "金额条件";
             // 
             // chkExOrder
@@ -279,6 +313,7 @@ namespace WELRONIA.UI.Aggregate
             this.cmbPromotions.Name = "cmbPromotions";
             this.cmbPromotions.Size = new System.Drawing.Size(218, 21);
             this.cmbPromotions.TabIndex = 6;
+            this.cmbPromotions.Visible = false;
             // 
             // labelX4
             // 
@@ -291,6 +326,7 @@ namespace WELRONIA.UI.Aggregate
             this.labelX4.Name = "labelX4";
             this.labelX4.Size = new System.Drawing.Size(72, 18);
             this.labelX4.TabIndex = 155;
+            this.labelX4.Visible = false;
             this.labelX4.Text = "优惠方案查询";
             // 
             // txtStartDate
@@ -353,6 +389,7 @@ namespace WELRONIA.UI.Aggregate
             this.rbAmountQuery.Name = "rbAmountQuery";
             this.rbAmountQuery.Size = new System.Drawing.Size(14, 13);
             this.rbAmountQuery.TabIndex = 117;
+            this.rbAmountQuery.Visible = false;
             this.rbAmountQuery.TabStop = true;
             this.rbAmountQuery.UseVisualStyleBackColor = true;
             this.rbAmountQuery.CheckedChanged += new System.EventHandler(this.rdbQuery_CheckedChanged);
@@ -364,6 +401,7 @@ namespace WELRONIA.UI.Aggregate
             this.rbPersonNoQuery.Name = "rbPersonNoQuery";
             this.rbPersonNoQuery.Size = new System.Drawing.Size(14, 13);
             this.rbPersonNoQuery.TabIndex = 118;
+            this.rbPersonNoQuery.Visible = false;
             this.rbPersonNoQuery.UseVisualStyleBackColor = true;
             this.rbPersonNoQuery.CheckedChanged += new System.EventHandler(this.rdbQuery_CheckedChanged);
             // 
@@ -379,6 +417,7 @@ namespace WELRONIA.UI.Aggregate
             this.txtPersonNoMinValue.Name = "txtPersonNoMinValue";
             this.txtPersonNoMinValue.Size = new System.Drawing.Size(60, 21);
             this.txtPersonNoMinValue.TabIndex = 9;
+            this.txtPersonNoMinValue.Visible = false;
             this.txtPersonNoMinValue.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtMinOrderNo_KeyPress);
             this.txtPersonNoMinValue.LostFocus += new System.EventHandler(this.txtMinOrderNo_LostFocus);
             // 
@@ -394,6 +433,7 @@ namespace WELRONIA.UI.Aggregate
             this.txtPersonNoMaxValue.Name = "txtPersonNoMaxValue";
             this.txtPersonNoMaxValue.Size = new System.Drawing.Size(60, 21);
             this.txtPersonNoMaxValue.TabIndex = 12;
+            this.txtPersonNoMaxValue.Visible = false;
             this.txtPersonNoMaxValue.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtMaxOrderNo_KeyPress);
             this.txtPersonNoMaxValue.LostFocus += new System.EventHandler(this.txtMaxOrderNo_LostFocus);
             // 
@@ -404,6 +444,7 @@ namespace WELRONIA.UI.Aggregate
             this.label9.Name = "label9";
             this.label9.Size = new System.Drawing.Size(11, 14);
             this.label9.TabIndex = 30;
+            this.label9.Visible = false;
             this.label9.Text = "-";
             // 
             // panel108
@@ -430,6 +471,7 @@ namespace WELRONIA.UI.Aggregate
             // 
             this.cmbAmountItem.DisplayMember = "Text";
             this.cmbAmountItem.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.cmbAmountItem.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbAmountItem.FormattingEnabled = true;
             this.cmbAmountItem.ItemHeight = 15;
             this.cmbAmountItem.Location = new System.Drawing.Point(116, 376);
@@ -454,6 +496,7 @@ namespace WELRONIA.UI.Aggregate
             // 
             this.cmbCompareSymbol.DisplayMember = "Text";
             this.cmbCompareSymbol.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.cmbCompareSymbol.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbCompareSymbol.FormattingEnabled = true;
             this.cmbCompareSymbol.ItemHeight = 15;
             this.cmbCompareSymbol.Location = new System.Drawing.Point(116, 403);
@@ -492,6 +535,7 @@ namespace WELRONIA.UI.Aggregate
             this.panel1.Controls.Add(this.panel2);
             this.panel1.Controls.Add(this.label7);
             this.panel1.Controls.Add(this.dgvIncomeDetail);
+            this.panel1.Controls.Add(this.pager);
             this.panel1.Location = new System.Drawing.Point(398, 14);
             this.panel1.Name = "panel1";
             this.panel1.Size = new System.Drawing.Size(846, 658);
@@ -540,6 +584,28 @@ namespace WELRONIA.UI.Aggregate
             // 
             this.panel3.Controls.Add(this.labelX7);
             this.panel3.Controls.Add(this.lblPersonCount);
+            this.panel3.Controls.Add(this.labelX13);
+            this.panel3.Controls.Add(this.txtTotalPrice);
+            this.panel3.Controls.Add(this.labelX14);
+            this.panel3.Controls.Add(this.txtDiscountTotal);
+            this.panel3.Controls.Add(this.labelX15);
+            this.panel3.Controls.Add(this.txtDiscountMoney);
+            this.panel3.Controls.Add(this.labelX16);
+            this.panel3.Controls.Add(this.txtLastedTotalMoney);
+            this.panel3.Controls.Add(this.labelX17);
+            this.panel3.Controls.Add(this.txtReceivedTotal);
+            this.panel3.Controls.Add(this.labelX18);
+            this.panel3.Controls.Add(this.txtCashMoney);
+            this.panel3.Controls.Add(this.labelX19);
+            this.panel3.Controls.Add(this.txtBankMoney);
+            this.panel3.Controls.Add(this.labelX20);
+            this.panel3.Controls.Add(this.txtCouponMoney);
+            this.panel3.Controls.Add(this.labelX21);
+            this.panel3.Controls.Add(this.txtDepositMoney);
+            this.panel3.Controls.Add(this.labelX22);
+            this.panel3.Controls.Add(this.txtFreeMoney);
+            this.panel3.Controls.Add(this.labelX23);
+            this.panel3.Controls.Add(this.txtChargeMoney);
             this.panel3.Location = new System.Drawing.Point(9, 30);
             this.panel3.Name = "panel3";
             this.panel3.Size = new System.Drawing.Size(788, 288);
@@ -556,6 +622,7 @@ namespace WELRONIA.UI.Aggregate
             this.labelX7.Name = "labelX7";
             this.labelX7.Size = new System.Drawing.Size(213, 20);
             this.labelX7.TabIndex = 185;
+            this.labelX7.Visible = false;
             this.labelX7.Text = "零：0 ；正：1 ；负：-1 ；无状态：2 ；空：3";
             // 
             // lblPersonCount
@@ -566,6 +633,7 @@ namespace WELRONIA.UI.Aggregate
             this.lblPersonCount.Name = "lblPersonCount";
             this.lblPersonCount.Size = new System.Drawing.Size(35, 14);
             this.lblPersonCount.TabIndex = 181;
+            this.lblPersonCount.Visible = false;
             this.lblPersonCount.Text = "统计";
             // 
             // label7
@@ -576,10 +644,13 @@ namespace WELRONIA.UI.Aggregate
             this.label7.Name = "label7";
             this.label7.Size = new System.Drawing.Size(389, 14);
             this.label7.TabIndex = 4;
+            this.label7.Visible = false;
             this.label7.Text = "账号：0 ；小计：1 ；卡转出：AAZZ ；卡转入：ZZAZ / 账号 ；帐号类型：520 ；超市 : 510 ；";
             // 
             // dgvIncomeDetail
             // 
+            this.dgvIncomeDetail.AllowUserToAddRows = false;
+            this.dgvIncomeDetail.AllowUserToDeleteRows = false;
             this.dgvIncomeDetail.BackgroundColor = System.Drawing.Color.White;
             this.dgvIncomeDetail.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.dgvIncomeDetail.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
@@ -607,13 +678,14 @@ namespace WELRONIA.UI.Aggregate
             this.dgvColAccount});
             this.dgvIncomeDetail.Location = new System.Drawing.Point(23, 24);
             this.dgvIncomeDetail.Name = "dgvIncomeDetail";
+            this.dgvIncomeDetail.ReadOnly = true;
             this.dgvIncomeDetail.RowHeadersVisible = false;
             this.dgvIncomeDetail.RowTemplate.Height = 23;
             this.dgvIncomeDetail.ShowCellErrors = false;
             this.dgvIncomeDetail.ShowCellToolTips = false;
             this.dgvIncomeDetail.ShowEditingIcon = false;
             this.dgvIncomeDetail.ShowRowErrors = false;
-            this.dgvIncomeDetail.Size = new System.Drawing.Size(801, 302);
+            this.dgvIncomeDetail.Size = new System.Drawing.Size(801, 270);
             this.dgvIncomeDetail.TabIndex = 3;
             // 
             // dgvColNumber
@@ -755,11 +827,241 @@ namespace WELRONIA.UI.Aggregate
             this.dgvColAccount.ReadOnly = true;
             this.dgvColAccount.Width = 70;
             // 
+            // pager
+            // 
+            this.pager.Location = new System.Drawing.Point(23, 298);
+            this.pager.Name = "pager";
+            this.pager.Size = new System.Drawing.Size(801, 30);
+            this.pager.TabIndex = 5;
+            this.pager.CurrentPageChanged += new System.EventHandler(this.pager_CurrentPageChanged);
+            // 
+            // btnQuery
+            // 
+            this.btnQuery.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btnQuery.ColorTable = DevComponents.DotNetBar.eButtonColor.Orange;
+            this.btnQuery.Location = new System.Drawing.Point(116, 465);
+            this.btnQuery.Name = "btnQuery";
+            this.btnQuery.Size = new System.Drawing.Size(122, 26);
+            this.btnQuery.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.btnQuery.TabIndex = 17;
+            this.btnQuery.Text = "查询";
+            this.btnQuery.Click += new System.EventHandler(this.btnQuery_Click);
+            // 
+            // labelX13
+            // 
+            this.labelX13.BackgroundStyle.Class = "";
+            this.labelX13.Location = new System.Drawing.Point(10, 35);
+            this.labelX13.Name = "labelX13";
+            this.labelX13.Size = new System.Drawing.Size(70, 21);
+            this.labelX13.TabIndex = 200;
+            this.labelX13.Text = "总金额：";
+            this.labelX13.TextAlignment = System.Drawing.StringAlignment.Far;
+            // 
+            // txtTotalPrice
+            // 
+            this.txtTotalPrice.Border.Class = "TextBoxBorder";
+            this.txtTotalPrice.Location = new System.Drawing.Point(82, 35);
+            this.txtTotalPrice.Name = "txtTotalPrice";
+            this.txtTotalPrice.ReadOnly = true;
+            this.txtTotalPrice.Size = new System.Drawing.Size(100, 21);
+            this.txtTotalPrice.TabIndex = 201;
+            // 
+            // labelX14
+            // 
+            this.labelX14.BackgroundStyle.Class = "";
+            this.labelX14.Location = new System.Drawing.Point(200, 35);
+            this.labelX14.Name = "labelX14";
+            this.labelX14.Size = new System.Drawing.Size(70, 21);
+            this.labelX14.TabIndex = 202;
+            this.labelX14.Text = "折后金额：";
+            this.labelX14.TextAlignment = System.Drawing.StringAlignment.Far;
+            // 
+            // txtDiscountTotal
+            // 
+            this.txtDiscountTotal.Border.Class = "TextBoxBorder";
+            this.txtDiscountTotal.Location = new System.Drawing.Point(272, 35);
+            this.txtDiscountTotal.Name = "txtDiscountTotal";
+            this.txtDiscountTotal.ReadOnly = true;
+            this.txtDiscountTotal.Size = new System.Drawing.Size(100, 21);
+            this.txtDiscountTotal.TabIndex = 203;
+            // 
+            // labelX15
+            // 
+            this.labelX15.BackgroundStyle.Class = "";
+            this.labelX15.Location = new System.Drawing.Point(390, 35);
+            this.labelX15.Name = "labelX15";
+            this.labelX15.Size = new System.Drawing.Size(70, 21);
+            this.labelX15.TabIndex = 204;
+            this.labelX15.Text = "优惠金额：";
+            this.labelX15.TextAlignment = System.Drawing.StringAlignment.Far;
+            // 
+            // txtDiscountMoney
+            // 
+            this.txtDiscountMoney.Border.Class = "TextBoxBorder";
+            this.txtDiscountMoney.Location = new System.Drawing.Point(462, 35);
+            this.txtDiscountMoney.Name = "txtDiscountMoney";
+            this.txtDiscountMoney.ReadOnly = true;
+            this.txtDiscountMoney.Size = new System.Drawing.Size(100, 21);
+            this.txtDiscountMoney.TabIndex = 205;
+            // 
+            // labelX16
+            // 
+            this.labelX16.BackgroundStyle.Class = "";
+            this.labelX16.Location = new System.Drawing.Point(580, 35);
+            this.labelX16.Name = "labelX16";
+            this.labelX16.Size = new System.Drawing.Size(70, 21);
+            this.labelX16.TabIndex = 206;
+            this.labelX16.Text = "应收金额：";
+            this.labelX16.TextAlignment = System.Drawing.StringAlignment.Far;
+            // 
+            // txtLastedTotalMoney
+            // 
+            this.txtLastedTotalMoney.Border.Class = "TextBoxBorder";
+            this.txtLastedTotalMoney.Location = new System.Drawing.Point(652, 35);
+            this.txtLastedTotalMoney.Name = "txtLastedTotalMoney";
+            this.txtLastedTotalMoney.ReadOnly = true;
+            this.txtLastedTotalMoney.Size = new System.Drawing.Size(100, 21);
+            this.txtLastedTotalMoney.TabIndex = 207;
+            // 
+            // labelX17
+            // 
+            this.labelX17.BackgroundStyle.Class = "";
+            this.labelX17.Location = new System.Drawing.Point(10, 65);
+            this.labelX17.Name = "labelX17";
+            this.labelX17.Size = new System.Drawing.Size(70, 21);
+            this.labelX17.TabIndex = 208;
+            this.labelX17.Text = "实收金额：";
+            this.labelX17.TextAlignment = System.Drawing.StringAlignment.Far;
+            // 
+            // txtReceivedTotal
+            // 
+            this.txtReceivedTotal.Border.Class = "TextBoxBorder";
+            this.txtReceivedTotal.Location = new System.Drawing.Point(82, 65);
+            this.txtReceivedTotal.Name = "txtReceivedTotal";
+            this.txtReceivedTotal.ReadOnly = true;
+            this.txtReceivedTotal.Size = new System.Drawing.Size(100, 21);
+            this.txtReceivedTotal.TabIndex = 209;
+            // 
+            // labelX18
+            // 
+            this.labelX18.BackgroundStyle.Class = "";
+            this.labelX18.Location = new System.Drawing.Point(200, 65);
+            this.labelX18.Name = "labelX18";
+            this.labelX18.Size = new System.Drawing.Size(70, 21);
+            this.labelX18.TabIndex = 210;
+            this.labelX18.Text = "现金：";
+            this.labelX18.TextAlignment = System.Drawing.StringAlignment.Far;
+            // 
+            // txtCashMoney
+            // 
+            this.txtCashMoney.Border.Class = "TextBoxBorder";
+            this.txtCashMoney.Location = new System.Drawing.Point(272, 65);
+            this.txtCashMoney.Name = "txtCashMoney";
+            this.txtCashMoney.ReadOnly = true;
+            this.txtCashMoney.Size = new System.Drawing.Size(100, 21);
+            this.txtCashMoney.TabIndex = 211;
+            // 
+            // labelX19
+            // 
+            this.labelX19.BackgroundStyle.Class = "";
+            this.labelX19.Location = new System.Drawing.Point(390, 65);
+            this.labelX19.Name = "labelX19";
+            this.labelX19.Size = new System.Drawing.Size(70, 21);
+            this.labelX19.TabIndex = 212;
+            this.labelX19.Text = "刷卡：";
+            this.labelX19.TextAlignment = System.Drawing.StringAlignment.Far;
+            // 
+            // txtBankMoney
+            // 
+            this.txtBankMoney.Border.Class = "TextBoxBorder";
+            this.txtBankMoney.Location = new System.Drawing.Point(462, 65);
+            this.txtBankMoney.Name = "txtBankMoney";
+            this.txtBankMoney.ReadOnly = true;
+            this.txtBankMoney.Size = new System.Drawing.Size(100, 21);
+            this.txtBankMoney.TabIndex = 213;
+            // 
+            // labelX20
+            // 
+            this.labelX20.BackgroundStyle.Class = "";
+            this.labelX20.Location = new System.Drawing.Point(580, 65);
+            this.labelX20.Name = "labelX20";
+            this.labelX20.Size = new System.Drawing.Size(70, 21);
+            this.labelX20.TabIndex = 214;
+            this.labelX20.Text = "优惠券：";
+            this.labelX20.TextAlignment = System.Drawing.StringAlignment.Far;
+            // 
+            // txtCouponMoney
+            // 
+            this.txtCouponMoney.Border.Class = "TextBoxBorder";
+            this.txtCouponMoney.Location = new System.Drawing.Point(652, 65);
+            this.txtCouponMoney.Name = "txtCouponMoney";
+            this.txtCouponMoney.ReadOnly = true;
+            this.txtCouponMoney.Size = new System.Drawing.Size(100, 21);
+            this.txtCouponMoney.TabIndex = 215;
+            // 
+            // labelX21
+            // 
+            this.labelX21.BackgroundStyle.Class = "";
+            this.labelX21.Location = new System.Drawing.Point(10, 95);
+            this.labelX21.Name = "labelX21";
+            this.labelX21.Size = new System.Drawing.Size(70, 21);
+            this.labelX21.TabIndex = 216;
+            this.labelX21.Text = "储值：";
+            this.labelX21.TextAlignment = System.Drawing.StringAlignment.Far;
+            // 
+            // txtDepositMoney
+            // 
+            this.txtDepositMoney.Border.Class = "TextBoxBorder";
+            this.txtDepositMoney.Location = new System.Drawing.Point(82, 95);
+            this.txtDepositMoney.Name = "txtDepositMoney";
+            this.txtDepositMoney.ReadOnly = true;
+            this.txtDepositMoney.Size = new System.Drawing.Size(100, 21);
+            this.txtDepositMoney.TabIndex = 217;
+            // 
+            // labelX22
+            // 
+            this.labelX22.BackgroundStyle.Class = "";
+            this.labelX22.Location = new System.Drawing.Point(200, 95);
+            this.labelX22.Name = "labelX22";
+            this.labelX22.Size = new System.Drawing.Size(70, 21);
+            this.labelX22.TabIndex = 218;
+            this.labelX22.Text = "免单：";
+            this.labelX22.TextAlignment = System.Drawing.StringAlignment.Far;
+            // 
+            // txtFreeMoney
+            // 
+            this.txtFreeMoney.Border.Class = "TextBoxBorder";
+            this.txtFreeMoney.Location = new System.Drawing.Point(272, 95);
+            this.txtFreeMoney.Name = "txtFreeMoney";
+            this.txtFreeMoney.ReadOnly = true;
+            this.txtFreeMoney.Size = new System.Drawing.Size(100, 21);
+            this.txtFreeMoney.TabIndex = 219;
+            // 
+            // labelX23
+            // 
+            this.labelX23.BackgroundStyle.Class = "";
+            this.labelX23.Location = new System.Drawing.Point(390, 95);
+            this.labelX23.Name = "labelX23";
+            this.labelX23.Size = new System.Drawing.Size(70, 21);
+            this.labelX23.TabIndex = 220;
+            this.labelX23.Text = "挂账：";
+            this.labelX23.TextAlignment = System.Drawing.StringAlignment.Far;
+            // 
+            // txtChargeMoney
+            // 
+            this.txtChargeMoney.Border.Class = "TextBoxBorder";
+            this.txtChargeMoney.Location = new System.Drawing.Point(462, 95);
+            this.txtChargeMoney.Name = "txtChargeMoney";
+            this.txtChargeMoney.ReadOnly = true;
+            this.txtChargeMoney.Size = new System.Drawing.Size(100, 21);
+            this.txtChargeMoney.TabIndex = 221;
+            // 
             // FrmIncomeAggregate
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(242, 324);
+            this.ClientSize = new System.Drawing.Size(1250, 680);
+            this.Controls.Add(this.btnQuery);
             this.Controls.Add(this.txtCompareValue);
             this.Controls.Add(this.labelX11);
             this.Controls.Add(this.cmbAmountItem);
@@ -777,7 +1079,9 @@ namespace WELRONIA.UI.Aggregate
             this.Controls.Add(this.txtPersonNoMinValue);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Name = "FrmIncomeAggregate";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "收银统计";
+            this.Load += new System.EventHandler(this.FrmIncomeAggregate_Load);
             this.pnlContent.ResumeLayout(false);
             this.pnlContent.PerformLayout();
             this.panel108.ResumeLayout(false);
@@ -857,5 +1161,29 @@ namespace WELRONIA.UI.Aggregate
         private System.Windows.Forms.DataGridViewTextBoxColumn dgvColOperator;
         private System.Windows.Forms.DataGridViewTextBoxColumn dgvColPcID;
         private System.Windows.Forms.DataGridViewTextBoxColumn dgvColAccount;
+        private WELRONIA.UIProcess.GridViewPagerControl pager;
+        private DevComponents.DotNetBar.ButtonX btnQuery;
+        private DevComponents.DotNetBar.LabelX labelX13;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtTotalPrice;
+        private DevComponents.DotNetBar.LabelX labelX14;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtDiscountTotal;
+        private DevComponents.DotNetBar.LabelX labelX15;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtDiscountMoney;
+        private DevComponents.DotNetBar.LabelX labelX16;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtLastedTotalMoney;
+        private DevComponents.DotNetBar.LabelX labelX17;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtReceivedTotal;
+        private DevComponents.DotNetBar.LabelX labelX18;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtCashMoney;
+        private DevComponents.DotNetBar.LabelX labelX19;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtBankMoney;
+        private DevComponents.DotNetBar.LabelX labelX20;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtCouponMoney;
+        private DevComponents.DotNetBar.LabelX labelX21;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtDepositMoney;
+        private DevComponents.DotNetBar.LabelX labelX22;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtFreeMoney;
+        private DevComponents.DotNetBar.LabelX labelX23;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtChargeMoney;
     }
 }

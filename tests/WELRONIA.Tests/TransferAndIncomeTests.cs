@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using WELRONIA.BLL;
+using WELRONIA.Models.CashManage;
+using WELRONIA.Models.GoodsManage;
+using WELRONIA.Models.MemberManager;
+using WELRONIA.Models.SysManager;
+using Xunit;
+
+namespace WELRONIA.Tests
+{
+    /// <summary>The card transfer into goods (FrmMemberCardTransfer), the member edit (FrmMemberDetail) and the income query
+    /// (FrmIncomeAggregate), called as the forms call them.</summary>
+    public class TransferAndIncomeTests
+    {
+        private readonly ServiceLoader _services = ServiceLoader.Instance();
+        private readonly SysUser _user;
+
+        public TransferAndIncomeTests()
+        {
+            _user = _services.SysUserService.Login("demo01", "demo01");
+        }
+
+        private static string NewNo(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 12);
+
+        private MemberInfo NewMember()
+        {
+            var member = new MemberInfo { MemberNo = NewNo("M"), MemberName = "李四", InsertDateTime = DateTime.Now, State = "USABLE" };
+            _services.MemberInfoService.Insert(member);
+            return member;
+        }
+
+        [Fact]
+        public void ATransferIntoGoodsTakesTheUsesOffTheCardAndTheGoodsOutOfTheWarehouseAsASale()
+        {
+            int warehouse = _user.VirtualDepartment[0].DefautInvWarehouse.WarehouseId;
+            var card = new MemberCardInfo
+            {
+                MemberCardNo = NewNo("C"), MemberId = NewMember().MemberId, State = "RUNNING", Department = _user.Department, InsertDateTime = DateTime.Now,
+                MemberCardSaleTypeId = _services.MemberCardSaleTypeInfoService.FindAll(new MemberCardSaleTypeInfo { MemberCardSaleTypeNo = "NUMCARDS" })[0].MemberCardSaleTypeId
+            };
+            _services.MemberCardInfoService.Insert(card);
+            _services.MemberCardProjectService.Insert(new MemberCardProject { MemberCardId = card.MemberCardId, ProjectId = 1, Price = 98, Times = 10, LeavingTimes = 10, InsertDateTime = DateTime.Now });
+            var goods = new InvGoods { GoodsName = "精华液", ArtNo = NewNo("G"), PriceCurrentRetail = 90 };
+            _services.InvGoodsService.Insert(goods);
+            _services.InvWarehouseGoodsService.Insert(new InvWarehouseGoods { WarehouseId = warehouse, GoodsId = goods.GoodsId, Quantity = 10 });
+            // btnTransfer_Click in goods mode: the uses given up on the card, no card projects, the goods and the sale they make.
+            var cancel = _services.MemberCardProjectService.FindAll(new MemberCardProject { MemberCardId = card.MemberCardId }).ToList();
+            cancel[0].VirtualTransferTime = 2;
+            goods.VirtualChargeNum = 2;
+            var charge = new ChargeHistoryTable { ChargeType = "RECHARGE", ChargeStoreId = _user.VirtualDepartment[0].Id, OperateId = _user.Userid, VirtualWarehouseId = warehouse };
+            var sale = new CashManageSerialTable
+            {
+                CashManageSerialID = NewNo("SY"), CustomerName = "李四", CustomerType = "CUSTOMERS", InsertTime = DateTime.Now, FileStatus = "SETTLEACCOUNTS",
+                OperateId = _user.Userid, SaleStoreId = _user.VirtualDepartment[0].Id
+            };
+
+            var result = _services.MemberCardInfoService.Transfer(_services.MemberCardInfoService.FindById(card.MemberCardId), cancel, new List<MemberCardProject>(),
+                charge, new List<StaffPercentageTable>(), new List<InvGoods> { goods }, sale);
+
+            Assert.True(result.IsOk, string.Join("; ", result.Errors.Values));
+            Assert.Equal(8, _services.MemberCardProjectService.FindAll(new MemberCardProject { MemberCardId = card.MemberCardId }).Single().LeavingTimes);
+            Assert.Equal(8, _services.InvWarehouseGoodsService.FindAll(new InvWarehouseGoods { WarehouseId = warehouse, GoodsId = goods.GoodsId }).Single().Quantity);
+            var line = _services.CashManageSerialTableService.FindAll(new CashManageSerialTable { CashManageSerialID = sale.CashManageSerialID }).Single().VirtualSerivesInfoTables.Single();
+            Assert.Equal(goods.GoodsId, line.SaleGoodsId);
+            Assert.Equal(2, line.Num);
+        }
+
+        [Fact]
+        public void AMemberEditedOnTheDetailScreenIsSaved()
+        {
+            var member = _services.MemberInfoService.FindById(NewMember().MemberId);
+            // btnSave_Click after checkValidate
+            member.MemberName = "李思";
+            member.IdCard = "11010119900506123X";
+            member.MemberBirthday = new DateTime(1990, 5, 6);
+            member.Email = "lisi@example.com";
+            member.Address = "人民路8号";
+
+            Assert.True(_services.MemberInfoService.Update(member).IsOk);
+
+            var saved = _services.MemberInfoService.FindById(member.MemberId);
+            Assert.Equal(new object[] { "李思", "11010119900506123X", new DateTime(1990, 5, 6), "lisi@example.com", "人民路8号" },
+                new object[] { saved.MemberName, saved.IdCard, saved.MemberBirthday, saved.Email, saved.Address });
+        }
+
+        [Fact]
+        public void TheIncomeQueryTakesTheSettledBillsAndTheTopUpsOfItsPeriod()
+        {
+            // A period of its own, long past, so that no other test's rows fall in it.
+            DateTime start = new DateTime(2001, 3, 1), end = new DateTime(2001, 3, 31, 23, 59, 59);
+            var bills = new[] { ("SETTLEACCOUNTS", start), ("SAVEDACCOUNTS", start.AddDays(3)), ("SETTLEACCOUNTS", end), ("SETTLEACCOUNTS", end.AddSeconds(1)) }
+                .Select(b => new CashManageSerialTable { CashManageSerialID = NewNo("SY"), FileStatus = b.Item1, InsertTime = b.Item2 }).ToList();
+            bills.ForEach(b => _services.CashManageSerialTableService.Insert(b));
+            var charges = new[] { start.AddSeconds(-1), start.AddDays(10) }
+                .Select(t => new ChargeHistoryTable { ChargeSerialNo = NewNo("CZ"), ChargeType = "RECHARGE", ChargeTime = t }).ToList();
+            charges.ForEach(c => _services.ChargeHistoryTableService.Insert(c));
+
+            // btnQuery_Click with 排除无效单据 checked
+            var sales = _services.CashManageSerialTableService.FindAll(new CashManageSerialTable { StartTime = start, EndTime = end, FileStatus = "SETTLEACCOUNTS" });
+            var topUps = _services.ChargeHistoryTableService.FindAll(new ChargeHistoryTable { StartTime = start, EndTime = end });
+
+            Assert.Equal(new[] { bills[0].CashManageSerialID, bills[2].CashManageSerialID }, sales.Select(s => s.CashManageSerialID));
+            Assert.Equal(charges[1].ChargeSerialNo, topUps.Single().ChargeSerialNo);
+        }
+    }
+}
