@@ -5,6 +5,7 @@ using WELRONIA.BLL;
 using WELRONIA.Models.CashManage;
 using WELRONIA.Models.GoodsManage;
 using WELRONIA.Models.MemberManager;
+using WELRONIA.Models.ProjectManage;
 using WELRONIA.Models.SysManager;
 using Xunit;
 
@@ -31,16 +32,45 @@ namespace WELRONIA.Tests
             return member;
         }
 
+        private MemberCardInfo NewCard(string saleTypeNo)
+        {
+            var card = new MemberCardInfo
+            {
+                MemberCardNo = NewNo("C"), MemberId = NewMember().MemberId, State = "RUNNING", Department = _user.Department, InsertDateTime = DateTime.Now,
+                MemberCardSaleTypeId = _services.MemberCardSaleTypeInfoService.FindAll(new MemberCardSaleTypeInfo { MemberCardSaleTypeNo = saleTypeNo })[0].MemberCardSaleTypeId
+            };
+            _services.MemberCardInfoService.Insert(card);
+            return _services.MemberCardInfoService.FindById(card.MemberCardId);
+        }
+
+        private ChargeHistoryTable TransferCharge() =>
+            new ChargeHistoryTable { ChargeType = "RECHARGE", ChargeStoreId = _user.VirtualDepartment[0].Id, OperateId = _user.Userid, VirtualWarehouseId = _user.VirtualDepartment[0].DefautInvWarehouse.WarehouseId };
+
+        [Fact]
+        public void ATransferIntoAPackageCardKeepsThePackagesProjectsTogether()
+        {
+            var target = NewCard("COMBOSCARDS");
+            var combo = new Combos { CombosName = "套餐", UnitPrice = 500, SynthesizeTimes = 10 };
+            _services.CombosService.Insert(combo);
+            // btnAddCombos_Click: one row per project of the package, all with the package's show order
+            var rows = new[] { 1, 2 }.Select(p => new MemberCardProject
+            {
+                ProjectId = p, CombosId = combo.CombosId, Price = 50, Times = 5, VirtualChargeTime = 5, VirtualShowOrder = 0, VirtualCombosInfo = new List<Combos> { combo }
+            }).ToList();
+
+            var result = _services.MemberCardInfoService.Transfer(target, new List<MemberCardProject>(), rows, TransferCharge(), new List<StaffPercentageTable>(),
+                new List<InvGoods>(), new CashManageSerialTable());
+
+            Assert.True(result.IsOk, string.Join("; ", result.Errors.Values));
+            int package = _services.MemberCombosService.FindAll(new MemberCombos { MemberCardId = target.MemberCardId }).Single().MemberCombosId;
+            Assert.All(_services.MemberCardProjectService.FindAll(new MemberCardProject { MemberCardId = target.MemberCardId }), p => Assert.Equal(package, p.MemberCombosId));
+        }
+
         [Fact]
         public void ATransferIntoGoodsTakesTheUsesOffTheCardAndTheGoodsOutOfTheWarehouseAsASale()
         {
             int warehouse = _user.VirtualDepartment[0].DefautInvWarehouse.WarehouseId;
-            var card = new MemberCardInfo
-            {
-                MemberCardNo = NewNo("C"), MemberId = NewMember().MemberId, State = "RUNNING", Department = _user.Department, InsertDateTime = DateTime.Now,
-                MemberCardSaleTypeId = _services.MemberCardSaleTypeInfoService.FindAll(new MemberCardSaleTypeInfo { MemberCardSaleTypeNo = "NUMCARDS" })[0].MemberCardSaleTypeId
-            };
-            _services.MemberCardInfoService.Insert(card);
+            var card = NewCard("NUMCARDS");
             _services.MemberCardProjectService.Insert(new MemberCardProject { MemberCardId = card.MemberCardId, ProjectId = 1, Price = 98, Times = 10, LeavingTimes = 10, InsertDateTime = DateTime.Now });
             var goods = new InvGoods { GoodsName = "精华液", ArtNo = NewNo("G"), PriceCurrentRetail = 90 };
             _services.InvGoodsService.Insert(goods);
@@ -49,15 +79,14 @@ namespace WELRONIA.Tests
             var cancel = _services.MemberCardProjectService.FindAll(new MemberCardProject { MemberCardId = card.MemberCardId }).ToList();
             cancel[0].VirtualTransferTime = 2;
             goods.VirtualChargeNum = 2;
-            var charge = new ChargeHistoryTable { ChargeType = "RECHARGE", ChargeStoreId = _user.VirtualDepartment[0].Id, OperateId = _user.Userid, VirtualWarehouseId = warehouse };
             var sale = new CashManageSerialTable
             {
                 CashManageSerialID = NewNo("SY"), CustomerName = "李四", CustomerType = "CUSTOMERS", InsertTime = DateTime.Now, FileStatus = "SETTLEACCOUNTS",
                 OperateId = _user.Userid, SaleStoreId = _user.VirtualDepartment[0].Id
             };
 
-            var result = _services.MemberCardInfoService.Transfer(_services.MemberCardInfoService.FindById(card.MemberCardId), cancel, new List<MemberCardProject>(),
-                charge, new List<StaffPercentageTable>(), new List<InvGoods> { goods }, sale);
+            var result = _services.MemberCardInfoService.Transfer(card, cancel, new List<MemberCardProject>(), TransferCharge(), new List<StaffPercentageTable>(),
+                new List<InvGoods> { goods }, sale);
 
             Assert.True(result.IsOk, string.Join("; ", result.Errors.Values));
             Assert.Equal(8, _services.MemberCardProjectService.FindAll(new MemberCardProject { MemberCardId = card.MemberCardId }).Single().LeavingTimes);
@@ -101,8 +130,9 @@ namespace WELRONIA.Tests
             var sales = _services.CashManageSerialTableService.FindAll(new CashManageSerialTable { StartTime = start, EndTime = end, FileStatus = "SETTLEACCOUNTS" });
             var topUps = _services.ChargeHistoryTableService.FindAll(new ChargeHistoryTable { StartTime = start, EndTime = end });
 
-            Assert.Equal(new[] { bills[0].CashManageSerialID, bills[2].CashManageSerialID }, sales.Select(s => s.CashManageSerialID));
-            Assert.Equal(charges[1].ChargeSerialNo, topUps.Single().ChargeSerialNo);
+            var mine = bills.Select(b => b.CashManageSerialID).Concat(charges.Select(c => c.ChargeSerialNo)).ToList();
+            Assert.Equal(new[] { mine[0], mine[2] }, sales.Select(s => s.CashManageSerialID).Where(mine.Contains));
+            Assert.Equal(new[] { mine[5] }, topUps.Select(c => c.ChargeSerialNo).Where(mine.Contains));
         }
     }
 }

@@ -1901,6 +1901,7 @@ namespace WELRONIA.DAL.MemberManager
                                         memberCombos.SynthesizeTimes = item.VirtualCombosInfo[0].SynthesizeTimes;
                                         TransMemComId = (int)IBatisNet.DataMapper.Mapper.Instance().Insert(
                                             "InsertMemberCombos", memberCombos);
+                                        TranComId = item.VirtualShowOrder;
                                     }
                                     item.MemberCombosId = TransMemComId;
                                     item.InsertDateTime = System.DateTime.MaxValue;

@@ -181,8 +181,8 @@ namespace WELRONIA.UI.Customers
                 var member = new MemberInfo();
                 member.MemberNo = label_No.Text;
                 IList<MemberInfo> memberID = ServiceManager.MemberInfoService.FindAll(member);
-                // Starts as Cancel, so memberID[0] below is read only when a record was found and
-                // the edit dialog returned OK.
+                // Starts as Cancel, so the member is read again below only when a record was found
+                // and the edit dialog returned OK.
                 var dResult = DialogResult.Cancel;
                 if (memberID.Count == 0)
                 {
@@ -196,7 +196,7 @@ namespace WELRONIA.UI.Customers
 
                 if (dResult == DialogResult.OK)
                 {
-                    RefreshAll(memberID[0]); //刷新界面
+                    RefreshAll(ServiceManager.MemberInfoService.FindAll(member)[0]); //刷新界面
                 }
             }
             else if (chooseOne == 2) //客户是非会员
