@@ -261,7 +261,25 @@ namespace WELRONIA.UI.CashManage
         {
             // Registers both key combinations together; OnHotkey only reacts to the ids matching
             // these two.
-            Hotkey.RegisterKey(new List<string> { "F1&Ctrl", "F2&Ctrl" });
+            try
+            {
+                Hotkey.RegisterKey(new List<string> { "F1&Ctrl", "F2&Ctrl" });
+            }
+            catch (System.TypeLoadException)
+            {
+                // No user32/kernel32 (Mono on Linux): ProcessCmdKey takes the same keys while the form has focus.
+            }
+        }
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            // Only where the global hot keys could not be registered (their ids stay 0).
+            if (Hotkey.F1CtrlId == 0 && (keyData == (Keys.Control | Keys.F1) || keyData == (Keys.Control | Keys.F2)))
+            {
+                MessageBox.Show(keyData == (Keys.Control | Keys.F1) ? @"C+F1" : @"C+F2");
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         public override void OnHotkey(int hotkeyId)
