@@ -527,7 +527,7 @@ namespace WELRONIA.UI.CashManage
             this.spMain_Left.Dock = System.Windows.Forms.DockStyle.Left;
             this.spMain_Left.Location = new System.Drawing.Point(0, 89);
             this.spMain_Left.Name = "spMain_Left";
-            this.spMain_Left.Size = new System.Drawing.Size(290, 671);
+            this.spMain_Left.Size = new System.Drawing.Size(290, 731);
             this.spMain_Left.TabIndex = 3;
             this.spMain_Left.Text = "spMain_Left";
             // 
@@ -1193,7 +1193,7 @@ namespace WELRONIA.UI.CashManage
             this.tabControl2.Name = "tabControl2";
             this.tabControl2.SelectedTabFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold);
             this.tabControl2.SelectedTabIndex = 0;
-            this.tabControl2.Size = new System.Drawing.Size(290, 331);
+            this.tabControl2.Size = new System.Drawing.Size(290, 391);
             this.tabControl2.TabIndex = 1;
             this.tabControl2.TabLayoutType = DevComponents.DotNetBar.eTabLayoutType.FixedWithNavigationBox;
             this.tabControl2.Tabs.Add(this.tabItem10);
@@ -1206,7 +1206,7 @@ namespace WELRONIA.UI.CashManage
             this.tabControlPanel2.Location = new System.Drawing.Point(0, 26);
             this.tabControlPanel2.Name = "tabControlPanel2";
             this.tabControlPanel2.Padding = new System.Windows.Forms.Padding(1);
-            this.tabControlPanel2.Size = new System.Drawing.Size(290, 305);
+            this.tabControlPanel2.Size = new System.Drawing.Size(290, 365);
             this.tabControlPanel2.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(142)))), ((int)(((byte)(179)))), ((int)(((byte)(231)))));
             this.tabControlPanel2.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(223)))), ((int)(((byte)(237)))), ((int)(((byte)(254)))));
             this.tabControlPanel2.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
@@ -1229,7 +1229,7 @@ namespace WELRONIA.UI.CashManage
             this.panelEx8.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelEx8.Location = new System.Drawing.Point(1, 1);
             this.panelEx8.Name = "panelEx8";
-            this.panelEx8.Size = new System.Drawing.Size(288, 303);
+            this.panelEx8.Size = new System.Drawing.Size(288, 363);
             this.panelEx8.Style.Alignment = System.Drawing.StringAlignment.Center;
             this.panelEx8.Style.BackColor1.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
             this.panelEx8.Style.BackColor2.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground2;
@@ -1318,7 +1318,7 @@ namespace WELRONIA.UI.CashManage
             this.spMain_Right.Dock = System.Windows.Forms.DockStyle.Right;
             this.spMain_Right.Location = new System.Drawing.Point(880, 89);
             this.spMain_Right.Name = "spMain_Right";
-            this.spMain_Right.Size = new System.Drawing.Size(380, 671);
+            this.spMain_Right.Size = new System.Drawing.Size(380, 731);
             this.spMain_Right.TabIndex = 4;
             this.spMain_Right.Text = "spMain_Right";
             // 
@@ -1469,7 +1469,7 @@ namespace WELRONIA.UI.CashManage
             this.tcHistoryTable.ReorderTabsEnabled = true;
             this.tcHistoryTable.SelectedTabFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold);
             this.tcHistoryTable.SelectedTabIndex = 0;
-            this.tcHistoryTable.Size = new System.Drawing.Size(380, 607);
+            this.tcHistoryTable.Size = new System.Drawing.Size(380, 667);
             this.tcHistoryTable.TabFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tcHistoryTable.TabIndex = 1;
             this.tcHistoryTable.Tabs.AddRange(new DevComponents.DotNetBar.BaseItem[] {
@@ -1484,7 +1484,7 @@ namespace WELRONIA.UI.CashManage
             this.superTabControlPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.superTabControlPanel1.Location = new System.Drawing.Point(0, 26);
             this.superTabControlPanel1.Name = "superTabControlPanel1";
-            this.superTabControlPanel1.Size = new System.Drawing.Size(380, 581);
+            this.superTabControlPanel1.Size = new System.Drawing.Size(380, 641);
             this.superTabControlPanel1.TabIndex = 1;
             this.superTabControlPanel1.TabItem = this.Tab_orderHistoryList;
             // 
@@ -1510,7 +1510,7 @@ namespace WELRONIA.UI.CashManage
             this.FrmCashdatagridhistroy.ReadOnly = true;
             this.FrmCashdatagridhistroy.RowTemplate.Height = 23;
             this.FrmCashdatagridhistroy.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.FrmCashdatagridhistroy.Size = new System.Drawing.Size(380, 581);
+            this.FrmCashdatagridhistroy.Size = new System.Drawing.Size(380, 641);
             this.FrmCashdatagridhistroy.TabIndex = 0;
             this.FrmCashdatagridhistroy.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.FrmCashdatagridhistroy_CellClick);
             this.FrmCashdatagridhistroy.CellMouseDown += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.FrmCashdatagridhistroy_CellMouseDown);
@@ -1528,7 +1528,7 @@ namespace WELRONIA.UI.CashManage
             this.superTabControlPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.superTabControlPanel2.Location = new System.Drawing.Point(0, 26);
             this.superTabControlPanel2.Name = "superTabControlPanel2";
-            this.superTabControlPanel2.Size = new System.Drawing.Size(380, 581);
+            this.superTabControlPanel2.Size = new System.Drawing.Size(380, 641);
             this.superTabControlPanel2.TabIndex = 0;
             this.superTabControlPanel2.TabItem = this.Tab_RemoveHistoryList;
             // 
@@ -1540,7 +1540,7 @@ namespace WELRONIA.UI.CashManage
             this.panelEx7.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelEx7.Location = new System.Drawing.Point(0, 0);
             this.panelEx7.Name = "panelEx7";
-            this.panelEx7.Size = new System.Drawing.Size(380, 581);
+            this.panelEx7.Size = new System.Drawing.Size(380, 641);
             this.panelEx7.Style.Alignment = System.Drawing.StringAlignment.Center;
             this.panelEx7.Style.BackColor1.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
             this.panelEx7.Style.BackColor2.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground2;
@@ -1572,7 +1572,7 @@ namespace WELRONIA.UI.CashManage
             this.gvSlotHistroy.ReadOnly = true;
             this.gvSlotHistroy.RowTemplate.Height = 23;
             this.gvSlotHistroy.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.gvSlotHistroy.Size = new System.Drawing.Size(380, 581);
+            this.gvSlotHistroy.Size = new System.Drawing.Size(380, 641);
             this.gvSlotHistroy.TabIndex = 0;
             this.gvSlotHistroy.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.gvSlotHistroy_CellClick);
             this.gvSlotHistroy.CellMouseDown += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.gvSlotHistroy_CellMouseDown);
@@ -1589,7 +1589,7 @@ namespace WELRONIA.UI.CashManage
             this.slidePanel1.Controls.Add(this.Tab_Total);
             this.slidePanel1.Controls.Add(this.tabControl3);
             this.slidePanel1.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.slidePanel1.Location = new System.Drawing.Point(290, 630);
+            this.slidePanel1.Location = new System.Drawing.Point(290, 690);
             this.slidePanel1.Name = "slidePanel1";
             this.slidePanel1.Size = new System.Drawing.Size(590, 130);
             this.slidePanel1.TabIndex = 5;
@@ -1936,7 +1936,7 @@ namespace WELRONIA.UI.CashManage
             this.tabCommsion.CanReorderTabs = true;
             this.tabCommsion.Controls.Add(this.tabControlPanel1);
             this.tabCommsion.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.tabCommsion.Location = new System.Drawing.Point(290, 450);
+            this.tabCommsion.Location = new System.Drawing.Point(290, 510);
             this.tabCommsion.Name = "tabCommsion";
             this.tabCommsion.SelectedTabFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold);
             this.tabCommsion.SelectedTabIndex = 0;
@@ -2021,7 +2021,7 @@ namespace WELRONIA.UI.CashManage
             this.Tab_Sale.ReorderTabsEnabled = true;
             this.Tab_Sale.SelectedTabFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold);
             this.Tab_Sale.SelectedTabIndex = 0;
-            this.Tab_Sale.Size = new System.Drawing.Size(590, 361);
+            this.Tab_Sale.Size = new System.Drawing.Size(590, 421);
             this.Tab_Sale.TabFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.Tab_Sale.TabIndex = 7;
             this.Tab_Sale.Tabs.AddRange(new DevComponents.DotNetBar.BaseItem[] {
@@ -2037,7 +2037,7 @@ namespace WELRONIA.UI.CashManage
             this.superTabControlPanel4.Dock = System.Windows.Forms.DockStyle.Fill;
             this.superTabControlPanel4.Location = new System.Drawing.Point(0, 26);
             this.superTabControlPanel4.Name = "superTabControlPanel4";
-            this.superTabControlPanel4.Size = new System.Drawing.Size(590, 335);
+            this.superTabControlPanel4.Size = new System.Drawing.Size(590, 395);
             this.superTabControlPanel4.TabIndex = 1;
             this.superTabControlPanel4.TabItem = this.TabProject;
             // 
@@ -2049,7 +2049,7 @@ namespace WELRONIA.UI.CashManage
             this.panel_projectinfo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel_projectinfo.Location = new System.Drawing.Point(0, 0);
             this.panel_projectinfo.Name = "panel_projectinfo";
-            this.panel_projectinfo.Size = new System.Drawing.Size(590, 335);
+            this.panel_projectinfo.Size = new System.Drawing.Size(590, 395);
             this.panel_projectinfo.Style.Alignment = System.Drawing.StringAlignment.Center;
             this.panel_projectinfo.Style.BackColor1.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
             this.panel_projectinfo.Style.BackColor2.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground2;
@@ -2077,7 +2077,7 @@ namespace WELRONIA.UI.CashManage
             this.FrmCashdataGridfile.Location = new System.Drawing.Point(0, 0);
             this.FrmCashdataGridfile.Name = "FrmCashdataGridfile";
             this.FrmCashdataGridfile.RowTemplate.Height = 23;
-            this.FrmCashdataGridfile.Size = new System.Drawing.Size(590, 335);
+            this.FrmCashdataGridfile.Size = new System.Drawing.Size(590, 395);
             this.FrmCashdataGridfile.TabIndex = 0;
             this.FrmCashdataGridfile.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.FrmCashdataGridfile_CellDoubleClick);
             this.FrmCashdataGridfile.CellMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.FrmCashdataGridfile_CellMouseClick);
@@ -2098,7 +2098,7 @@ namespace WELRONIA.UI.CashManage
             this.superTabControlPanel5.Dock = System.Windows.Forms.DockStyle.Fill;
             this.superTabControlPanel5.Location = new System.Drawing.Point(0, 26);
             this.superTabControlPanel5.Name = "superTabControlPanel5";
-            this.superTabControlPanel5.Size = new System.Drawing.Size(590, 335);
+            this.superTabControlPanel5.Size = new System.Drawing.Size(590, 395);
             this.superTabControlPanel5.TabIndex = 0;
             this.superTabControlPanel5.TabItem = this.tabProductInfo;
             // 
@@ -2110,7 +2110,7 @@ namespace WELRONIA.UI.CashManage
             this.panelEx1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelEx1.Location = new System.Drawing.Point(0, 0);
             this.panelEx1.Name = "panelEx1";
-            this.panelEx1.Size = new System.Drawing.Size(590, 335);
+            this.panelEx1.Size = new System.Drawing.Size(590, 395);
             this.panelEx1.Style.Alignment = System.Drawing.StringAlignment.Center;
             this.panelEx1.Style.BackColor1.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
             this.panelEx1.Style.BackColor2.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground2;
@@ -2139,7 +2139,7 @@ namespace WELRONIA.UI.CashManage
             this.FrmCashdataGridGoodsale.Location = new System.Drawing.Point(0, 0);
             this.FrmCashdataGridGoodsale.Name = "FrmCashdataGridGoodsale";
             this.FrmCashdataGridGoodsale.RowTemplate.Height = 23;
-            this.FrmCashdataGridGoodsale.Size = new System.Drawing.Size(590, 335);
+            this.FrmCashdataGridGoodsale.Size = new System.Drawing.Size(590, 395);
             this.FrmCashdataGridGoodsale.TabIndex = 0;
             this.FrmCashdataGridGoodsale.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.FrmCashdataGridGoodsale_CellDoubleClick);
             this.FrmCashdataGridGoodsale.CellMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.FrmCashdataGridGoodsale_CellMouseClick);
@@ -2310,7 +2310,7 @@ namespace WELRONIA.UI.CashManage
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1260, 760);
+            this.ClientSize = new System.Drawing.Size(1260, 820);
             this.Controls.Add(this.Tab_Sale);
             this.Controls.Add(this.tabCommsion);
             this.Controls.Add(this.slidePanel1);
