@@ -536,6 +536,7 @@ namespace WELRONIA.UI.CashManage
             {
                 _memberNotInfo = (MemberNotInfo)f.Tag;
             }
+            MemberNotId = _memberNotInfo.MemberNotId;
             txtCustomerName.Text = _memberNotInfo.MemberNotName;
             // Any sex value other than "WOMAN" selects the second entry.
             if (_memberNotInfo.Sex == "WOMAN")
