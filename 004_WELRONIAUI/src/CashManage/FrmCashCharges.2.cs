@@ -395,11 +395,10 @@ namespace WELRONIA.UI.CashManage
                 }
                 else
                 {
-                    // For price cards the balance and points are raised here, before the save. The
+                    // For price cards the balance is raised here, before the save. The
                     // project and detail lists are emptied so ChargeInsert receives no count rows
                     // for this card type.
                     this.CardInfo.Balance += this._chargehistory.ChargePrice;
-                    this.CardInfo.Points += this.PiontForGift;
                     _chargeDetiallist.Clear();
                     cardProjListExist.Clear();
                     CardProjectlist.Clear();

@@ -292,7 +292,7 @@ namespace WELRONIA.UI.CashManage
             // ChargeNUM and the gift column stay editable. The other descriptive columns are
             // locked.
             this.GvCardProject.Columns["SerivceNo"].ReadOnly = true;
-            this.GvCardProject.Columns["Serivename"].ReadOnly = true;
+            this.GvCardProject.Columns["SeriveName"].ReadOnly = true;
             this.GvCardProject.Columns["SeriveType"].ReadOnly = true;
             this.GvCardProject.Columns["Num"].ReadOnly = true;
             this.GvCardProject.Columns["Price"].ReadOnly = true;
