@@ -123,6 +123,7 @@ namespace WELRONIA.Tests
             Assert.Equal(0, _services.FreeCardService.FindAll(new FreeCard { FreeCardNo = sold.FreeCardNo }).Single().LastedExperienceTime);
             Assert.Equal(0, _services.FreeCardSaleProjectService.FindAll(new FreeCardSaleProject { FreeCardId = card.FreeCardId }).Single().LastedNum);
             Assert.Equal(card.FreeCardId, Find(bill.CashManageSerialID).FreeCardId);
+            Assert.Equal(1, _services.FreeCardService.FindAll(new FreeCard { FreeCardNo = sold.FreeCardNo }).Single().VirtualCardSaleRecord[0].IsComeBack);
         }
     }
 }
