@@ -311,9 +311,13 @@ namespace DevComponents.DotNetBar
         internal override ToolStripItem CreateStripItem()
         {
             _box = new ToolStripTextBox();
-            _box.TextChanged += (s, e) => { if (!_syncing) { _syncing = true; base.Text = _box.Text; _syncing = false; } };
+            _box.TextChanged += (s, e) => { if (!_syncing) { _syncing = true; base.Text = _box.Text; _syncing = false; TextChanged?.Invoke(this, e); } };
+            _box.KeyPress += (s, e) => KeyPress?.Invoke(this, e);
             return _box;
         }
+
+        public event EventHandler TextChanged;
+        public event KeyPressEventHandler KeyPress;
 
         internal override void SyncStrip(ToolStripItem s)
         {

@@ -272,49 +272,49 @@ namespace WELRONIA.UI.CashManage
             this.tabNewOrder.Name = "tabNewOrder";
             this.tabNewOrder.PredefinedColor = DevComponents.DotNetBar.eTabItemColor.Blue;
             this.tabNewOrder.Text = "新单";
-            this.tabNewOrder.MouseDown += new System.Windows.Forms.MouseEventHandler(this.FrmCashBtnOpen_Click);
+            this.tabNewOrder.Click += new System.EventHandler(this.FrmCashBtnOpen_Click);
             // 
             // Button_chooseMember
             // 
             this.Button_chooseMember.Name = "Button_chooseMember";
             this.Button_chooseMember.PredefinedColor = DevComponents.DotNetBar.eTabItemColor.Blue;
             this.Button_chooseMember.Text = "会员";
-            this.Button_chooseMember.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Button_chooseMember_Click);
+            this.Button_chooseMember.Click += new System.EventHandler(this.Button_chooseMember_Click);
             // 
             // tabFreeCard
             // 
             this.tabFreeCard.Name = "tabFreeCard";
             this.tabFreeCard.PredefinedColor = DevComponents.DotNetBar.eTabItemColor.Blue;
             this.tabFreeCard.Text = "体验卡";
-            this.tabFreeCard.MouseDown += new System.Windows.Forms.MouseEventHandler(this.tabFreeCard_Click);
+            this.tabFreeCard.Click += new System.EventHandler(this.tabFreeCard_Click);
             // 
             // TabSaveOrder
             // 
             this.TabSaveOrder.Name = "TabSaveOrder";
             this.TabSaveOrder.PredefinedColor = DevComponents.DotNetBar.eTabItemColor.Blue;
             this.TabSaveOrder.Text = "保存";
-            this.TabSaveOrder.MouseDown += new System.Windows.Forms.MouseEventHandler(this.TabSaveOrder_Click);
+            this.TabSaveOrder.Click += new System.EventHandler(this.TabSaveOrder_Click);
             // 
             // tabPay
             // 
             this.tabPay.Name = "tabPay";
             this.tabPay.PredefinedColor = DevComponents.DotNetBar.eTabItemColor.Blue;
             this.tabPay.Text = "结账";
-            this.tabPay.MouseDown += new System.Windows.Forms.MouseEventHandler(this.tabPay_Click);
+            this.tabPay.Click += new System.EventHandler(this.tabPay_Click);
             // 
             // TabCancel
             // 
             this.TabCancel.Name = "TabCancel";
             this.TabCancel.PredefinedColor = DevComponents.DotNetBar.eTabItemColor.Blue;
             this.TabCancel.Text = "作废";
-            this.TabCancel.MouseDown += new System.Windows.Forms.MouseEventHandler(this.TabCancel_Click);
+            this.TabCancel.Click += new System.EventHandler(this.TabCancel_Click);
             // 
             // tabDelete
             // 
             this.tabDelete.Name = "tabDelete";
             this.tabDelete.PredefinedColor = DevComponents.DotNetBar.eTabItemColor.Blue;
             this.tabDelete.Text = "删除";
-            this.tabDelete.MouseDown += new System.Windows.Forms.MouseEventHandler(this.tabDelete_Click);
+            this.tabDelete.Click += new System.EventHandler(this.tabDelete_Click);
             // 
             // tabPrint
             // 
@@ -328,21 +328,21 @@ namespace WELRONIA.UI.CashManage
             this.tabservice.Name = "tabservice";
             this.tabservice.PredefinedColor = DevComponents.DotNetBar.eTabItemColor.Blue;
             this.tabservice.Text = "服务项目";
-            this.tabservice.MouseDown += new System.Windows.Forms.MouseEventHandler(this.tabservice_Click);
+            this.tabservice.Click += new System.EventHandler(this.tabservice_Click);
             // 
             // tabNewCard
             // 
             this.tabNewCard.Name = "tabNewCard";
             this.tabNewCard.PredefinedColor = DevComponents.DotNetBar.eTabItemColor.Blue;
             this.tabNewCard.Text = "办卡";
-            this.tabNewCard.MouseDown += new System.Windows.Forms.MouseEventHandler(this.tabNewCard_Click);
+            this.tabNewCard.Click += new System.EventHandler(this.tabNewCard_Click);
             // 
             // tabAddCash
             // 
             this.tabAddCash.Name = "tabAddCash";
             this.tabAddCash.PredefinedColor = DevComponents.DotNetBar.eTabItemColor.Blue;
             this.tabAddCash.Text = "充值";
-            this.tabAddCash.MouseDown += new System.Windows.Forms.MouseEventHandler(this.tabAddCash_Click);
+            this.tabAddCash.Click += new System.EventHandler(this.tabAddCash_Click);
             // 
             // bar1
             // 
@@ -388,6 +388,8 @@ namespace WELRONIA.UI.CashManage
             // txtMemberNo
             // 
             this.txtMemberNo.Name = "txtMemberNo";
+            this.txtMemberNo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtMemberNo_KeyPress);
+            this.txtMemberNo.TextChanged += new System.EventHandler(this.txtMemberNo_TextChanged);
             // 
             // labelItem4
             // 
