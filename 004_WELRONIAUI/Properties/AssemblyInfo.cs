@@ -14,3 +14,6 @@ using System.Runtime.InteropServices;
 
 // 测试直接调用窗体里的校验方法（结账、卡密码）
 [assembly: InternalsVisibleTo("WELRONIA.Tests")]
+
+// log4net 读取程序配置文件（WELRONIA.UI.exe.config）里的 log4net 节
+[assembly: log4net.Config.XmlConfigurator(Watch = true)]
