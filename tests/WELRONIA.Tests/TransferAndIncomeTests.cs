@@ -115,7 +115,7 @@ namespace WELRONIA.Tests
         }
 
         [Fact]
-        public void TheIncomeQueryTakesTheSettledBillsAndTheTopUpsOfItsPeriod()
+        public void TheIncomeQueryTakesTheSettledBillsTheTopUpsAndTheRepaymentsOfItsPeriod()
         {
             // A period of its own, long past, so that no other test's rows fall in it.
             DateTime start = new DateTime(2001, 3, 1), end = new DateTime(2001, 3, 31, 23, 59, 59);
@@ -125,14 +125,18 @@ namespace WELRONIA.Tests
             var charges = new[] { start.AddSeconds(-1), start.AddDays(10) }
                 .Select(t => new ChargeHistoryTable { ChargeSerialNo = NewNo("CZ"), ChargeType = "RECHARGE", ChargeTime = t }).ToList();
             charges.ForEach(c => _services.ChargeHistoryTableService.Insert(c));
+            var repayments = new[] { start.AddDays(2), end.AddDays(1) }.Select(t => new OffCreditRecordTable { OffSerialNo = NewNo("HK"), Time = t }).ToList();
+            repayments.ForEach(r => _services.OffCreditRecordTableService.Insert(r));
 
             // btnQuery_Click with 排除无效单据 checked
             var sales = _services.CashManageSerialTableService.FindAll(new CashManageSerialTable { StartTime = start, EndTime = end, FileStatus = "SETTLEACCOUNTS" });
             var topUps = _services.ChargeHistoryTableService.FindAll(new ChargeHistoryTable { StartTime = start, EndTime = end });
+            var backFunds = _services.OffCreditRecordTableService.FindAll(new OffCreditRecordTable { StartTime = start, EndTime = end });
 
             var mine = bills.Select(b => b.CashManageSerialID).Concat(charges.Select(c => c.ChargeSerialNo)).ToList();
             Assert.Equal(new[] { mine[0], mine[2] }, sales.Select(s => s.CashManageSerialID).Where(mine.Contains));
             Assert.Equal(new[] { mine[5] }, topUps.Select(c => c.ChargeSerialNo).Where(mine.Contains));
+            Assert.Equal(new[] { repayments[0].OffSerialNo }, backFunds.Select(r => r.OffSerialNo).Where(n => repayments.Any(r => r.OffSerialNo == n)));
         }
     }
 }
