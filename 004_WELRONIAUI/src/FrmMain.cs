@@ -843,27 +843,33 @@ namespace WELRONIA.UI
             Type type = o1[1] as Type;
             try
             {
-                Form frm;
+                Form frm = null;
                 // A non-null param must be an object[] holding the constructor arguments. Any
                 // other type becomes null through the "as object[]" cast, and the parameterless
                 // constructor is used instead.
-                if (o1[3] == null)
+                // Mono: a window is served only by the message loop of the thread that made it, and
+                // this thread has none (a DateTimeInput's calendar made here never painted and held
+                // the mouse), so the form is made on the UI thread.
+                Invoke((MethodInvoker)delegate
                 {
-                    //声明类型
-                    frm = (Form)Activator.CreateInstance(type);
-                    //设置使窗体作为非顶级控件进行显示
-                    frm.TopLevel = false;
-                    //设置窗体在其容器中的停靠方式
-                    frm.Dock = DockStyle.Fill;
-                }
-                else
-                {
-                    frm = (Form)Activator.CreateInstance(type, o1[3] as object[]);
-                    //设置使窗体作为非顶级控件进行显示
-                    frm.TopLevel = false;
-                    //设置窗体在其容器中的停靠方式
-                    frm.Dock = DockStyle.Fill;
-                }
+                    if (o1[3] == null)
+                    {
+                        //声明类型
+                        frm = (Form)Activator.CreateInstance(type);
+                        //设置使窗体作为非顶级控件进行显示
+                        frm.TopLevel = false;
+                        //设置窗体在其容器中的停靠方式
+                        frm.Dock = DockStyle.Fill;
+                    }
+                    else
+                    {
+                        frm = (Form)Activator.CreateInstance(type, o1[3] as object[]);
+                        //设置使窗体作为非顶级控件进行显示
+                        frm.TopLevel = false;
+                        //设置窗体在其容器中的停靠方式
+                        frm.Dock = DockStyle.Fill;
+                    }
+                });
 
                 object[] objects = { o1[0], frm, o1[2] };
 
