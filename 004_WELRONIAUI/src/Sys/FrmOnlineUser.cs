@@ -44,17 +44,31 @@ namespace WELRONIA.UI.Sys
             this.Location = new Point(fromLeft, fromTop);
 
             // Slides the window upward from the bottom over 1000 ms and activates it.
-            AnimateWindow(Handle, 1000, AW_ACTIVE | AW_SLIDE | AW_VER_NEGATIVE);
+            Animate(1000, AW_ACTIVE | AW_SLIDE | AW_VER_NEGATIVE);
         }
 
         private void FrmDemo_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Fades the window out; AnimateWindow blocks, so closing waits about a second.
-            AnimateWindow(
-              Handle,    //显示/隐藏  
+            Animate(
               1000,      //动画时长  
               AW_HIDE | AW_BLEND
               );
+        }
+
+        /// <summary>
+        /// AnimateWindow 只在 Windows 上有（user32）；没有它时窗体不带动画地显示和关闭
+        /// </summary>
+        private void Animate(int dwTime, int dwFlags)
+        {
+            try
+            {
+                AnimateWindow(Handle, dwTime, dwFlags);
+            }
+            catch (TypeLoadException)
+            {
+                // No user32 (Mono on Linux)
+            }
         }
     }
 }
