@@ -67,6 +67,10 @@ namespace DevComponents.Editors.DateTimeAdv
             base.CustomFormat = " ";
             _suppress--;
             _ready = true;
+            // Mono's drop-down calendar raises neither CloseUp nor ValueChanged when the date picked is the one it
+            // already shows (today, on an empty input); its own DateSelected says a date was picked.
+            var calendar = typeof(DateTimePicker).GetField("month_calendar", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(this) as MonthCalendar;
+            if (calendar != null) calendar.DateSelected += (s, e) => PickerChanged();
         }
 
         bool _ready;
