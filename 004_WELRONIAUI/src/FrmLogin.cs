@@ -431,8 +431,12 @@ namespace WELRONIA.UI
             // never break the login flow.
             try
             {
-                prbLoading.Value = value;
-                labLoading.Text = value + "%";
+                SysConst.CrossThreadControlOperation setProgress = () =>
+                {
+                    prbLoading.Value = value;
+                    labLoading.Text = value + "%";
+                };
+                Invoke(setProgress);
             }
             catch { }
         }

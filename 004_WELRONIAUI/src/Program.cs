@@ -25,8 +25,8 @@ namespace WELRONIA.UI
             Process[] allProcesses = Process.GetProcesses();
             // A second copy is detected by matching process name and excluding its own Id, so a
             // renamed executable is not caught.
-            if (allProcesses.Any(pro => pro.ProcessName == Process.GetCurrentProcess().ProcessName
-                                        && pro.Id != Process.GetCurrentProcess().Id))
+            if (allProcesses.Any(pro => { try { return pro.ProcessName == Process.GetCurrentProcess().ProcessName
+                                        && pro.Id != Process.GetCurrentProcess().Id; } catch (InvalidOperationException) { return false; } }))
             {
                 var message = new LogMessage
                 {
