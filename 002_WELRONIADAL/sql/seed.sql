@@ -24,6 +24,15 @@ INSERT INTO Employee (ENo, EName, Sex, Phone, Sstate, EntryDate, DeptId, PostCod
 SELECT 'E0001', '演示用户', 'MAN', '13800000001', '0', localtimestamp, d.Id, p.Id, localtimestamp, u.Userid, 1, 0
 FROM SysDepartment d, SysPositionInfo p, SysUser u WHERE d.Depname = '一号店' AND p.PositionCode = '1017' AND p.DepId = d.Id AND u.Username = 'demo01';
 
+-- Head office's login (zongbu01 / zongbu01), bound to 总部仓库 as demo01 is to 一号店仓库: it receives what the store sends with 调配出库.
+INSERT INTO SysPositionInfo (PositionCode, PositionName, DepId, LeaderShip, VacationNumber, Description, CreatedBy, CreatedTime, Enable, Point)
+SELECT '1001', '仓库管理员', Id, 0, 0, '仓库管理员', 0, localtimestamp, 'USABLE', 0 FROM SysDepartment WHERE Depname = '总店';
+INSERT INTO SysUser (Username, Password, Truename, Sex, Role, Department, State, CreateTime, ShowOrder, IsOnline)
+SELECT 'zongbu01', 'q50Xcn0+28IyHvZSp/R8zw==', '总部用户', 'MAN', 'ADMIN', Id, '0', localtimestamp, 2, 0 FROM SysDepartment WHERE Depname = '总店';
+INSERT INTO Employee (ENo, EName, Sex, Phone, Sstate, EntryDate, DeptId, PostCode, CreateTime, UserId, ShowOrder, DeleteState)
+SELECT 'E0002', '总部用户', 'MAN', '13800000000', '0', localtimestamp, d.Id, p.Id, localtimestamp, u.Userid, 2, 0
+FROM SysDepartment d, SysPositionInfo p, SysUser u WHERE d.Depname = '总店' AND p.PositionCode = '1001' AND p.DepId = d.Id AND u.Username = 'zongbu01';
+
 -- Operating tables of the store: the cash desk offers the enabled ones under a parent room (ParentOperatingRoomId <> 0)
 INSERT INTO OperatingRoom (ParentOperatingRoomId, DeptId, OperatingRoomName, Remark, OrderNo, IsEnable, IsDelete)
 SELECT 0, Id, '美容室', '', 1, 'USABLE', 0 FROM SysDepartment WHERE Depname = '一号店';

@@ -24,6 +24,14 @@ namespace WELRONIA.Tests
         }
 
         [Fact]
+        public void HeadOfficeLoginWorksInTheHeadOfficeWarehouse()
+        {
+            var user = _services.SysUserService.Login("zongbu01", "zongbu01");
+
+            Assert.Equal(1, user.VirtualDepartment[0].DefautInvWarehouse.IsZongBu);
+        }
+
+        [Fact]
         public void LoginWithAWrongPasswordReturnsNull()
         {
             Assert.Null(_services.SysUserService.Login("demo01", "wrong"));
