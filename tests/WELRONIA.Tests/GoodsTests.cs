@@ -42,6 +42,15 @@ namespace WELRONIA.Tests
         private static List<InvChuRuKuDanGoods> Lines(InvGoods goods, int count, int remaining = 0) =>
             new List<InvChuRuKuDanGoods> { new InvChuRuKuDanGoods { GoodsId = goods.GoodsId, ChuRuKuShu = count, VirtualRealChuRuKuShu = remaining } };
 
+        // 单据管理 with no type chosen asks for Mark "" and expects no type, so that its list is not filtered by type;
+        // the report screens ask with no Mark at all for every type.
+        [Fact]
+        public void ABlankTypeMarkFindsNoTypeAndNoMarkFindsThemAll()
+        {
+            Assert.Empty(_services.InvChuRuKuDanTypeService.FindAll(new InvChuRuKuDanType { Mark = "" }));
+            Assert.Equal(10, _services.InvChuRuKuDanTypeService.FindAll(new InvChuRuKuDanType()).Count);
+        }
+
         [Fact]
         public void RequisitionWithTwoLinesIsFoundByItsNumberAndEditReplacesTheLines()
         {
