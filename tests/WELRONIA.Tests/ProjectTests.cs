@@ -1,11 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 using WELRONIA.BLL;
+using WELRONIA.Common;
 using WELRONIA.Models.AppointmentManager;
 using WELRONIA.Models.FreeCardManage;
 using WELRONIA.Models.NotMemberManager;
 using WELRONIA.Models.ProjectManage;
+using WELRONIA.UI.AppointmentManager;
 using Xunit;
 
 namespace WELRONIA.Tests
@@ -93,6 +96,25 @@ namespace WELRONIA.Tests
 
             Assert.True(_services.AppointmentService.Delete(id).IsOk);
             Assert.DoesNotContain(AppointmentsOn(day), a => a.AppointmentId == id);
+        }
+
+        /// <summary>Frmdetails with a beautician and a handler but no customer says 请完整输入！ and saves nothing.</summary>
+        [Fact]
+        public void FrmdetailsSavesNoAppointmentWithoutACustomer()
+        {
+            var day = DateTime.Today.AddDays(5);
+            const System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            MyContext.CurrentUser = _services.SysUserService.Login("demo01", "demo01");
+            using (var form = new Frmdetails(day, new DevComponents.Schedule.Model.CalendarModel(), new List<Appointment>()))
+            using (var timer = new Timer { Interval = 50 })
+            {
+                var chosen = (Appointment)typeof(Frmdetails).GetField("DisplayAp", flags).GetValue(form);
+                chosen.EmployeeNo = chosen.HandlerNo = "E0001";
+                timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.Close());
+                timer.Start();
+                typeof(Frmdetails).GetMethod("btnAddap_Click", flags).Invoke(form, new object[] { form, EventArgs.Empty });
+            }
+            Assert.Empty(AppointmentsOn(day));
         }
 
         [Fact]

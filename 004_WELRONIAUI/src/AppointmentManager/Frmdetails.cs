@@ -341,6 +341,7 @@ namespace WELRONIA.UI.AppointmentManager
                         else
                         {
                             MessageBox.Show("请完整输入！");
+                            return new Appointment();
                         }
                         _Appointment.HandlerNo = DisplayAp.HandlerNo;
                         _Appointment.Projectid = DisplayAp.Projectid;
@@ -581,7 +582,8 @@ namespace WELRONIA.UI.AppointmentManager
             labelhandler.Text = "请选择经办人";
             richTextBoxProject.Text = "请选择项目";
             richTextRemark.Text = null;
-            memberInfo = new MemberInfo();
+            memberInfo = null;
+            memberNotInfo = null;
             // A fresh DisplayAp drops the previous booking's id and choices, so the next add does
             // not carry them over.
             DisplayAp = new Appointment();
