@@ -64,6 +64,37 @@ namespace WELRONIA.Tests
             }
         }
 
+        /// <summary>Settling at the desk (BuildCashManageSerialTable, then SaveCash) pays a ticked employee the position's rate of the
+        /// line's discounted price: 160 for two at rate 10 gives 16.</summary>
+        [Fact]
+        public void ASettledBillPaysTheTickedEmployeeTheRateOfTheDiscountedPrice()
+        {
+            int post = _services.SysPositionInfoService.FindAll(new SysPositionInfo { DepId = _user.Department, PositionCode = "1029" }).Single().Id;
+            var staff = new Employee { ENo = Guid.NewGuid().ToString("N").Substring(0, 10), EName = "美容师", DeptId = _user.Department, PostCode = post };
+            _services.EmployeeService.Insert(staff);
+            staff = _services.EmployeeService.FindAll(new Employee { ENo = staff.ENo }).Single();
+            var project = _services.ProjectInfoService.FindAll(new ProjectInfo { ProjectCode = "P001" }).Single();
+            var line = new SerivesInfoTable
+            {
+                SaleProjectId = project.ProjectId, Price = 100, Num = 2, SaleRate = 8, SalePrice = 160, VirtualDefaultCommissions = project.VirtualDefaultCommissions,
+                VirtualStaffPercentageTables = new List<StaffPercentageTable> { new StaffPercentageTable { StaffId = staff.Id, VirtualEmployee = staff, VirtualIsCommsion = true } }
+            };
+            MyContext.CurrentUser = _user;
+            MyContext.SystemEnumerations = _services.EnumerationService.FindAll(new Enumeration());
+
+            using (var desk = new FrmMainCash())
+            {
+                desk.Show();
+                ((DataGridView)desk.Controls.Find("FrmCashdataGridfile", true)[0]).DataSource = new List<SerivesInfoTable> { line };
+                var bill = (CashManageSerialTable)typeof(FrmMainCash).GetMethod("BuildCashManageSerialTable", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(desk, new object[] { new CheckoutType { SaveStatu = "SETTLEACCOUNTS", Cash = 160 } });
+                Assert.True(_services.CashManageSerialTableService.SaveCash(bill).IsOk);
+                desk.Close();
+            }
+
+            Assert.Equal(16m, _services.StaffPercentageTableService.FindAll(new StaffPercentageTable { StaffId = staff.Id }).Single().PercentagePrice);
+        }
+
         [Fact]
         public void OnlyTheDaysSavedBillsHoldTheirRooms()
         {

@@ -265,6 +265,16 @@ namespace WELRONIA.UI.CashManage
             cashManageSerialTable.SaleStoreId = CurrentUser.Department;
             cashManageSerialTable.OperateId = CurrentUser.Userid;
             cashManageSerialTable.VirtualSerivesInfoTables = GetSaleInfo(3);
+            // SalePrice is the line total after discount; commission is paid on the unit price.
+            foreach (var line in cashManageSerialTable.VirtualSerivesInfoTables)
+            {
+                line.VirtualSalePriceAfterCheck = line.SalePrice / line.Num;
+            }
+            // Settling a sale with goods creates a 销售出库 slip, numbered like the stock-document screens' slips.
+            if (cashMoney.SaveStatu == "SETTLEACCOUNTS" && cashManageSerialTable.VirtualSerivesInfoTables.Any(line => line.SaleGoodsId > 0))
+            {
+                cashManageSerialTable.VirtualChuKuDanNo = new WELRONIA.UIProcess.SerialNumMaker.SerialNumMaker().SerialNumMakerFunction("[ST&XSCK]%[YY]%[MM]%[DD]%[NO&4&2]", CurrentUser);
+            }
             // Card sale type is taken from the first sale-type entry; the list must not be empty.
             if (CurrentMemberCardInfo != null && CurrentMemberCardInfo.MemberCardId != 0)
             {

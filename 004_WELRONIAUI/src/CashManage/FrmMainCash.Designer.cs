@@ -159,6 +159,7 @@ namespace WELRONIA.UI.CashManage
             this.tabCommsion = new DevComponents.DotNetBar.TabControl();
             this.tabControlPanel1 = new DevComponents.DotNetBar.TabControlPanel();
             this.gvCommsion = new DevComponents.DotNetBar.Controls.DataGridViewX();
+            this.btn_commsion_view = new DevComponents.DotNetBar.ButtonX();
             this.TabCommision = new DevComponents.DotNetBar.TabItem(this.components);
             this.Tab_Sale = new DevComponents.DotNetBar.SuperTabControl();
             this.superTabControlPanel4 = new DevComponents.DotNetBar.SuperTabControlPanel();
@@ -1951,6 +1952,7 @@ namespace WELRONIA.UI.CashManage
             // tabControlPanel1
             // 
             this.tabControlPanel1.Controls.Add(this.gvCommsion);
+            this.tabControlPanel1.Controls.Add(this.btn_commsion_view);
             this.tabControlPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControlPanel1.Location = new System.Drawing.Point(0, 26);
             this.tabControlPanel1.Name = "tabControlPanel1";
@@ -1991,6 +1993,18 @@ namespace WELRONIA.UI.CashManage
             this.gvCommsion.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.gvCommsion_CellClick);
             this.gvCommsion.CellMouseDown += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.gvCommsion_CellMouseDown);
             this.gvCommsion.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.gvCommsion_CellValueChanged);
+            // 
+            // btn_commsion_view
+            // 
+            this.btn_commsion_view.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btn_commsion_view.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
+            this.btn_commsion_view.Dock = System.Windows.Forms.DockStyle.Right;
+            this.btn_commsion_view.Name = "btn_commsion_view";
+            this.btn_commsion_view.Size = new System.Drawing.Size(75, 152);
+            this.btn_commsion_view.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.btn_commsion_view.TabIndex = 1;
+            this.btn_commsion_view.Text = "提成明细";
+            this.btn_commsion_view.Click += new System.EventHandler(this.btn_commsion_view_Click);
             // 
             // TabCommision
             // 
@@ -2393,5 +2407,6 @@ namespace WELRONIA.UI.CashManage
         private DevComponents.DotNetBar.Controls.DataGridViewX FrmCashdataGridGoodsale;
         private DevComponents.DotNetBar.TabItem Button_chooseMember;
         private DevComponents.DotNetBar.TabItem tabFreeCard;
+        private DevComponents.DotNetBar.ButtonX btn_commsion_view;
     }
 }
