@@ -63,7 +63,8 @@ namespace WELRONIA.Tests
 
             Assert.True(result.IsOk, string.Join("; ", result.Errors.Values));
             int package = _services.MemberCombosService.FindAll(new MemberCombos { MemberCardId = target.MemberCardId }).Single().MemberCombosId;
-            Assert.All(_services.MemberCardProjectService.FindAll(new MemberCardProject { MemberCardId = target.MemberCardId }), p => Assert.Equal(package, p.MemberCombosId));
+            // each project moved in keeps its package and can be spent: all its uses are left
+            Assert.All(_services.MemberCardProjectService.FindAll(new MemberCardProject { MemberCardId = target.MemberCardId }), p => Assert.Equal((package, 5), (p.MemberCombosId, p.LeavingTimes)));
         }
 
         [Fact]

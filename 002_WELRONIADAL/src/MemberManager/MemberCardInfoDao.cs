@@ -1904,7 +1904,8 @@ namespace WELRONIA.DAL.MemberManager
                                         TranComId = item.VirtualShowOrder;
                                     }
                                     item.MemberCombosId = TransMemComId;
-                                    item.InsertDateTime = System.DateTime.MaxValue;
+                                    item.LeavingTimes = item.Times;
+                                    item.InsertDateTime = System.DateTime.Now;
                                     item.Deadline = System.DateTime.MaxValue;
                                     item.MemberCardId = TransferCard.MemberCardId;
                                     IBatisNet.DataMapper.Mapper.Instance().Insert("InsertMemberCardProject", item);

@@ -229,7 +229,7 @@ namespace WELRONIA.UI.Customers
             chargeInfo.ConsumeType = this.ChooseConsumeType();
             CashManageSerialTable table2 = new CashManageSerialTable();
             table2.CashManageSerialID = maker.SerialNumMakerFunction("[ST&SY]%[YY]%[MM]%[DD]%[UT]%[NO&4&2]", this.CurrentUser);
-            table2.CustomerName = this.TheTransferCard.VirtualMemberInfo[0].MemberName;
+            table2.CustomerName = this.memberCards[0].VirtualMemberInfo[0].MemberName;
             table2.CustomerType = "CUSTOMERS";
             table2.InsertTime = DateTime.Now;
             table2.FileStatus = "SETTLEACCOUNTS";
@@ -480,7 +480,7 @@ namespace WELRONIA.UI.Customers
         {
             // The transfer grid groups rows by VirtualShowOrder instead of combo id, and merges
             // only columns 1 and 2.
-            if ((this.TheTransferCard.VirtualMemberCardSaleTypeInfo[0].MemberCardSaleTypeNo == "COMBOSCARDS") && (((e.ColumnIndex == 1) && (e.RowIndex != -1)) || ((e.ColumnIndex == 2) && (e.RowIndex != -1))))
+            if (this.radTransferProject.Checked && (this.TheTransferCard.VirtualMemberCardSaleTypeInfo[0].MemberCardSaleTypeNo == "COMBOSCARDS") && (((e.ColumnIndex == 1) && (e.RowIndex != -1)) || ((e.ColumnIndex == 2) && (e.RowIndex != -1))))
             {
                 using (Brush brush = new SolidBrush(this.gvTransferProjects.GridColor))
                 {
