@@ -98,7 +98,8 @@ namespace WELRONIA.Tests
             Assert.DoesNotContain(AppointmentsOn(day), a => a.AppointmentId == id);
         }
 
-        /// <summary>Frmdetails with a beautician and a handler but no customer says 请完整输入！ and saves nothing.</summary>
+        /// <summary>Frmdetails with a beautician and a handler but no customer says 请完整输入！ and saves nothing; one added
+        /// after opening an appointment and ▶ is saved on the day shown at the time picked.</summary>
         [Fact]
         public void FrmdetailsSavesNoAppointmentWithoutACustomer()
         {
@@ -115,6 +116,19 @@ namespace WELRONIA.Tests
                 typeof(Frmdetails).GetMethod("btnAddap_Click", flags).Invoke(form, new object[] { form, EventArgs.Empty });
             }
             Assert.Empty(AppointmentsOn(day));
+
+            using (var form = new Frmdetails(NewAppointment(day.AddHours(14).AddMinutes(30)), new DevComponents.Schedule.Model.CalendarModel(), new List<Appointment>()))
+            {
+                object Field(string name) => typeof(Frmdetails).GetField(name, flags).GetValue(form);
+                ((DevComponents.DotNetBar.Schedule.CalendarView)Field("calendarDay")).DayViewDate = day.AddDays(1);
+                typeof(Frmdetails).GetMethod("btnadd_Click", flags).Invoke(form, new object[] { form, EventArgs.Empty });
+                var chosen = (Appointment)Field("DisplayAp");
+                chosen.EmployeeNo = chosen.HandlerNo = "E0001";
+                ((TextBox)Field("textBoxphone")).Text = "13900000003";
+                ((DateTimePicker)Field("dateTimeAP")).Value = DateTime.Today.AddHours(16);
+                typeof(Frmdetails).GetMethod("btnAddap_Click", flags).Invoke(form, new object[] { form, EventArgs.Empty });
+            }
+            Assert.Equal(day.AddDays(1).AddHours(16), AppointmentsOn(day.AddDays(1)).Single().Appointmentdate);
         }
 
         [Fact]

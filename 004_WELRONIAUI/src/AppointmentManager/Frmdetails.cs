@@ -67,7 +67,7 @@ namespace WELRONIA.UI.AppointmentManager
            
             InitializeComponent();
             DisplayAp = Ap;
-            CurrentDate = Ap.Appointmentdate;
+            CurrentDate = Ap.Appointmentdate.Date;
             calendarDay.CalendarModel = model;     
             _Appointmentlist = Appointmentlist;
             Updatecontrols();
@@ -609,6 +609,7 @@ namespace WELRONIA.UI.AppointmentManager
         private void calendarDay_DayViewDateChanged_1(object sender, DateChangeEventArgs e)
         {
             labelNotebig.Text = calendarDay.DayViewDate.ToShortDateString();
+            CurrentDate = calendarDay.DayViewDate.Date;
         }
 
         private void dateTimeAP_ValueChanged(object sender, EventArgs e)
