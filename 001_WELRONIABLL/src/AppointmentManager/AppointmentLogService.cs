@@ -129,15 +129,15 @@ namespace WELRONIA.BLL.AppointmentManager
         [Transaction(TransactionMode.Requires)]
         ResultMessage IService<AppointmentLog>.Insert(AppointmentLog entity)
         {
-            // Exceptions are caught here and inside ServiceBase, so none reaches the transaction
-            // interceptor. Callers have to check the returned ResultMessage.
+            // Failures inside the base Insert come back in the ResultMessage, which callers have
+            // to check; an exception that escapes it is rethrown to the caller.
             try
             {
                 return Insert(entity);
             }
             catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
 
@@ -153,7 +153,7 @@ namespace WELRONIA.BLL.AppointmentManager
             }
             catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
 
@@ -169,7 +169,7 @@ namespace WELRONIA.BLL.AppointmentManager
             }
             catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
 
