@@ -128,15 +128,14 @@ namespace WELRONIA.BLL.AppointmentManager
         [Transaction(TransactionMode.Requires)]
         ResultMessage IService<AppointmentProjects>.Insert(AppointmentProjects entity)
         {
-            // The catch returns this class's _result, which is the last object any hook stored on
-            // this instance.
+            // The catch rethrows, so the caller sees the failure.
             try
             {
                 return Insert(entity);
             }
             catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
 
@@ -152,7 +151,7 @@ namespace WELRONIA.BLL.AppointmentManager
             }
             catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
 
@@ -168,7 +167,7 @@ namespace WELRONIA.BLL.AppointmentManager
             }
             catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
 
