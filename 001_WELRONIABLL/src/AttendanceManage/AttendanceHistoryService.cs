@@ -126,15 +126,15 @@ namespace WELRONIA.BLL.AttendanceManage
         [Transaction(TransactionMode.Requires)]
         ResultMessage IService<AttendanceHistory>.Insert(AttendanceHistory entity)
         {
-            // The base Insert already catches failures. This outer catch returns this class's
-            // _result, so no exception reaches the transaction interceptor.
+            // The base Insert already catches failures. This outer catch rethrows, so an
+            // exception that escapes it reaches the caller.
             try
             {
                 return Insert(entity);
             }
             catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
 
@@ -150,7 +150,7 @@ namespace WELRONIA.BLL.AttendanceManage
             }
             catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
 
