@@ -104,8 +104,8 @@ namespace WELRONIA.BLL.AttendanceManage
             }
             catch (System.Exception )
             {
-                // Returns the stored result, which may still hold an earlier operation's outcome.
-                return _result;
+                // Rethrows so the caller sees the failure.
+                throw;
             }
         }
 
@@ -118,7 +118,7 @@ namespace WELRONIA.BLL.AttendanceManage
             }
             catch (System.Exception )
             {
-                return _result;
+                throw;
             }
         }
 
