@@ -87,9 +87,8 @@ namespace WELRONIA.BLL.AttendanceManage
             }
             catch (Exception ex)
             {
-                // On an exception the error is swallowed and the last stored result is returned,
-                // which may carry the state of an earlier step or call.
-                return _result;
+                // On an exception the error is passed on to the caller.
+                throw;
             }
         }
 
@@ -102,7 +101,7 @@ namespace WELRONIA.BLL.AttendanceManage
             }
             catch (Exception ex)
             {
-                return _result;
+                throw;
             }
         }
 
