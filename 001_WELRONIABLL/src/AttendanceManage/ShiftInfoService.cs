@@ -71,8 +71,8 @@ namespace WELRONIA.BLL.AttendanceManage
         }
 
         /// <summary>
-        /// Insert, update and delete each need a transaction; a thrown exception is caught and the
-        /// last stored result is returned instead.
+        /// Insert, update and delete each need a transaction; a thrown exception is passed on to the
+        /// caller.
         /// </summary>
         [Transaction(TransactionMode.Requires)]
         ResultMessage IService<ShiftInfo>.Insert(ShiftInfo entity)
@@ -81,9 +81,9 @@ namespace WELRONIA.BLL.AttendanceManage
             {
                 return Insert(entity);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
 
@@ -94,9 +94,9 @@ namespace WELRONIA.BLL.AttendanceManage
             {
                 return Update(entity);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
 
@@ -107,9 +107,9 @@ namespace WELRONIA.BLL.AttendanceManage
             {
                 return Delete(id);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
 
