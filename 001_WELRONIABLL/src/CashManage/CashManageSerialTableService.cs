@@ -71,8 +71,7 @@ namespace WELRONIA.BLL.CashManage
         }
 
         /// <summary>
-        /// Exceptions inside the transaction are swallowed; callers only see the stored result, not
-        /// the failure.
+        /// Exceptions inside the transaction are rethrown, so callers see the failure.
         /// </summary>
         [Transaction(TransactionMode.Requires)]
         ResultMessage IService<CashManageSerialTable>.Insert(CashManageSerialTable entity)
@@ -81,9 +80,9 @@ namespace WELRONIA.BLL.CashManage
             {
                 return Insert(entity);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
 
@@ -94,9 +93,9 @@ namespace WELRONIA.BLL.CashManage
             {
                 return Update(entity);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
 
@@ -107,9 +106,9 @@ namespace WELRONIA.BLL.CashManage
             {
                 return Delete(id);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
 
