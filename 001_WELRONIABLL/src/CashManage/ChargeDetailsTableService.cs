@@ -70,8 +70,7 @@ namespace WELRONIA.BLL.CashManage
         }
 
         /// <summary>
-        /// Requires a transaction; on an exception the last stored result is returned and the error
-        /// is dropped.
+        /// Requires a transaction; on an exception the error is passed on to the caller.
         /// </summary>
         [Transaction(TransactionMode.Requires)]
         ResultMessage IService<ChargeDetailsTable>.Insert(ChargeDetailsTable entity)
@@ -82,7 +81,7 @@ namespace WELRONIA.BLL.CashManage
             }
             catch (Exception ex)
             {                
-                return _result;
+                throw;
             }
         }
 
@@ -95,7 +94,7 @@ namespace WELRONIA.BLL.CashManage
             }
             catch (Exception ex)
             {                
-                return _result;
+                throw;
             }
         }
 
@@ -108,7 +107,7 @@ namespace WELRONIA.BLL.CashManage
             }
             catch (Exception ex)
             {                
-                return _result;
+                throw;
             }
         }
 
