@@ -87,7 +87,7 @@ namespace WELRONIA.BLL.CashManage
         }
 
         /// <summary>
-        /// Requires a transaction; an exception is caught and the last stored result is returned.
+        /// Requires a transaction; an exception is passed on to the caller.
         /// </summary>
         [Transaction(TransactionMode.Requires)]
         ResultMessage IService<ChargeHistoryTable>.Insert(ChargeHistoryTable entity)
@@ -98,7 +98,7 @@ namespace WELRONIA.BLL.CashManage
             }
             catch (Exception ex)
             {                
-                return _result;
+                throw;
             }
         }
 
@@ -111,7 +111,7 @@ namespace WELRONIA.BLL.CashManage
             }
             catch (Exception ex)
             {                
-                return _result;
+                throw;
             }
         }
 
@@ -124,7 +124,7 @@ namespace WELRONIA.BLL.CashManage
             }
             catch (Exception ex)
             {                
-                return _result;
+                throw;
             }
         }
 
