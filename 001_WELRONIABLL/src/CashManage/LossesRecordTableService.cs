@@ -84,9 +84,8 @@ namespace WELRONIA.BLL.CashManage
 			}
 			catch (Exception)
 			{
-				// On any exception the last stored _result is returned instead of rethrowing, so
-				// callers must read the message to see the outcome.
-				return _result;
+				// On any exception the exception is rethrown to the caller.
+				throw;
 			}
 		}
 
@@ -104,7 +103,7 @@ namespace WELRONIA.BLL.CashManage
 			}
 			catch (Exception)
 			{
-				return _result;
+				throw;
 			}
 		}
 
@@ -122,7 +121,7 @@ namespace WELRONIA.BLL.CashManage
 			}
 			catch (Exception)
 			{
-				return _result;
+				throw;
 			}
 		}
 
