@@ -83,9 +83,8 @@ namespace WELRONIA.BLL.CashManage
 			}
 			catch (Exception)
 			{
-				// Exceptions are swallowed and the latest _result comes back, which may hold a
-				// value from an earlier step or call because the field is shared.
-				return _result;
+				// Exceptions are passed on to the caller.
+				throw;
 			}
 		}
 
@@ -103,7 +102,7 @@ namespace WELRONIA.BLL.CashManage
 			}
 			catch (Exception)
 			{
-				return _result;
+				throw;
 			}
 		}
 
@@ -121,7 +120,7 @@ namespace WELRONIA.BLL.CashManage
 			}
 			catch (Exception)
 			{
-				return _result;
+				throw;
 			}
 		}
 
