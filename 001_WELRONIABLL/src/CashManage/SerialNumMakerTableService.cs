@@ -80,8 +80,8 @@ namespace WELRONIA.BLL.CashManage
 			}
 			catch (Exception)
 			{
-				// A failure returns the stored _result rather than throwing.
-				return _result;
+				// A failure is rethrown to the caller.
+				throw;
 			}
 		}
 
@@ -99,7 +99,7 @@ namespace WELRONIA.BLL.CashManage
 			}
 			catch (Exception)
 			{
-				return _result;
+				throw;
 			}
 		}
 
@@ -126,8 +126,8 @@ namespace WELRONIA.BLL.CashManage
 			}
 			catch (Exception)
 			{
-				// Returns the last stored result when delete throws.
-				return _result;
+				// Rethrows when delete throws.
+				throw;
 			}
 		}
 
