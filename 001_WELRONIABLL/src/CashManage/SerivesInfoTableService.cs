@@ -81,8 +81,8 @@ namespace WELRONIA.BLL.CashManage
 			}
 			catch (Exception)
 			{
-				// Any exception is caught and the last _result is returned in place of an error.
-				return _result;
+				// Any exception is passed on to the caller.
+				throw;
 			}
 		}
 
@@ -100,7 +100,7 @@ namespace WELRONIA.BLL.CashManage
 			}
 			catch (Exception)
 			{
-				return _result;
+				throw;
 			}
 		}
 
@@ -118,7 +118,7 @@ namespace WELRONIA.BLL.CashManage
 			}
 			catch (Exception)
 			{
-				return _result;
+				throw;
 			}
 		}
 
