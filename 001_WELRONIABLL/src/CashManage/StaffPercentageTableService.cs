@@ -81,8 +81,8 @@ namespace WELRONIA.BLL.CashManage
 			}
 			catch (Exception)
 			{
-				// On failure the stored _result is returned instead of rethrowing.
-				return _result;
+				// On failure the exception is rethrown to the caller.
+				throw;
 			}
 		}
 
@@ -100,7 +100,7 @@ namespace WELRONIA.BLL.CashManage
 			}
 			catch (Exception)
 			{
-				return _result;
+				throw;
 			}
 		}
 
@@ -118,7 +118,7 @@ namespace WELRONIA.BLL.CashManage
 			}
 			catch (Exception)
 			{
-				return _result;
+				throw;
 			}
 		}
 
