@@ -82,8 +82,8 @@ namespace WELRONIA.BLL.FreeCardManage
 			}
 			catch (Exception)
 			{
-				// Exceptions are swallowed; the caller gets the last stored _result.
-				return _result;
+				// Exceptions are rethrown to the caller.
+				throw;
 			}
 		}
 
@@ -101,7 +101,7 @@ namespace WELRONIA.BLL.FreeCardManage
 			}
 			catch (Exception)
 			{
-				return _result;
+				throw;
 			}
 		}
 
@@ -119,7 +119,7 @@ namespace WELRONIA.BLL.FreeCardManage
 			}
 			catch (Exception)
 			{
-				return _result;
+				throw;
 			}
 		}
 
