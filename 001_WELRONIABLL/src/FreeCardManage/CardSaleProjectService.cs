@@ -113,9 +113,8 @@ namespace WELRONIA.BLL.FreeCardManage
             }
             catch (Exception)
             {
-                // The exception is not rethrown. The caller gets the last stored result, and no
-                // error entry is added for the failure.
-                return _result;
+                // The exception is rethrown, so the caller sees the failure.
+                throw;
             }
         }
 
@@ -128,7 +127,7 @@ namespace WELRONIA.BLL.FreeCardManage
             }
             catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
 
@@ -141,7 +140,7 @@ namespace WELRONIA.BLL.FreeCardManage
             }
             catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
 
