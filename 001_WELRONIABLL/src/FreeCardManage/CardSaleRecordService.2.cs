@@ -119,7 +119,7 @@ namespace WELRONIA.BLL.FreeCardManage
             }
             catch (Exception ex)
             {
-                return _result;
+                throw;
             }
         }
 
@@ -132,7 +132,7 @@ namespace WELRONIA.BLL.FreeCardManage
             }
             catch (Exception ex)
             {
-                return _result;
+                throw;
             }
         }
 
@@ -145,7 +145,7 @@ namespace WELRONIA.BLL.FreeCardManage
             }
             catch (Exception ex)
             {
-                return _result;
+                throw;
             }
         }
 
