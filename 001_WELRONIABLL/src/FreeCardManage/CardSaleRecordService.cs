@@ -111,9 +111,8 @@ namespace WELRONIA.BLL.FreeCardManage
             }
             catch (Exception)
             {
-                // The failure is swallowed. The returned object is whatever the field held when
-                // the exception occurred, with no error recorded.
-                return _result;
+                // The failure is passed on to the caller.
+                throw;
             }
         }
         [Transaction(TransactionMode.Requires)]
@@ -125,7 +124,7 @@ namespace WELRONIA.BLL.FreeCardManage
             }
             catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
         [Transaction(TransactionMode.Requires)]
@@ -137,7 +136,7 @@ namespace WELRONIA.BLL.FreeCardManage
             }
             catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
         /// <summary>
