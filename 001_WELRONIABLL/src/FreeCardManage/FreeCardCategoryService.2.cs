@@ -112,7 +112,7 @@ namespace WELRONIA.BLL.FreeCardManage
             }
             catch (Exception ex)
             {
-                return _result;
+                throw;
             }
         }
 
