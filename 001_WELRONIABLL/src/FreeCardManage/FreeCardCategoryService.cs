@@ -112,9 +112,8 @@ namespace WELRONIA.BLL.FreeCardManage
             }
             catch (Exception)
             {
-                // No error entry is added and nothing propagates. An exception inside the base
-                // insert still returns the last stored result.
-                return _result;
+                // The exception propagates to the caller.
+                throw;
             }
         }
         [Transaction(TransactionMode.Requires)]
@@ -126,7 +125,7 @@ namespace WELRONIA.BLL.FreeCardManage
             }
             catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
         [Transaction(TransactionMode.Requires)]
@@ -138,7 +137,7 @@ namespace WELRONIA.BLL.FreeCardManage
             }
             catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
         /// <summary>
