@@ -112,7 +112,7 @@ namespace WELRONIA.BLL.FreeCardManage
             }
             catch (Exception ex)
             {
-                return _result;
+                throw;
             }
         }
 
@@ -125,7 +125,7 @@ namespace WELRONIA.BLL.FreeCardManage
             }
             catch (Exception ex)
             {
-                return _result;
+                throw;
             }
         }
 
@@ -138,7 +138,7 @@ namespace WELRONIA.BLL.FreeCardManage
             }
             catch (Exception ex)
             {
-                return _result;
+                throw;
             }
         }
 
