@@ -111,9 +111,8 @@ namespace WELRONIA.BLL.FreeCardManage
             }
             catch (Exception)
             {
-                // The exception stops here. The caller receives the last result stored in the
-                // field and no error is recorded for this failure.
-                return _result;
+                // The exception passes on to the caller.
+                throw;
             }
         }
         [Transaction(TransactionMode.Requires)]
@@ -125,7 +124,7 @@ namespace WELRONIA.BLL.FreeCardManage
             }
             catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
         [Transaction(TransactionMode.Requires)]
