@@ -111,7 +111,7 @@ namespace WELRONIA.BLL.FreeCardManage
             }
             catch (Exception ex)
             {
-                return _result;
+                throw;
             }
         }
 
@@ -124,7 +124,7 @@ namespace WELRONIA.BLL.FreeCardManage
             }
             catch (Exception ex)
             {
-                return _result;
+                throw;
             }
         }
 
@@ -137,7 +137,7 @@ namespace WELRONIA.BLL.FreeCardManage
             }
             catch (Exception ex)
             {
-                return _result;
+                throw;
             }
         }
 
