@@ -108,7 +108,7 @@ namespace WELRONIA.BLL.FreeCardManage
             }
             catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
         [Transaction(TransactionMode.Requires)]
@@ -120,7 +120,7 @@ namespace WELRONIA.BLL.FreeCardManage
             }
             catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
         [Transaction(TransactionMode.Requires)]
@@ -184,6 +184,7 @@ namespace WELRONIA.BLL.FreeCardManage
             // BeginTransaction opens a session that the mapper keeps for the current thread. Each
             // later Mapper.Instance call reuses it, so all inserts below share this one
             // transaction.
+            _result = new ResultMessage();
             ISqlMapper sqlMapper = Mapper.Instance();           
             try
             {
