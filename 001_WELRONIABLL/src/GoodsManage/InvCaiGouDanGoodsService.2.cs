@@ -130,6 +130,7 @@ namespace WELRONIA.BLL.GoodsManage
             }
             catch (Exception ex)
             {
+                _result.Errors.Add("InvCaiGouDanGoodsUpdateError", ex.Message.ToString());
                 return _result;
             }
         }
@@ -143,6 +144,7 @@ namespace WELRONIA.BLL.GoodsManage
             }
             catch (Exception ex)
             {
+                _result.Errors.Add("InvCaiGouDanGoodsDeleteError", ex.Message.ToString());
                 return _result;
             }
         }
