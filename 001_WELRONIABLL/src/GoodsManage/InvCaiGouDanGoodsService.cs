@@ -108,8 +108,8 @@ namespace WELRONIA.BLL.GoodsManage
             }
             catch (Exception e)
             {
-                // Insert alone records its exception message, under this key. Update and delete
-                // return the stored result without an entry.
+                // Insert records its exception message under this key. Update and delete record
+                // theirs under their own keys.
                 _result.Errors.Add("InvCaiGouDanGoodsInsertError", e.Message.ToString());
                 return _result;
             }
@@ -121,10 +121,10 @@ namespace WELRONIA.BLL.GoodsManage
             {
                 return base.Update(entity);
             }
-            catch (Exception)
+            catch (Exception e)
             {
-                // Nothing is recorded for the failure, and the caller sees the last result held in
-                // the field.
+                // The failure is recorded in the result held in the field, which the caller sees.
+                _result.Errors.Add("InvCaiGouDanGoodsUpdateError", e.Message.ToString());
                 return _result;
             }
         }
@@ -135,8 +135,9 @@ namespace WELRONIA.BLL.GoodsManage
             {
                 return base.Delete(id);
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                _result.Errors.Add("InvCaiGouDanGoodsDeleteError", e.Message.ToString());
                 return _result;
             }
         }
