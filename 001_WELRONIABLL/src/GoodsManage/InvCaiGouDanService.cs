@@ -125,9 +125,8 @@ namespace WELRONIA.BLL.GoodsManage
             }
             catch (Exception)
             {
-                // No error is recorded here. The caller gets _result as the last completed step
-                // left it, and the exception never leaves this method.
-                return _result;
+                // The exception is passed on to the caller.
+                throw;
             }
         }
         /// <summary>
@@ -145,7 +144,7 @@ namespace WELRONIA.BLL.GoodsManage
             }
             catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
 
@@ -163,7 +162,7 @@ namespace WELRONIA.BLL.GoodsManage
             }
             catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
         /// <summary>
