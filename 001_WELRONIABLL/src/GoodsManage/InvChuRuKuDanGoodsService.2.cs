@@ -104,10 +104,11 @@ namespace WELRONIA.BLL.GoodsManage
             {
                 return Update(entity);
             }
-            catch (Exception)
+            catch (Exception exc)
             {
-                // The exception is dropped without recording an error, so the caller gets whatever
-                // _result held before the failure.
+                // The exception is swallowed and only its message is kept under this key, so
+                // callers must check Errors rather than catch.
+                _result.Errors.Add("InvChuRuKuDanGoodsUpdateError", exc.Message.ToString());
                 return _result;
             }
         }
@@ -118,8 +119,9 @@ namespace WELRONIA.BLL.GoodsManage
             {
                 return Delete(id);
             }
-            catch (Exception)
+            catch (Exception exc)
             {
+                _result.Errors.Add("InvChuRuKuDanGoodsDeleteError", exc.Message.ToString());
                 return _result;
             }
         }
