@@ -143,10 +143,10 @@ namespace WELRONIA.BLL.GoodsManage
                 // be called by simple name.
                 return Update(entity);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Unlike Insert, nothing is added to Errors here. The result is whatever the last
-                // completed step stored.
+                // As with Insert, the exception is recorded in Errors and is not rethrown.
+                _result.Errors.Add("InvChuRuKuDanGoodsUpdateError", ex.Message.ToString());
                 return _result;
             }
         }
@@ -163,9 +163,10 @@ namespace WELRONIA.BLL.GoodsManage
             {
                 return Delete(id);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // As with Update, the exception is dropped and _result is returned as it stands.
+                // As with Update, the exception is recorded in Errors and is not rethrown.
+                _result.Errors.Add("InvChuRuKuDanGoodsDeleteError", ex.Message.ToString());
                 return _result;
             }
         }
