@@ -141,10 +141,11 @@ namespace WELRONIA.BLL.GoodsManage
             {
                 return Update(entity);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // No error entry is added, so the caller cannot tell this path from the value the
-                // last completed step produced.
+                // The failure is stored under InvChuRuKuDanUpdateError with the exception message
+                // and does not propagate. Callers must check Errors.
+                _result.Errors.Add("InvChuRuKuDanUpdateError", ex.Message.ToString());
                 return _result;
             }
         }
@@ -161,9 +162,10 @@ namespace WELRONIA.BLL.GoodsManage
             {
                 return Delete(id);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Same as Update: the exception is swallowed and _result returned unchanged.
+                // Same as Update: the failure is stored under InvChuRuKuDanDeleteError and _result returned.
+                _result.Errors.Add("InvChuRuKuDanDeleteError", ex.Message.ToString());
                 return _result;
             }
         }
