@@ -124,9 +124,8 @@ namespace WELRONIA.BLL.GoodsManage
             }
             catch (Exception)
             {
-                // The exception is dropped without an Errors entry. The caller receives _result as
-                // the last completed step left it.
-                return _result;
+                // The exception is rethrown so the caller sees the failure.
+                throw;
             }
         }
         /// <summary>
@@ -144,9 +143,8 @@ namespace WELRONIA.BLL.GoodsManage
             }
             catch (Exception)
             {
-                // Same handling as Insert: nothing is recorded, and the current _result is
-                // returned.
-                return _result;
+                // Same handling as Insert: the exception is rethrown.
+                throw;
             }
         }
 
@@ -164,9 +162,8 @@ namespace WELRONIA.BLL.GoodsManage
             }
             catch (Exception)
             {
-                // Delete failures are also swallowed, so a caller relying on the result sees only
-                // what earlier steps stored.
-                return _result;
+                // Delete failures are also rethrown to the caller.
+                throw;
             }
         }
 
