@@ -86,9 +86,8 @@ namespace WELRONIA.BLL.GoodsManage
             }
             catch (System.Exception)
             {
-                // No error entry is added on failure, so the caller cannot tell this from the last
-                // result.
-                return _result;
+                // The insert exception is passed on to the caller.
+                throw;
             }
         }
         [bllBase.Transaction(bllBase.TransactionMode.Requires)]
@@ -100,8 +99,8 @@ namespace WELRONIA.BLL.GoodsManage
             }
             catch (System.Exception)
             {
-                // The update exception is swallowed without a message.
-                return _result;
+                // The update exception is passed on to the caller.
+                throw;
             }
         }
         [bllBase.Transaction(bllBase.TransactionMode.Requires)]
@@ -113,8 +112,8 @@ namespace WELRONIA.BLL.GoodsManage
             }
             catch (System.Exception)
             {
-                // The delete exception is swallowed without a message.
-                return _result;
+                // The delete exception is passed on to the caller.
+                throw;
             }
         }
         IList<InvGoods> WELRONIA.BLL.Interfaces.IService<InvGoods>.FindAll(InvGoods condition)
