@@ -123,9 +123,8 @@ namespace WELRONIA.BLL.GoodsManage
             }
             catch (Exception)
             {
-                // No error is recorded and the exception does not propagate. The returned result
-                // is whatever the last completed step stored.
-                return _result;
+                // The exception propagates to the caller.
+                throw;
             }
         }
         /// <summary>
@@ -143,8 +142,8 @@ namespace WELRONIA.BLL.GoodsManage
             }
             catch (Exception)
             {
-                // Same as Insert: the failure is swallowed and the current _result returned.
-                return _result;
+                // Same as Insert: the exception propagates to the caller.
+                throw;
             }
         }
 
@@ -162,8 +161,8 @@ namespace WELRONIA.BLL.GoodsManage
             }
             catch (Exception)
             {
-                // Delete failures are handled the same way, with no Errors entry.
-                return _result;
+                // Delete failures are handled the same way.
+                throw;
             }
         }
         /// <summary>
