@@ -86,9 +86,8 @@ namespace WELRONIA.BLL.GoodsManage
             }
             catch (System.Exception)
             {
-                // The insert exception is dropped without an error entry, so the earlier result is
-                // returned as it stood.
-                return _result;
+                // The insert exception is passed on to the caller.
+                throw;
             }
         }
         [bllBase.Transaction(bllBase.TransactionMode.Requires)]
@@ -100,8 +99,8 @@ namespace WELRONIA.BLL.GoodsManage
             }
             catch (System.Exception)
             {
-                // The update exception is swallowed with no message recorded.
-                return _result;
+                // The update exception is passed on to the caller.
+                throw;
             }
         }
         [bllBase.Transaction(bllBase.TransactionMode.Requires)]
@@ -113,8 +112,8 @@ namespace WELRONIA.BLL.GoodsManage
             }
             catch (System.Exception)
             {
-                // The delete exception is swallowed with no message recorded.
-                return _result;
+                // The delete exception is passed on to the caller.
+                throw;
             }
         }
         InvSeries WELRONIA.BLL.Interfaces.IService<InvSeries>.FindById(int id)
