@@ -21,7 +21,7 @@ namespace WELRONIA.BLL.GoodsManage
         private readonly IInvSupplierDao _InvSupplierDao;
         /// <summary>
         /// Shared across calls on this instance: the Before and Execute steps each overwrite it,
-        /// and the catch blocks return whatever the last step left in it.
+        /// and the catch blocks rethrow instead of returning it.
         /// </summary>
         private ResultMessage _result;
 
@@ -77,8 +77,8 @@ namespace WELRONIA.BLL.GoodsManage
         [Transaction(TransactionMode.RequiresNew)]
         ResultMessage Interfaces.IService<InvSupplier>.Insert(InvSupplier entity)
         {
-            // Any exception is swallowed and the caller gets the last stored result, with no error
-            // added to it. A failed insert can therefore look like the result of an earlier step.
+            // Any exception is rethrown, so the caller sees the error instead of the result of
+            // an earlier step.
             try
             {
                 return Insert(entity);
@@ -86,7 +86,7 @@ namespace WELRONIA.BLL.GoodsManage
             catch (Exception)
             {
 
-                return _result;
+                throw;
             }
         }
 
@@ -100,7 +100,7 @@ namespace WELRONIA.BLL.GoodsManage
             catch (Exception)
             {
 
-                return _result;
+                throw;
             }
         }
 
@@ -114,7 +114,7 @@ namespace WELRONIA.BLL.GoodsManage
             catch (Exception)
             {
 
-                return _result;
+                throw;
             }
         }
 
