@@ -16,7 +16,7 @@ namespace WELRONIA.BLL.GoodsManage
     {
         private readonly IInvWarehouseGoodsDao _InvWarehouseGoodsDao;
         /// <summary>
-        /// Per-instance state shared by the pipeline steps and the catch blocks below, so one
+        /// Per-instance state shared by the pipeline steps, so one
         /// instance should not serve concurrent calls.
         /// </summary>
         private ResultMessage _result;
@@ -68,8 +68,7 @@ namespace WELRONIA.BLL.GoodsManage
         }
 
         /// <summary>
-        /// Each write runs in its own new transaction. On an exception the stored result is
-        /// returned with no error recorded.
+        /// Each write runs in its own new transaction. An exception is passed on to the caller.
         /// </summary>
         [Transaction(TransactionMode.RequiresNew)]
         ResultMessage Interfaces.IService<InvWarehouseGoods>.Insert(InvWarehouseGoods entity)
@@ -80,7 +79,7 @@ namespace WELRONIA.BLL.GoodsManage
             }
             catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
         [Transaction(TransactionMode.RequiresNew)]
@@ -92,7 +91,7 @@ namespace WELRONIA.BLL.GoodsManage
             }
             catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
         [Transaction(TransactionMode.RequiresNew)]
@@ -104,7 +103,7 @@ namespace WELRONIA.BLL.GoodsManage
             }
             catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
 
