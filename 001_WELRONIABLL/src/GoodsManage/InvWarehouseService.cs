@@ -20,8 +20,7 @@ namespace WELRONIA.BLL.GoodsManage
         /// </summary>
         private readonly IInvWarehouseDao _InvWarehouseDao;
         /// <summary>
-        /// Holds the result of the most recent pipeline step. The catch blocks below return it as
-        /// it stands.
+        /// Holds the result of the most recent pipeline step.
         /// </summary>
         private ResultMessage _result;
 
@@ -70,9 +69,7 @@ namespace WELRONIA.BLL.GoodsManage
         }
 
         /// <summary>
-        /// Every write gets a RequiresNew transaction. Exceptions are caught and turned into the
-        /// stored result without adding an error, so callers must read the result to see what
-        /// happened.
+        /// Every write gets a RequiresNew transaction. Exceptions are passed on to the caller.
         /// </summary>
         [Transaction(TransactionMode.RequiresNew)]
         ResultMessage Interfaces.IService<InvWarehouse>.Insert(InvWarehouse entity)
@@ -84,7 +81,7 @@ namespace WELRONIA.BLL.GoodsManage
             catch (Exception)
             {
 
-                return _result;
+                throw;
             }
         }
         [Transaction(TransactionMode.RequiresNew)]
@@ -97,7 +94,7 @@ namespace WELRONIA.BLL.GoodsManage
             catch (Exception)
             {
 
-                return _result;
+                throw;
             }
         }
         [Transaction(TransactionMode.RequiresNew)]
@@ -110,7 +107,7 @@ namespace WELRONIA.BLL.GoodsManage
             catch (Exception)
             {
 
-                return _result;
+                throw;
             }
         }
 
