@@ -5,7 +5,7 @@ namespace WELRONIA.BLL.Interfaces.MemberManager
     /// <summary>
     /// 会员操作接口
     /// </summary>
-    public interface IMemberInfoService:IService<MemberInfo>
+    public partial interface IMemberInfoService:IService<MemberInfo>
     {
         /// <summary>
         /// 根据会员编号进行查询
