@@ -5,7 +5,7 @@ namespace WELRONIA.BLL.Interfaces.NotMemberManager
     /// <summary>
     /// 非会员顾客操作接口
     /// </summary>
-    public interface IMemberNotInfoService : IService<MemberNotInfo>
+    public partial interface IMemberNotInfoService : IService<MemberNotInfo>
     {
         /// <summary>
         /// 根据电话查询非会员顾客
