@@ -31,8 +31,7 @@ namespace WELRONIA.BLL.MemberManager
         /// </summary>
         private readonly IMemberCombosDao _MemberCombosDao;
         /// <summary>
-        /// Because the catch blocks below add nothing, this may hold no error at all after a
-        /// failure.
+        /// The catch blocks below rethrow instead of returning it.
         /// </summary>
         private ResultMessage _result;
 
@@ -102,9 +101,8 @@ namespace WELRONIA.BLL.MemberManager
             }
             catch (Exception)
             {
-                // The exception is swallowed with no error added, so a failure can look like
-                // success unless a hook already recorded one.
-                return _result;
+                // The exception is rethrown so the caller sees the failure.
+                throw;
             }
         }
 
@@ -117,7 +115,7 @@ namespace WELRONIA.BLL.MemberManager
             }
             catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
 
@@ -130,7 +128,7 @@ namespace WELRONIA.BLL.MemberManager
             }
             catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
         MemberCombos IService<MemberCombos>.FindById(int id)
