@@ -69,8 +69,8 @@ namespace WELRONIA.BLL.MsgManager
         }
 
         /// <summary>
-        /// Requires joins the caller's transaction or starts one. Exceptions do not propagate, and
-        /// the caller receives _result as it stood at the throw.
+        /// Requires joins the caller's transaction or starts one. Exceptions propagate to the
+        /// caller.
         /// </summary>
         [Castle.Services.Transaction.Transaction(Castle.Services.Transaction.TransactionMode.Requires)]
         ResultMessage IService<MsgHistory>.Insert(MsgHistory entity)
@@ -79,11 +79,10 @@ namespace WELRONIA.BLL.MsgManager
             {
                 return this.Insert(entity);
             }
-            catch (Exception) { return _result; }
+            catch (Exception) { throw; }
         }
         /// <summary>
-        /// Same transaction mode as Insert, and the caller also receives _result when an exception
-        /// occurs.
+        /// Same transaction mode as Insert, and exceptions likewise propagate to the caller.
         /// </summary>
         [Castle.Services.Transaction.Transaction(Castle.Services.Transaction.TransactionMode.Requires)]
         ResultMessage IService<MsgHistory>.Update(MsgHistory entity)
@@ -92,7 +91,7 @@ namespace WELRONIA.BLL.MsgManager
             {
                 return this.Update(entity);
             }
-            catch (Exception) { return _result; }
+            catch (Exception) { throw; }
         }
 
         [Castle.Services.Transaction.Transaction(Castle.Services.Transaction.TransactionMode.Requires)]
@@ -102,7 +101,7 @@ namespace WELRONIA.BLL.MsgManager
             {
                 return this.Delete(id);
             }
-            catch (Exception) { return _result; }
+            catch (Exception) { throw; }
         }
 
         MsgHistory IService<MsgHistory>.FindById(int id) { return _MsgHistoryDao.FindById(id); }
