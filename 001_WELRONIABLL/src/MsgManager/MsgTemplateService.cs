@@ -71,8 +71,8 @@ namespace WELRONIA.BLL.MsgManager
         }
 
         /// <summary>
-        /// Requires joins an existing transaction or starts one. Exceptions do not propagate out of
-        /// this method, and the caller receives _result as it stood when the throw happened.
+        /// Requires joins an existing transaction or starts one. Exceptions propagate out of
+        /// this method.
         /// </summary>
         [Castle.Services.Transaction.Transaction(Castle.Services.Transaction.TransactionMode.Requires)]
         ResultMessage IService<MsgTemplate>.Insert(MsgTemplate entity)
@@ -83,7 +83,7 @@ namespace WELRONIA.BLL.MsgManager
             }
             catch (Exception ex)
             {
-                return _result;
+                throw;
             }
         }
         [Castle.Services.Transaction.Transaction(Castle.Services.Transaction.TransactionMode.Requires)]
@@ -95,13 +95,13 @@ namespace WELRONIA.BLL.MsgManager
             }
             catch (Exception ex)
             {
-                return _result;
+                throw;
             }
         }
 
         /// <summary>
         /// Delete behaves the same way as Insert and Update: the transaction is required, and
-        /// _result is returned when an exception occurs.
+        /// exceptions propagate to the caller.
         /// </summary>
         [Castle.Services.Transaction.Transaction(Castle.Services.Transaction.TransactionMode.Requires)]
         ResultMessage IService<MsgTemplate>.Delete(int id)
@@ -112,7 +112,7 @@ namespace WELRONIA.BLL.MsgManager
             }
             catch(Exception ex)
             {
-                return _result;
+                throw;
             }
         }
 
