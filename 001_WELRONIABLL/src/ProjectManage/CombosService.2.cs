@@ -121,9 +121,8 @@ namespace WELRONIA.BLL.ProjectManage
             catch (Exception)
             {
 
-                // No error entry is added here, so the caller gets whatever the last completed
-                // step left in the field.
-                return _result;
+                // The exception is passed on so that the caller sees the error.
+                throw;
             }
         }
         [Transaction(TransactionMode.Requires)]
@@ -135,7 +134,7 @@ namespace WELRONIA.BLL.ProjectManage
             }
             catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
         [Transaction(TransactionMode.Requires)]
@@ -147,7 +146,7 @@ namespace WELRONIA.BLL.ProjectManage
             }
             catch (Exception)
             {
-                return this._result;
+                throw;
             }
         }
         /// <summary>
