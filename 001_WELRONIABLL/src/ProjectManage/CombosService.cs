@@ -75,8 +75,8 @@ namespace WELRONIA.BLL.ProjectManage
         #region ICombosService 成员
 
         /// <summary>
-        /// Requires joins the caller's transaction or starts one. Exceptions do not propagate, and
-        /// the caller receives _result as it stood at the throw.
+        /// Requires joins the caller's transaction or starts one. Exceptions propagate to the
+        /// caller.
         /// </summary>
         [Castle.Services.Transaction.Transaction(Castle.Services.Transaction.TransactionMode.Requires)]
         ResultMessage IService<Combos>.Insert(Combos entity)
@@ -87,12 +87,12 @@ namespace WELRONIA.BLL.ProjectManage
             }
             catch (Exception ex)
             {
-                return _result;
+                throw;
             }
         }
         /// <summary>
-        /// Update uses the same transaction mode as Insert, and _result is returned when an
-        /// exception occurs.
+        /// Update uses the same transaction mode as Insert, and exceptions propagate to the
+        /// caller.
         /// </summary>
         [Castle.Services.Transaction.Transaction(Castle.Services.Transaction.TransactionMode.Requires)]
         ResultMessage IService<Combos>.Update(Combos entity)
@@ -103,12 +103,12 @@ namespace WELRONIA.BLL.ProjectManage
             }
             catch (Exception ex)
             {
-                return _result;
+                throw;
             }
         }
 
         /// <summary>
-        /// Delete uses the same transaction mode, and _result is returned when an exception occurs.
+        /// Delete uses the same transaction mode, and exceptions propagate to the caller.
         /// </summary>
         [Castle.Services.Transaction.Transaction(Castle.Services.Transaction.TransactionMode.Requires)]
         ResultMessage IService<Combos>.Delete(int id)
@@ -119,7 +119,7 @@ namespace WELRONIA.BLL.ProjectManage
             }
             catch (Exception ex)
             {
-                return _result;
+                throw;
             }
         }
 
