@@ -70,8 +70,8 @@ namespace WELRONIA.BLL.ProjectManage
             return _result;
         }
         /// <summary>
-        /// Requires joins the caller's transaction or starts one. Exceptions do not propagate, and
-        /// the caller receives _result as it stood at the throw.
+        /// Requires joins the caller's transaction or starts one. Exceptions propagate to the
+        /// caller.
         /// </summary>
         [Castle.Services.Transaction.Transaction(Castle.Services.Transaction.TransactionMode.Requires)]
         ResultMessage IService<DefaultCommission>.Insert(DefaultCommission entity)
@@ -80,9 +80,9 @@ namespace WELRONIA.BLL.ProjectManage
             {
                 return this.Insert(entity);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
         /// <summary>
