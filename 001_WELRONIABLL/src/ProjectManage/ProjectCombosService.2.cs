@@ -35,8 +35,7 @@ namespace WELRONIA.BLL.ProjectManage
         {
             // The DAO is built once per service instance.
             this._ProjectCombosDao = new ProjectCombosDao();
-            // The result starts non-null so the catch blocks can return it even if no step has
-            // run.
+            // The result starts non-null even if no step has run.
             this._result = new ResultMessage();
         }
         #region ServiceBase的实现
@@ -121,9 +120,8 @@ namespace WELRONIA.BLL.ProjectManage
             catch (Exception)
             {
 
-                // No error entry is added, and the caller gets whatever the last completed step
-                // stored.
-                return _result;
+                // The exception is passed on to the caller.
+                throw;
             }
         }
         [Transaction(TransactionMode.Requires)]
@@ -135,7 +133,7 @@ namespace WELRONIA.BLL.ProjectManage
             }
             catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
         [Transaction(TransactionMode.Requires)]
@@ -147,7 +145,7 @@ namespace WELRONIA.BLL.ProjectManage
             }
             catch (Exception)
             {
-                return this._result;
+                throw;
             }
         }
         /// <summary>
