@@ -85,9 +85,8 @@ namespace WELRONIA.BLL.ProjectManage
             }
             catch (System.Exception ex)
             {
-                // No exception reaches the caller. The result from the latest completed step is
-                // returned instead.
-                return _result;
+                // The exception is passed on to the caller.
+                throw;
             }
         }
         [Transaction(TransactionMode.RequiresNew)]
@@ -99,7 +98,7 @@ namespace WELRONIA.BLL.ProjectManage
             }
             catch (System.Exception ex)
             {
-                return _result;
+                throw;
             }
         }
 
@@ -112,7 +111,7 @@ namespace WELRONIA.BLL.ProjectManage
             }
             catch (System.Exception ex)
             {
-                return _result;
+                throw;
             }
         }
 
