@@ -9,7 +9,7 @@ namespace WELRONIA.BLL
     /// <summary>
     /// Template for the services: each change runs a Before check, then the Execute step only if
     /// the check leaves IsOk set, then writes an info log. Instances keep the last result in a
-    /// field, so calls on one instance share that state.
+    /// field, and each Before check starts it afresh.
     /// </summary>
     public abstract class ServiceBase<T> where T : new()
     {
@@ -63,6 +63,7 @@ namespace WELRONIA.BLL
         /// base version to keep that rule.
         /// </summary>
         protected virtual ResultMessage BeforeInsert(T t) {
+            _result = new ResultMessage();
             Assert.NotAllowNull(t);
             return _result; 
         }
@@ -93,17 +94,18 @@ namespace WELRONIA.BLL
             {
                 var log = LogManager.GetLogger(UtilBase.GetSubString(id.GetType().FullName, 0, "."));
                 log.Info(new LogMessage("", string.Format("系统日志ERROR：进行删除Code:{0}操作出错，错误：{1}", id, e.Message)));
+                _result.Errors.Add("Exception", e.Message);
             }
 
             return _result;
         }
 
         /// <summary>
-        /// Has no check of its own and returns the stored result unchanged, so the delete proceeds
-        /// whenever that result is IsOk.
+        /// Has no check of its own and returns a fresh result, so the delete always proceeds.
         /// </summary>
         protected virtual ResultMessage BeforeDelete(int id)
         {
+            _result = new ResultMessage();
             return _result;
 
         }
@@ -112,8 +114,8 @@ namespace WELRONIA.BLL
      
 
         /// <summary>
-        /// Runs the same check, execute and log sequence as Insert. An exception is logged, and the
-        /// stored result is returned.
+        /// Runs the same check, execute and log sequence as Insert. An exception is logged and
+        /// recorded under "Exception", and the stored result is returned.
         /// </summary>
         protected ResultMessage Update(T t)
         {
@@ -134,6 +136,7 @@ namespace WELRONIA.BLL
             {
                 var log = LogManager.GetLogger(UtilBase.GetSubString(t.GetType().FullName, 0, "."));
                 log.Info(new LogMessage("", string.Format("系统日志ERROR：{0}进行修改操作出错，错误：{1}", t, e.Message)));
+                _result.Errors.Add("Exception", e.Message);
 
             }
 
@@ -145,6 +148,7 @@ namespace WELRONIA.BLL
         /// </summary>
         protected virtual ResultMessage BeforeUpdate(T t) 
         {
+            _result = new ResultMessage();
             Assert.NotAllowNull(t);
             return _result; 
         }
