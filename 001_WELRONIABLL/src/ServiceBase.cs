@@ -17,8 +17,8 @@ namespace WELRONIA.BLL
 
         /// <summary>
         /// One ResultMessage per instance, shared by every call. The hooks return this same object,
-        /// so Insert, Update and Delete keep working on it, and a later call sees what an earlier
-        /// call left on it.
+        /// so Insert, Update and Delete keep working on it. Each hook starts it afresh, so a later
+        /// call does not see what an earlier call left on it.
         /// </summary>
         private ResultMessage _result;
         private readonly ILog _log;
@@ -82,6 +82,7 @@ namespace WELRONIA.BLL
         {
             // Null entities are stopped here before any write. Overrides should call this base
             // method to keep that check.
+            _result = new ResultMessage();
             Assert.NotAllowNull(t);
             return _result;
         }
@@ -119,6 +120,7 @@ namespace WELRONIA.BLL
                 
                var _logger = LogManager.GetLogger(UtilBase.GetSubString(id.GetType().FullName, 0, "."));
                _logger.Info(new LogMessage("", string.Format("系统日志ERROR：进行删除Code:{0}操作出错，错误：{1}", id, e.Message)));
+               _result.Errors.Add("Exception", e.Message);
             }
             return _result;
         }
@@ -130,6 +132,7 @@ namespace WELRONIA.BLL
         protected virtual ResultMessage BeforeDelete(int id)
         {
             // There is no default check for deletes, so any id reaches ExecuteDelete.
+            _result = new ResultMessage();
             return _result;
         }
 
@@ -163,6 +166,7 @@ namespace WELRONIA.BLL
             {
                 var _logger = LogManager.GetLogger(UtilBase.GetSubString(t.GetType().FullName, 0, "."));
                 _logger.Info(new LogMessage("", string.Format("系统日志ERROR：{0}进行修改操作出错，错误：{1}", t, e.Message)));
+                _result.Errors.Add("Exception", e.Message);
             }
             return _result;
         }
@@ -173,6 +177,7 @@ namespace WELRONIA.BLL
         /// <param name="t">WELRONIA.Models.XXX(某个实体类，如T  Sys_User_Role_Admin)</param>
         protected virtual ResultMessage BeforeUpdate(T t)
         {
+            _result = new ResultMessage();
             Assert.NotAllowNull(t);
             return _result;
         }
