@@ -237,7 +237,7 @@ namespace WELRONIA.BLL
             MemberCombosService = new MemberCombosService();
 
             GiftInfoService = new BLL.SysManager.GiftInfoService();
-            MemberCardInfoService = new BLL.SysManager.MemberCardInfoService();
+            MemberReceiveGifts = new BLL.SysManager.MemberCardInfoService();
         }
 
         private void LoadProjectService()
