@@ -91,15 +91,14 @@ namespace WELRONIA.BLL.SysManager
         [Transaction(TransactionMode.Requires)]
         ResultMessage Interfaces.IService<Employee>.Insert(Employee entity)
         {
-            // Any exception is swallowed and the last stored _result is returned, so the caller
-            // gets whatever the failed step or an earlier call left there, not an error.
+            // Any exception is passed on to the caller.
             try
             {
                 return Insert(entity);
             }
             catch (System.Exception)
             {
-                return _result;
+                throw;
             }
         }
 
@@ -112,7 +111,7 @@ namespace WELRONIA.BLL.SysManager
             }
             catch (System.Exception)
             {
-                return _result;
+                throw;
             }
         }
 
@@ -125,7 +124,7 @@ namespace WELRONIA.BLL.SysManager
             }
             catch (System.Exception)
             {
-                return _result;
+                throw;
             }
         }
 
