@@ -83,8 +83,8 @@ namespace WELRONIA.BLL.SysManager
             }
             catch (System.Exception ex)
             {
-                // The exception is swallowed, and the last stored result is returned.
-                return _result;
+                // The exception is passed on to the caller.
+                throw;
             }
         }
 
@@ -97,7 +97,7 @@ namespace WELRONIA.BLL.SysManager
             }
             catch (System.Exception ex)
             {
-                return _result;
+                throw;
             }
         }
 
@@ -110,7 +110,7 @@ namespace WELRONIA.BLL.SysManager
             }
             catch (System.Exception ex)
             {
-                return _result;
+                throw;
             }
         }
 
