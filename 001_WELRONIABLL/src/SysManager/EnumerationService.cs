@@ -21,8 +21,7 @@ namespace WELRONIA.BLL.SysManager
         private readonly IEnumerationDao _EnumerationDao;
 
         /// <summary>
-        /// This field is shared by every call on this instance. The catch blocks return whatever it
-        /// holds at the time.
+        /// This field is shared by every call on this instance.
         /// </summary>
         private ResultMessage _result;
 
@@ -84,8 +83,8 @@ namespace WELRONIA.BLL.SysManager
             }
             catch (System.Exception ex)
             {
-                // No exception reaches the caller. The last stored result is returned instead.
-                return _result;
+                // The exception is passed on to the caller.
+                throw;
             }
         }
         [Transaction(TransactionMode.RequiresNew)]
@@ -97,7 +96,7 @@ namespace WELRONIA.BLL.SysManager
             }
             catch (System.Exception ex)
             {
-                return _result;
+                throw;
             }
         }
 
@@ -110,7 +109,7 @@ namespace WELRONIA.BLL.SysManager
             }
             catch (System.Exception ex)
             {
-                return _result;
+                throw;
             }
         }
 
