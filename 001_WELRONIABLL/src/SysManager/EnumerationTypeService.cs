@@ -81,15 +81,14 @@ namespace WELRONIA.BLL.SysManager
         [Transaction(TransactionMode.Requires)]
         ResultMessage Interfaces.IService<EnumerationType>.Insert(EnumerationType entity)
         {
-            // Errors are swallowed, and the caller gets the last stored _result, which may be
-            // stale.
+            // Errors are passed on to the caller.
             try
             {
                 return Insert(entity);
             }
             catch (System.Exception)
             {
-                return _result;
+                throw;
             }
         }
 
@@ -102,7 +101,7 @@ namespace WELRONIA.BLL.SysManager
             }
             catch (System.Exception)
             {
-                return _result;
+                throw;
             }
         }
 
@@ -115,7 +114,7 @@ namespace WELRONIA.BLL.SysManager
             }
             catch (System.Exception)
             {
-                return _result;
+                throw;
             }
         }
 
