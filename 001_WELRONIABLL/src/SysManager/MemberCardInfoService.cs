@@ -264,6 +264,7 @@ namespace WELRONIA.BLL.SysManager
         /// </summary>
         ResultMessage IMemberCardInfoService.SubmitGiftsInfo(MemberCardInfo memberCard, List<GiftInfo> gifts, CashManageSerialTable cashManage,List<StaffPercentageTable> staffs)
         {
+            _result = new ResultMessage();
             ISqlMapper sqlMap = Mapper.Instance();
             try
             {
@@ -272,7 +273,11 @@ namespace WELRONIA.BLL.SysManager
 
                     //1.更新会员卡信息-----
                     IMemberCardInfoService memberCardService = new MemberCardInfoService();                   
-                    memberCardService.Update(memberCard);
+                    ResultMessage cardUpdateResult = memberCardService.Update(memberCard);
+                    if (cardUpdateResult != null && cardUpdateResult.Errors.Count > 0)
+                    {
+                        throw new Exception("MemberCardInfoExecSqlError");
+                    }
                     //2.插入会员赠送记录表信息
                     IGiftInfoService giftService = new GiftInfoService();
                     IInvWarehouseGoodsService ivservice = new InvWarehouseGoodsService();
