@@ -82,15 +82,14 @@ namespace WELRONIA.BLL.SysManager
         [Transaction(TransactionMode.Requires)]
         ResultMessage Interfaces.IService<NoticeReceiving>.Insert(NoticeReceiving entity)
         {
-            // On any exception the last stored _result is returned, so it can carry a previous
-            // call's outcome.
+            // Any exception is passed on to the caller.
             try
             {
                 return Insert(entity);
             }
             catch (System.Exception)
             {
-                return _result;
+                throw;
             }
         }
 
@@ -103,7 +102,7 @@ namespace WELRONIA.BLL.SysManager
             }
             catch (System.Exception)
             {
-                return _result;
+                throw;
             }
         }
 
@@ -116,7 +115,7 @@ namespace WELRONIA.BLL.SysManager
             }
             catch (System.Exception)
             {
-                return _result;
+                throw;
             }
         }
 
