@@ -23,7 +23,7 @@ namespace WELRONIA.BLL.SysManager
         /// </summary>
         private readonly INoticeTypeDao _NoticeTypeDao = null;
         /// <summary>
-        /// Shared across calls on this instance. The catch blocks return whatever it last held.
+        /// Shared across calls on this instance. The catch blocks rethrow and do not return it.
         /// </summary>
         private  ResultMessage _result = null;
 
@@ -114,8 +114,7 @@ namespace WELRONIA.BLL.SysManager
 
         #region 显示接口方法
         /// <summary>
-        /// Runs inside a joined or new transaction. An exception is not rethrown; the current
-        /// _result is returned instead.
+        /// Runs inside a joined or new transaction. An exception is rethrown to the caller.
         /// </summary>
         [Transaction(TransactionMode.Requires)]
         ResultMessage IService<NoticeType>.Insert(NoticeType entity)
@@ -126,13 +125,13 @@ namespace WELRONIA.BLL.SysManager
             }
             catch (System.Exception)
             {
-                // This may be a value left over from an earlier step or an earlier call.
-                return _result;
+                // Rethrown so the caller sees the failure.
+                throw;
             }
         }
 
         /// <summary>
-        /// Same pattern as Insert: the exception is swallowed and _result is returned.
+        /// Same pattern as Insert: the exception is rethrown.
         /// </summary>
         [Transaction(TransactionMode.Requires)]
         ResultMessage IService<NoticeType>.Update(NoticeType entity)
@@ -143,12 +142,12 @@ namespace WELRONIA.BLL.SysManager
             }
             catch (System.Exception)
             {
-                return _result;
+                throw;
             }
         }
 
         /// <summary>
-        /// Same pattern as Insert: the exception is swallowed and _result is returned.
+        /// Same pattern as Insert: the exception is rethrown.
         /// </summary>
         [Transaction(TransactionMode.Requires)]
         ResultMessage IService<NoticeType>.Delete(int id)
@@ -159,7 +158,7 @@ namespace WELRONIA.BLL.SysManager
             }
             catch (System.Exception)
             {
-                return _result;
+                throw;
             }
         }
 
