@@ -23,8 +23,7 @@ namespace WELRONIA.BLL.SysManager
         /// </summary>
         private readonly INoticesDao _NoticesDao = null;
         /// <summary>
-        /// Shared across calls on this instance. Each step replaces it, and the catch blocks below
-        /// return whatever it holds at that moment.
+        /// Shared across calls on this instance. Each step replaces it.
         /// </summary>
         private ResultMessage _result = null;
 
@@ -118,8 +117,8 @@ namespace WELRONIA.BLL.SysManager
 
         #region 显示接口方法
         /// <summary>
-        /// Runs the base Insert inside a transaction that is joined or started. An exception is not
-        /// rethrown; the caller gets _result as the last step left it.
+        /// Runs the base Insert inside a transaction that is joined or started. An exception is
+        /// rethrown to the caller.
         /// </summary>
         [Transaction(TransactionMode.Requires)]
         ResultMessage IService<Notices>.Insert(Notices entity)
@@ -130,14 +129,12 @@ namespace WELRONIA.BLL.SysManager
             }
             catch (System.Exception)
             {
-                // Returns the last value held in _result, which may be from an earlier step or an
-                // earlier call.
-                return _result;
+                throw;
             }
         }
 
         /// <summary>
-        /// Same pattern as Insert: the exception is swallowed and the current _result is returned.
+        /// Same pattern as Insert: the exception is rethrown to the caller.
         /// </summary>
         [Transaction(TransactionMode.Requires)]
         ResultMessage IService<Notices>.Update(Notices entity)
@@ -148,12 +145,12 @@ namespace WELRONIA.BLL.SysManager
             }
             catch (System.Exception)
             {
-                return _result;
+                throw;
             }
         }
 
         /// <summary>
-        /// Same pattern as Insert: the exception is swallowed and the current _result is returned.
+        /// Same pattern as Insert: the exception is rethrown to the caller.
         /// </summary>
         [Transaction(TransactionMode.Requires)]
         ResultMessage IService<Notices>.Delete(int id)
@@ -164,7 +161,7 @@ namespace WELRONIA.BLL.SysManager
             }
             catch (System.Exception)
             {
-                return _result;
+                throw;
             }
         }
 
