@@ -23,7 +23,7 @@ namespace WELRONIA.BLL.SysManager
         /// </summary>
         private readonly ISysDepartmentDao _SysDepartmentDao = null;
         /// <summary>
-        /// Shared across calls on this instance. The catch blocks return what it currently holds.
+        /// Shared across calls on this instance.
         /// </summary>
         private ResultMessage _result = null;
 
@@ -114,8 +114,7 @@ namespace WELRONIA.BLL.SysManager
 
         #region 显示接口方法
         /// <summary>
-        /// Runs inside a joined or new transaction. An exception is not rethrown; the current
-        /// _result is returned.
+        /// Runs inside a joined or new transaction. An exception is rethrown to the caller.
         /// </summary>
         [Transaction(TransactionMode.Requires)]
         ResultMessage IService<SysDepartment>.Insert(SysDepartment entity)
@@ -126,13 +125,13 @@ namespace WELRONIA.BLL.SysManager
             }
             catch (System.Exception)
             {
-                // This may be a value left over from an earlier step or an earlier call.
-                return _result;
+                // Rethrown so the caller sees the failure.
+                throw;
             }
         }
 
         /// <summary>
-        /// Same pattern as Insert: the exception is swallowed and _result is returned.
+        /// Same pattern as Insert: the exception is rethrown.
         /// </summary>
         [Transaction(TransactionMode.Requires)]
         ResultMessage IService<SysDepartment>.Update(SysDepartment entity)
@@ -143,12 +142,12 @@ namespace WELRONIA.BLL.SysManager
             }
             catch (System.Exception)
             {
-                return _result;
+                throw;
             }
         }
 
         /// <summary>
-        /// Same pattern as Insert: the exception is swallowed and _result is returned.
+        /// Same pattern as Insert: the exception is rethrown.
         /// </summary>
         [Transaction(TransactionMode.Requires)]
         ResultMessage IService<SysDepartment>.Delete(int id)
@@ -159,7 +158,7 @@ namespace WELRONIA.BLL.SysManager
             }
             catch (System.Exception)
             {
-                return _result;
+                throw;
             }
         }
 
