@@ -22,7 +22,7 @@ namespace WELRONIA.BLL.SysManager
         /// </summary>
         private readonly ISysDutyCategoryDao _SysDutyCategoryDao = null;
         /// <summary>
-        /// Shared across calls on this instance. The catch blocks return what it last held.
+        /// Shared across calls on this instance.
         /// </summary>
         private ResultMessage _result = null;
 
@@ -113,8 +113,7 @@ namespace WELRONIA.BLL.SysManager
 
         #region 显示接口方法
         /// <summary>
-        /// Runs inside a joined or new transaction. An exception is not rethrown; the caller gets
-        /// _result as it stands.
+        /// Runs inside a joined or new transaction. An exception is rethrown to the caller.
         /// </summary>
         [Transaction(TransactionMode.Requires)]
         ResultMessage IService<SysDutyCategory>.Insert(SysDutyCategory entity)
@@ -125,13 +124,12 @@ namespace WELRONIA.BLL.SysManager
             }
             catch (System.Exception)
             {
-                // This may be a value from an earlier step or an earlier call.
-                return _result;
+                throw;
             }
         }
 
         /// <summary>
-        /// Same pattern as Insert: the exception is swallowed and _result is returned.
+        /// Same pattern as Insert: the exception is rethrown.
         /// </summary>
         [Transaction(TransactionMode.Requires)]
         ResultMessage IService<SysDutyCategory>.Update(SysDutyCategory entity)
@@ -142,12 +140,12 @@ namespace WELRONIA.BLL.SysManager
             }
             catch (System.Exception)
             {
-                return _result;
+                throw;
             }
         }
 
         /// <summary>
-        /// Same pattern as Insert: the exception is swallowed and _result is returned.
+        /// Same pattern as Insert: the exception is rethrown.
         /// </summary>
         [Transaction(TransactionMode.Requires)]
         ResultMessage IService<SysDutyCategory>.Delete(int id)
@@ -158,7 +156,7 @@ namespace WELRONIA.BLL.SysManager
             }
             catch (System.Exception)
             {
-                return _result;
+                throw;
             }
         }
 
