@@ -22,7 +22,7 @@ namespace WELRONIA.BLL.SysManager
         /// </summary>
         private readonly ISysPositionInfoDao _SysPositionInfoDao = null;
         /// <summary>
-        /// Shared across calls on this instance. The catch blocks return its current value.
+        /// Shared across calls on this instance.
         /// </summary>
         private ResultMessage _result = null;
 
@@ -113,8 +113,7 @@ namespace WELRONIA.BLL.SysManager
 
         #region 显示接口方法
         /// <summary>
-        /// Runs inside a joined or new transaction. An exception is not rethrown; the current
-        /// _result is returned.
+        /// Runs inside a joined or new transaction. An exception is rethrown to the caller.
         /// </summary>
         [Transaction(TransactionMode.Requires)]
         ResultMessage IService<SysPositionInfo>.Insert(SysPositionInfo entity)
@@ -125,13 +124,12 @@ namespace WELRONIA.BLL.SysManager
             }
             catch (System.Exception)
             {
-                // This may hold a value left from an earlier step or an earlier call.
-                return _result;
+                throw;
             }
         }
 
         /// <summary>
-        /// Same pattern as Insert: the exception is swallowed and _result is returned.
+        /// Same pattern as Insert: the exception is rethrown.
         /// </summary>
         [Transaction(TransactionMode.Requires)]
         ResultMessage IService<SysPositionInfo>.Update(SysPositionInfo entity)
@@ -142,12 +140,12 @@ namespace WELRONIA.BLL.SysManager
             }
             catch (System.Exception)
             {
-                return _result;
+                throw;
             }
         }
 
         /// <summary>
-        /// Same pattern as Insert: the exception is swallowed and _result is returned.
+        /// Same pattern as Insert: the exception is rethrown.
         /// </summary>
         [Transaction(TransactionMode.Requires)]
         ResultMessage IService<SysPositionInfo>.Delete(int id)
@@ -158,7 +156,7 @@ namespace WELRONIA.BLL.SysManager
             }
             catch (System.Exception)
             {
-                return _result;
+                throw;
             }
         }
 
