@@ -22,8 +22,7 @@ namespace WELRONIA.BLL.SysManager
     {
         private readonly ISysPositionInfoDao _SysPositionInfoDao;
         /// <summary>
-        /// Holds the outcome across the Before and Execute steps. The interface methods return it
-        /// when they catch an exception.
+        /// Holds the outcome across the Before and Execute steps.
         /// </summary>
         private ResultMessage _result;
         /// <summary>
@@ -101,14 +100,14 @@ namespace WELRONIA.BLL.SysManager
         ResultMessage IService<SysPositionInfo>.Insert(SysPositionInfo entity)
         {
             // This calls the inherited Insert, not this explicit interface method, so there is no
-            // recursion. On an exception, _result is returned as the last step left it.
+            // recursion. An exception is passed on to the caller.
             try
             {
                 return Insert(entity);
             }
             catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
 
@@ -126,7 +125,7 @@ namespace WELRONIA.BLL.SysManager
             }
             catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
 
@@ -144,7 +143,7 @@ namespace WELRONIA.BLL.SysManager
             }
             catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
 
