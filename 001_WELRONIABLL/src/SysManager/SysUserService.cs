@@ -21,8 +21,7 @@ namespace WELRONIA.BLL.SysManager
     {
         private readonly ISysUserDao _SysUserDao;
         /// <summary>
-        /// Shared by the Before and Execute steps, and returned as is when an interface method
-        /// catches an exception.
+        /// Shared by the Before and Execute steps.
         /// </summary>
         private ResultMessage _result;
         /// <summary>
@@ -99,13 +98,13 @@ namespace WELRONIA.BLL.SysManager
         {
             try
             {
-                // This calls the inherited Insert, not this interface method. On an exception,
-                // _result is returned as the last step left it.
+                // This calls the inherited Insert, not this interface method. An exception is
+                // passed on to the caller.
                 return Insert(entity);
             }
             catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
 
@@ -123,7 +122,7 @@ namespace WELRONIA.BLL.SysManager
             }
             catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
 
@@ -141,7 +140,7 @@ namespace WELRONIA.BLL.SysManager
             }
             catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
 
