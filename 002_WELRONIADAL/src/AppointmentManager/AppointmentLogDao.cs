@@ -14,8 +14,8 @@ namespace WELRONIA.DAL.AppointmentManager
     public class AppointmentLogDao : IAppointmentLogDao
     {
         /// <summary>
-        /// Shared by Insert, Delete and Update, so values from an earlier call on this instance
-        /// remain in the returned object.
+        /// Insert, Delete and Update each start from a fresh one, so values from an earlier call
+        /// on this instance do not remain in the returned object.
         /// </summary>
         private ResultMessage _result;
 
@@ -32,6 +32,7 @@ namespace WELRONIA.DAL.AppointmentManager
         /// </summary>
         ResultMessage IDao<AppointmentLog>.Insert(AppointmentLog entity)
         {
+            _result = new ResultMessage();
             try
             {
                 // IBatis完成数据插入
@@ -49,6 +50,7 @@ namespace WELRONIA.DAL.AppointmentManager
 
         ResultMessage IDao<AppointmentLog>.Delete(int id)
         {
+            _result = new ResultMessage();
             int flag = 0;
 
             try
@@ -76,6 +78,7 @@ namespace WELRONIA.DAL.AppointmentManager
 
         ResultMessage IDao<AppointmentLog>.Update(AppointmentLog entity)
         {
+            _result = new ResultMessage();
             // Exceptions from the update propagate. Zero rows changed is reported only through
             // Message.
             int flag = Mapper.Instance().Update("UpdateAppointmentLog", entity);
