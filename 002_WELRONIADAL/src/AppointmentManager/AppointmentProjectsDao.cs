@@ -14,8 +14,8 @@ namespace WELRONIA.DAL.AppointmentManager
     public class AppointmentProjectsDao : IAppointmentProjectsDao
     {
         /// <summary>
-        /// Shared by Insert, Delete and Update, so Id, Message and Errors from earlier calls on
-        /// this instance stay in the result.
+        /// Insert, Delete and Update each start from a fresh result, so Id, Message and Errors
+        /// from earlier calls on this instance do not stay in it.
         /// </summary>
         private ResultMessage _result;
 
@@ -32,6 +32,7 @@ namespace WELRONIA.DAL.AppointmentManager
         /// </summary>
         ResultMessage IDao<AppointmentProjects>.Insert(AppointmentProjects entity)
         {
+            _result = new ResultMessage();
             try
             {
                 // IBatis完成数据插入
@@ -49,6 +50,7 @@ namespace WELRONIA.DAL.AppointmentManager
 
         ResultMessage IDao<AppointmentProjects>.Delete(int id)
         {
+            _result = new ResultMessage();
             int flag = 0;
 
             try
@@ -78,6 +80,7 @@ namespace WELRONIA.DAL.AppointmentManager
 
         ResultMessage IDao<AppointmentProjects>.Update(AppointmentProjects entity)
         {
+            _result = new ResultMessage();
             // Not wrapped in try, so exceptions reach the caller. Zero rows updated only changes
             // Message.
             int flag = Mapper.Instance().Update("UpdateAppointmentProjects", entity);
