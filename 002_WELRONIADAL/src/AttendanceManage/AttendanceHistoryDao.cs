@@ -15,8 +15,8 @@ namespace WELRONIA.DAL.AttendanceManage
     public class AttendanceHistoryDao : IAttendanceHistoryDao
     {
         /// <summary>
-        /// One result object is reused by Insert, Delete and Update, so earlier outcomes on this
-        /// instance carry into later ones.
+        /// Insert, Delete and Update each start from a fresh result object, so earlier outcomes
+        /// on this instance do not carry into later ones.
         /// </summary>
         private ResultMessage _result;
 
@@ -33,6 +33,7 @@ namespace WELRONIA.DAL.AttendanceManage
         /// </summary>
         ResultMessage IDao<AttendanceHistory>.Insert(AttendanceHistory entity)
         {
+            _result = new ResultMessage();
             try
             {
                 // IBatis完成数据插入
@@ -50,6 +51,7 @@ namespace WELRONIA.DAL.AttendanceManage
 
         ResultMessage IDao<AttendanceHistory>.Delete(int id)
         {
+            _result = new ResultMessage();
             int flag = 0;
 
             try
@@ -76,6 +78,7 @@ namespace WELRONIA.DAL.AttendanceManage
 
         ResultMessage IDao<AttendanceHistory>.Update(AttendanceHistory entity)
         {
+            _result = new ResultMessage();
             // Exceptions propagate. Zero rows updated is reported only through Message.
             int flag = Mapper.Instance().Update("UpdateAttendanceHistory", entity);
             if (flag > 0)
