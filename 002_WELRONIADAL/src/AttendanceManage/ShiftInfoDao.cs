@@ -9,7 +9,7 @@ using IBatisNet.DataMapper;
 namespace WELRONIA.DAL.AttendanceManage
 {
     /// <summary>
-    /// Data access for shift definitions; the shared _result is renewed only in Update.
+    /// Data access for shift definitions; the shared _result is renewed only in Update and Delete.
     /// </summary>
     public class ShiftInfoDao : IShiftInfoDao
     {
@@ -40,6 +40,7 @@ namespace WELRONIA.DAL.AttendanceManage
         ResultMessage IDao<ShiftInfo>.Delete(int id)
         {
             int Count = 0;
+            _result = new ResultMessage();
             try
             {
                 Count = Mapper.Instance().Delete("DeleteShiftInfo", id);
@@ -61,7 +62,7 @@ namespace WELRONIA.DAL.AttendanceManage
 
         ResultMessage IDao<ShiftInfo>.Update(ShiftInfo entity)
         {
-            // Renewed so that only this call's outcome is returned, unlike the other methods of
+            // Renewed so that only this call's outcome is returned, unlike Insert in
             // this class.
             _result = new ResultMessage();
             int rows = Mapper.Instance().Update("UpdateShiftInfo", entity);
