@@ -15,8 +15,8 @@ namespace WELRONIA.DAL.CashManage
     public class ChargeDetailsTableDao : IChargeDetailsTableDao
     {
         /// <summary>
-        /// One result object per DAO instance, reused by every call, so messages and errors pile up
-        /// across calls on the same instance.
+        /// A fresh result object is created at the start of each write call, so messages and errors
+        /// do not carry over between calls on the same instance.
         /// </summary>
         private ResultMessage _result;
 
@@ -32,6 +32,7 @@ namespace WELRONIA.DAL.CashManage
         /// </summary>
         ResultMessage WELRONIA.DAL.Interfaces.IDao<WELRONIA.Models.CashManage.ChargeDetailsTable>.Insert(WELRONIA.Models.CashManage.ChargeDetailsTable entity)
         {
+            _result = new ResultMessage();
             object getId = Mapper.Instance().Insert("InsertChargeDetailsTable", entity);
             _result.Id = int.Parse(getId.ToString());
             return _result;
@@ -43,6 +44,7 @@ namespace WELRONIA.DAL.CashManage
         /// </summary>
         ResultMessage WELRONIA.DAL.Interfaces.IDao<WELRONIA.Models.CashManage.ChargeDetailsTable>.Delete(int id)
         {
+            _result = new ResultMessage();
             int result = 0;
             try
             {
@@ -68,6 +70,7 @@ namespace WELRONIA.DAL.CashManage
         /// </summary>
         ResultMessage WELRONIA.DAL.Interfaces.IDao<WELRONIA.Models.CashManage.ChargeDetailsTable>.Update(WELRONIA.Models.CashManage.ChargeDetailsTable entity)
         {
+            _result = new ResultMessage();
             int result = Mapper.Instance().Update("UpdateChargeDetailsTable", entity);
             if (result > 0)
             {
