@@ -208,14 +208,14 @@ namespace WELRONIA.DAL.CashManage
                                                             {
                                                                 WarehouseId = _invWarehouseId,
                                                                 GoodsId = giftInfo.ProductId,
-                                                                Quantity = -giftInfo.Num
+                                                                Quantity = -giftInfo.VirtualGiftNum
                                                             };
                                                             InvWarehouseGoods waregoodst = waregood;
                                                             Mapper.Instance().Update("UpdateInToHGCondition", waregoodst);
                                                             InvChuRuKuDanGoods invChuRuKuDanGoods = new InvChuRuKuDanGoods
                                                             {
                                                                 GoodsId = giftInfo.ProductId,
-                                                                ChuRuKuShu = giftInfo.Num
+                                                                ChuRuKuShu = giftInfo.VirtualGiftNum
                                                             };
                                                             listInvChuRuKuDanGoodses.Add(invChuRuKuDanGoods);
                                                         }
@@ -297,14 +297,14 @@ namespace WELRONIA.DAL.CashManage
                                                                 {
                                                                     WarehouseId = _invWarehouseId,
                                                                     GoodsId = giftInfo.ProductId,
-                                                                    Quantity = -giftInfo.Num
+                                                                    Quantity = -giftInfo.VirtualGiftNum
                                                                 };
                                                                 InvWarehouseGoods waregoods = waregood;
                                                                 Mapper.Instance().Update("UpdateInToHGCondition", waregoods);
                                                                 InvChuRuKuDanGoods invChuRuKuDanGoods = new InvChuRuKuDanGoods
                                                                 {
                                                                     GoodsId = giftInfo.ProductId,
-                                                                    ChuRuKuShu = giftInfo.Num
+                                                                    ChuRuKuShu = giftInfo.VirtualGiftNum
                                                                 };
                                                                 listInvChuRuKuDanGoodses.Add(invChuRuKuDanGoods);
                                                             }
@@ -479,14 +479,14 @@ namespace WELRONIA.DAL.CashManage
                                                                                 {
                                                                                     WarehouseId = _invWarehouseId,
                                                                                     GoodsId = giftInfo.ProductId,
-                                                                                    Quantity = -giftInfo.Num
+                                                                                    Quantity = -giftInfo.VirtualGiftNum
                                                                                 };
                                                                                 InvWarehouseGoods waregood = whg;
                                                                                 Mapper.Instance().Update("UpdateInToHGCondition", waregood);
                                                                                 InvChuRuKuDanGoods invChuRuKuDanGoods = new InvChuRuKuDanGoods
                                                                                 {
                                                                                     GoodsId = giftInfo.ProductId,
-                                                                                    ChuRuKuShu = giftInfo.Num
+                                                                                    ChuRuKuShu = giftInfo.VirtualGiftNum
                                                                                 };
                                                                                 listInvChuRuKuDanGoodses.Add(invChuRuKuDanGoods);
                                                                             }
