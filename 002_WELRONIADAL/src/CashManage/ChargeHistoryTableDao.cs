@@ -324,15 +324,15 @@ namespace WELRONIA.DAL.CashManage
                         {
                             //仓库id,商品id,仓库商品数，比
                             InvWarehouseGoods invWarehouseGoods = new InvWarehouseGoods();
-                            // Same stock and slip step as for a new gift, using giftInfo.Num as it
-                            // arrived.
+                            // Same stock and slip step as for a new gift, using the newly added
+                            // count giftInfo.VirtualGiftNum.
                             invWarehouseGoods.WarehouseId = _invWarehouseId;
                             invWarehouseGoods.GoodsId = giftInfo.ProductId;
-                            invWarehouseGoods.Quantity = -giftInfo.Num;
+                            invWarehouseGoods.Quantity = -giftInfo.VirtualGiftNum;
                             int suc = (int)Mapper.Instance().Update("UpdateInToHGCondition", invWarehouseGoods);
                             InvChuRuKuDanGoods data = new InvChuRuKuDanGoods();
                             data.GoodsId = giftInfo.ProductId;
-                            data.ChuRuKuShu = giftInfo.Num;
+                            data.ChuRuKuShu = giftInfo.VirtualGiftNum;
                             giftGoods.Add(data);
                         }
                     }
