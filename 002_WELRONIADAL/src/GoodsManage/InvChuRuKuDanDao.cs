@@ -406,12 +406,32 @@ namespace WELRONIA.DAL.GoodsManage
                     //修改的时候先删除入库单所有商品的信息，再添加上新的的入库单商品信息
                     if (invChuRuKuDan.ChuRuKuDanId != 0)
                     {
+                        // Goods dropped from the list have their old quantity taken back out.
+                        var oldLines = mapper.QueryForList<InvChuRuKuDanGoods>("SelectInvChuRuKuDanGoodsList", new InvChuRuKuDanGoods() { ChuRuKuDanId = invChuRuKuDan.ChuRuKuDanId });
+                        foreach (var oldLine in oldLines)
+                        {
+                            var kept = false;
+                            foreach (var newLine in invChuRuKuDan.VirtualInvChuRuKuDanGoods)
+                            {
+                                if (newLine.GoodsId == oldLine.GoodsId) kept = true;
+                            }
+                            if (!kept)
+                            {
+                                mapper.Update("UpdateSaleGoodsByCondition",
+                                    new InvWarehouseGoods
+                                    {
+                                        WarehouseId = invChuRuKuDan.VirtualCreatWarehouseId,
+                                        GoodsId = oldLine.GoodsId,
+                                        Quantity = -oldLine.ChuRuKuShu
+                                    });
+                            }
+                        }
                         // With id 0 nothing is deleted, but the new lines are still inserted.
                         var result = mapper.Delete("DeleteInvChuRuKuDanGoodsByOrderId", invChuRuKuDan.ChuRuKuDanId);
                     }
 
-                    // Only goods in the new list get a stock adjustment. The value passed is new
-                    // minus old, so 5 before and 8 now passes +3.
+                    // Goods in the new list get a stock adjustment of new minus old, so 5 before
+                    // and 8 now passes +3.
                     foreach (var list in invChuRuKuDan.VirtualInvChuRuKuDanGoods)
                     {
                         list.ChuRuKuDanId = invChuRuKuDan.ChuRuKuDanId;
