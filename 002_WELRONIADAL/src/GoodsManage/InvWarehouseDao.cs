@@ -10,7 +10,7 @@ namespace WELRONIA.DAL.GoodsManage
     public class InvWarehouseDao : IInvWarehouseDao
     {
         /// <summary>
-        /// Message, Id and Errors belong to the instance and carry over between operations.
+        /// Message, Id and Errors belong to the instance and carry over between operations; Delete and Update start a fresh one.
         /// </summary>
         private ResultMessage _result;
         public InvWarehouseDao() 
@@ -27,6 +27,7 @@ namespace WELRONIA.DAL.GoodsManage
         }
         ResultMessage IDao<InvWarehouse>.Delete(int id)
         {
+            _result = new ResultMessage();
             int result = 0;
             try
             {
@@ -54,6 +55,7 @@ namespace WELRONIA.DAL.GoodsManage
         }
         ResultMessage IDao<InvWarehouse>.Update(InvWarehouse  entity)
         {
+           _result = new ResultMessage();
            // A database exception reaches the caller; it is not turned into a message.
            int result =  Mapper.Instance().Update("UpdateInvWarehouse", entity);
            if (result > 0)
