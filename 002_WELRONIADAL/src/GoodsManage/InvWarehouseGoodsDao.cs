@@ -10,8 +10,7 @@ namespace WELRONIA.DAL.GoodsManage
     public class InvWarehouseGoodsDao : IInvWarehouseGoodsDao
     {
         /// <summary>
-        /// All calls share this ResultMessage, so a second failed Delete on one instance adds a key
-        /// that already exists.
+        /// Delete and Update start a fresh ResultMessage on each call; Insert writes into the last one.
         /// </summary>
         private ResultMessage _result;
         public InvWarehouseGoodsDao()
@@ -29,6 +28,7 @@ namespace WELRONIA.DAL.GoodsManage
         ResultMessage IDao<InvWarehouseGoods>.Delete(int id)
         {
             int result = 0;
+            _result = new ResultMessage();
             try
             {
                 // A caught exception goes in under "Exception"; with result still 0, the in-use
@@ -54,6 +54,7 @@ namespace WELRONIA.DAL.GoodsManage
         }
         ResultMessage IDao<InvWarehouseGoods>.Update(InvWarehouseGoods  entity)
         {
+           _result = new ResultMessage();
            // Update exceptions reach the caller; the failure text covers only a count of 0.
            int result =  Mapper.Instance().Update("UpdateInvWarehouseGoods", entity);
            if (result > 0)
