@@ -783,7 +783,8 @@ namespace WELRONIA.DAL.MemberManager
                                     {
                                         //如果充值详情表中的套餐项目序列号等于会员购买的项目序列号
 
-                                        if (iChargedetail.MemberCombosId == newCardSet.projectCombosList[i].VirtualShowOrder)
+                                        if (iChargedetail.MemberCombosId == newCardSet.projectCombosList[i].VirtualShowOrder
+                                            && newCardSet.projectCombosList[i].VirtualShowOrder == CombosInfo.VirtualShowOrder)
                                         {
 
                                             //则将充值详情表的的服务或套餐ID值为正确的ID
@@ -1099,7 +1100,8 @@ namespace WELRONIA.DAL.MemberManager
                                         {
                                             //如果充值详情表中的套餐项目序列号等于会员购买的项目序列号
 
-                                            if (iChargedetail.MemberCombosId == newCardSet.projectCombosList[i].VirtualShowOrder)
+                                            if (iChargedetail.MemberCombosId == newCardSet.projectCombosList[i].VirtualShowOrder
+                                                && newCardSet.projectCombosList[i].VirtualShowOrder == CombosInfo.VirtualShowOrder)
                                             {
 
                                                 //则将充值详情表的的服务或套餐ID值为正确的ID
@@ -1631,6 +1633,8 @@ namespace WELRONIA.DAL.MemberManager
                     if (OldMembercard.VirtualMemberCardSaleTypeInfo[0].MemberCardSaleTypeNo == "NUMCARDS"
                         || OldMembercard.VirtualMemberCardSaleTypeInfo[0].MemberCardSaleTypeNo == "COMBOSCARDS")
                     {
+                        // Keys of member combos already copied to the new card, by their old key.
+                        Dictionary<int, int> newMemberCombosIds = new Dictionary<int, int>();
                         #region 会员卡卡项目更新
                         //查询会员卡卡项目
                         IList<MemberCardProject> OldMemberCardProject = IBatisNet.DataMapper.Mapper.Instance().QueryForList<MemberCardProject>
@@ -1647,9 +1651,27 @@ namespace WELRONIA.DAL.MemberManager
                                 MemberCardProject NewMCP = new MemberCardProject();
 
                                 // NewMCP refers to the loaded row itself, not a copy. The insert
-                                // writes the old row's values with only MemberCardId changed.
+                                // writes the old row's values with MemberCardId and the member
+                                // combo link changed.
                                 NewMCP = iMCP;
                                 NewMCP.MemberCardId = newCardId;
+                                if (NewMCP.MemberCombosId > 0)
+                                {
+                                    if (!newMemberCombosIds.ContainsKey(NewMCP.MemberCombosId))
+                                    {
+                                        IList<MemberCombos> ProjectCombos = IBatisNet.DataMapper.Mapper.Instance().QueryForList<MemberCombos>
+                                                    ("SelectMemberCombosList", new MemberCombos { MemberCombosId = NewMCP.MemberCombosId });
+                                        if (ProjectCombos.Count > 0)
+                                        {
+                                            ProjectCombos[0].MemberCardId = newCardId;
+                                            newMemberCombosIds[NewMCP.MemberCombosId] = (int)IBatisNet.DataMapper.Mapper.Instance().Insert("InsertMemberCombos", ProjectCombos[0]);
+                                        }
+                                    }
+                                    if (newMemberCombosIds.ContainsKey(NewMCP.MemberCombosId))
+                                    {
+                                        NewMCP.MemberCombosId = newMemberCombosIds[NewMCP.MemberCombosId];
+                                    }
+                                }
 
                                 int memberCardProjectId = (int)IBatisNet.DataMapper.Mapper.Instance().Insert("InsertMemberCardProject", NewMCP);
                                 // Gifts are copied only when the loaded project carries them. Each
@@ -1688,7 +1710,10 @@ namespace WELRONIA.DAL.MemberManager
                                 NewMCP = iMCP;
                                 NewMCP.MemberCardId = newCardId;
 
-                                IBatisNet.DataMapper.Mapper.Instance().Insert("InsertMemberCombos", NewMCP);
+                                if (!newMemberCombosIds.ContainsKey(NewMCP.MemberCombosId))
+                                {
+                                    IBatisNet.DataMapper.Mapper.Instance().Insert("InsertMemberCombos", NewMCP);
+                                }
                             }
                         }
                         #endregion
@@ -1863,6 +1888,7 @@ namespace WELRONIA.DAL.MemberManager
                                         memberCombos.SynthesizeTimes = item.VirtualCombosInfo[0].SynthesizeTimes;
                                         TransMemComId = (int)IBatisNet.DataMapper.Mapper.Instance().Insert(
                                             "InsertMemberCombos", memberCombos);
+                                        TranComId = item.VirtualShowOrder;
                                     }
                                     item.MemberCombosId = TransMemComId;
                                     item.InsertDateTime = System.DateTime.MaxValue;
