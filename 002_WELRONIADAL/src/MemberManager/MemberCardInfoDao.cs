@@ -881,7 +881,7 @@ namespace WELRONIA.DAL.MemberManager
                                     #region 消费详细更新虚拟memberCombosId
                                     foreach (var newCharge in detailList)
                                     {
-                                        if (newCharge.MemberCombosId == newCardSet.projectCombosList[i].VirtualShowOrder)
+                                        if (newCharge.MemberCombosId == cb.VirtualShowOrder)
                                         {
                                             newCharge.MemberCombosId = memberCombosId;
                                         }
@@ -1056,7 +1056,7 @@ namespace WELRONIA.DAL.MemberManager
                                     #region 消费详细更新虚拟memberCombosId
                                     foreach (var newCharge in detailList)
                                     {
-                                        if (newCharge.MemberCombosId == newCardSet.projectCombosList[i].VirtualShowOrder)
+                                        if (newCharge.MemberCombosId == cb.VirtualShowOrder)
                                         {
                                             newCharge.MemberCombosId = memberCombosId;
                                         }
@@ -1525,10 +1525,9 @@ namespace WELRONIA.DAL.MemberManager
                     ChargeTransfer.ChargeTime = DateTime.Now;
                     ChargeTransfer.MemberCardId = TransferCard.MemberCardNo;
                     var result2 = (int)Mapper.Instance().Insert("InsertChargeHistoryTable", ChargeTransfer);
-                    // These three loops have no null check, so TransferCardProjects,
-                    // TransferCardCombosProjects and TransferGoods must all be non-null here, even
-                    // though the steps above accept null.
-                    foreach (var item in TransferCardProjects)
+                    // These three loops treat a null TransferCardProjects,
+                    // TransferCardCombosProjects or TransferGoods as empty, as the steps above do.
+                    foreach (var item in TransferCardProjects ?? new List<MemberCardProject>())
                     {
                         var tran_Project = item;
                         // ChargePrice is the unit price times the transferred count, e.g. 30 × 4 =
@@ -1547,7 +1546,7 @@ namespace WELRONIA.DAL.MemberManager
                         });
                     }
                     var showOrder = -1;
-                    foreach (var item in TransferCardCombosProjects)
+                    foreach (var item in TransferCardCombosProjects ?? new List<MemberCardProject>())
                     {
                         var tran_Project = item;
                         // One detail is written per combo group, so rows must arrive grouped by
@@ -1570,7 +1569,7 @@ namespace WELRONIA.DAL.MemberManager
                         }
 
                     }
-                    foreach (var item in TransferGoods)
+                    foreach (var item in TransferGoods ?? new List<InvGoods>())
                     {
                         // Goods details carry service 0 and combo 0, priced at the current retail
                         // price times the count, e.g. 25 × 2 = 50.
@@ -1702,7 +1701,7 @@ namespace WELRONIA.DAL.MemberManager
                             #endregion
                         }
                         item.MemberCombosId = memberCombosId;
-                        item.InsertDateTime = DateTime.MaxValue;
+                        item.InsertDateTime = DateTime.Now;
                         item.Deadline = DateTime.MaxValue;
                         item.MemberCardId = TransferCard.MemberCardId;
                         var result2 = Mapper.Instance().Insert("InsertMemberCardProject", item);
