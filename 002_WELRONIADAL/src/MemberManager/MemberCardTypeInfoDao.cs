@@ -30,6 +30,7 @@ namespace WELRONIA.DAL.MemberManager
         /// </summary>
         ResultMessage IDao<MemberCardTypeInfo>.Insert(MemberCardTypeInfo entity)
         {
+            _result.Id = 0;
             try
             {
                 Object Obj = Mapper.Instance().Insert("InsertMemberCardTypeInfo", entity);
