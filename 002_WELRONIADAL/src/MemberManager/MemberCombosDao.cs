@@ -31,6 +31,7 @@ namespace WELRONIA.DAL.MemberManager
         /// </summary>
         ResultMessage IDao<MemberCombos>.Insert(MemberCombos entity)
         {
+            _result.Id = 0;
             try
             {
                 Object Obj = Mapper.Instance().Insert("InsertMemberCombos", entity);
