@@ -29,6 +29,7 @@ namespace WELRONIA.DAL.MemberManager
         /// <returns></returns>
         ResultMessage IDao<MemberInfo>.Insert(MemberInfo entity)
         {
+            _result.Id = 0;
             try
             {
                 // The returned key is parsed with int.Parse; a null or non-numeric result is
@@ -40,8 +41,8 @@ namespace WELRONIA.DAL.MemberManager
             {
                 _result.Errors.Add("Exception", ex.Message);
             }
-            // Id keeps its value from earlier inserts, so only the first insert on an instance is
-            // checked reliably.
+            // Id is reset at the start of each insert, so every insert on an instance is checked
+            // on its own key.
             if (_result.Id > 0)
             {
                 _result.Message = "插入成功！";
