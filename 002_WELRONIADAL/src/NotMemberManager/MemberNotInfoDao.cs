@@ -31,6 +31,7 @@ namespace WELRONIA.DAL.NotMemberManager
         /// <returns></returns>
         ResultMessage IDao<MemberNotInfo>.Insert(MemberNotInfo entity)
         {
+            _result.Id = 0;
             try
             {
                 // The returned key is parsed from text; parsing and mapper errors end up under
@@ -42,7 +43,7 @@ namespace WELRONIA.DAL.NotMemberManager
             {
                 _result.Errors.Add("Exception", ex.Message);
             }
-            // Id is not reset, so a previous successful insert can make this check pass.
+            // Id is reset at the start of each insert, so only this insert's key can make this check pass.
             if (_result.Id > 0)
             {
                 _result.Message = "插入成功！";
