@@ -14,7 +14,7 @@ namespace WELRONIA.DAL.ProjectManage
     public class DefaultCommissionDao : IDefaultCommissionDao
     {
         /// <summary>
-        /// Result object reused across calls on this instance.
+        /// Result object, renewed at the start of each Insert, Delete and Update.
         /// </summary>
         private ResultMessage _result;
 
@@ -32,6 +32,7 @@ namespace WELRONIA.DAL.ProjectManage
         {
             // No exception handling or success message: a null key or mapper error throws to the
             // caller, and only Id is set.
+            _result = new ResultMessage();
             object ret = Mapper.Instance().Insert("InsertDefaultCommission", entity);
             _result.Id = int.Parse(ret.ToString());
             return _result;
@@ -44,6 +45,7 @@ namespace WELRONIA.DAL.ProjectManage
         /// <returns></returns>
         ResultMessage IDao<DefaultCommission>.Delete(int id)
         {
+            _result = new ResultMessage();
             int rows = 0;
             try
             {
@@ -81,6 +83,7 @@ namespace WELRONIA.DAL.ProjectManage
         ResultMessage IDao<DefaultCommission>.Update(DefaultCommission entity)
         {
             // Exceptions are not caught; the row count only sets Message.
+            _result = new ResultMessage();
             int rows = Mapper.Instance().Update("UpdateDefaultCommission", entity);
             if (rows > 0)
             {
