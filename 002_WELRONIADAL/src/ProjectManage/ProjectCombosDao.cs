@@ -10,7 +10,7 @@ namespace WELRONIA.DAL.ProjectManage
 {
     /// <summary>
     /// Each instance keeps one ResultMessage that every call writes into, so Id, Message and Errors
-    /// from earlier calls stay visible to later callers of the same instance.
+    /// from earlier calls stay visible to later callers of the same instance; Delete and Update start a new one.
     /// </summary>
     public class ProjectCombosDao : IProjectCombosDao
     {
@@ -39,6 +39,7 @@ namespace WELRONIA.DAL.ProjectManage
         /// <returns>返回结果信息</returns>
         ResultMessage IDao<ProjectCombos>.Delete(int id)
         {
+            _result = new ResultMessage();
             int result = 0;
             try
             {
@@ -70,6 +71,7 @@ namespace WELRONIA.DAL.ProjectManage
         /// <returns>返回结果信息</returns>
         ResultMessage IDao<ProjectCombos>.Update(ProjectCombos entity)
         {
+            _result = new ResultMessage();
             // Exceptions are not caught here. Zero rows changed sets only a message and adds
             // nothing to Errors.
             int result = Mapper.Instance().Update("UpdateProjectCombos", entity);
