@@ -9,8 +9,8 @@ using WELRONIA.DAL.Interfaces.ProjectManage;
 namespace WELRONIA.DAL.ProjectManage
 {
     /// <summary>
-    /// Each instance keeps one ResultMessage shared by every call, so earlier Id, Message and
-    /// Errors values carry over into later results.
+    /// Each instance keeps one ResultMessage shared by every call except Delete and Update, which
+    /// start a new one, so earlier Id, Message and Errors values carry over into Insert's result.
     /// </summary>
     public class ProjectInfoDao : IProjectInfoDao
     {
@@ -39,6 +39,7 @@ namespace WELRONIA.DAL.ProjectManage
         /// <returns>返回结果信息</returns>
         ResultMessage IDao<ProjectInfo>.Delete(int id)
         {
+            _result = new ResultMessage();
             int result = 0;
             try
             {
@@ -69,6 +70,7 @@ namespace WELRONIA.DAL.ProjectManage
         /// <returns>返回结果信息</returns>
         ResultMessage IDao<ProjectInfo>.Update(ProjectInfo entity)
         {
+            _result = new ResultMessage();
             // Exceptions propagate. Zero updated rows is reported only through Message and never
             // through Errors.
             int result = Mapper.Instance().Update("UpdateProjectInfo", entity);
