@@ -9,8 +9,8 @@ using WELRONIA.Models.SysManager;
 namespace WELRONIA.DAL.SysManager
 {
     /// <summary>
-    /// One ResultMessage serves every call on this instance, so Id, Message and Errors carry over
-    /// from previous calls.
+    /// One ResultMessage serves every call on this instance except Delete and Update, which start a
+    /// fresh one, so Id, Message and Errors carry over from previous calls into Insert's result.
     /// </summary>
     public class EmployeeDao : IEmployeeDao
     {
@@ -40,6 +40,7 @@ namespace WELRONIA.DAL.SysManager
         ResultMessage IDao<Employee>.Delete(int id)
         {
             int result = 0;
+            _result = new ResultMessage();
             try
             {
                 // A thrown exception leaves result at 0, so the caller sees both the exception
@@ -69,6 +70,7 @@ namespace WELRONIA.DAL.SysManager
         /// <returns>返回结果信息</returns>
         ResultMessage IDao<Employee>.Update(Employee entity)
         {
+            _result = new ResultMessage();
             // Exceptions are not caught. Zero affected rows sets "修改失败" in Message only and adds
             // nothing to Errors.
             int result = Mapper.Instance().Update("UpdateEmployee", entity);
