@@ -9,8 +9,8 @@ using WELRONIA.Models.SysManager;
 namespace WELRONIA.DAL.SysManager
 {
     /// <summary>
-    /// One ResultMessage is reused by every call, so results from earlier calls remain in later
-    /// ones.
+    /// Each call that returns a ResultMessage starts from a fresh instance, so results from earlier
+    /// calls do not remain in later ones.
     /// </summary>
     public class EnumerationDao : IEnumerationDao
     {
@@ -28,6 +28,7 @@ namespace WELRONIA.DAL.SysManager
         {
             // The insert must return the generated key. A null return throws in ToString, and a
             // non-integer key throws in int.Parse.
+            _result = new ResultMessage();
             object newProject = Mapper.Instance().Insert("InsertEnumeration", entity);
             _result.Id = int.Parse(newProject.ToString());
             return _result;
@@ -39,6 +40,7 @@ namespace WELRONIA.DAL.SysManager
         /// <returns>返回结果信息</returns>
         ResultMessage IDao<Enumeration>.Delete(int id)
         {
+            _result = new ResultMessage();
             int result = 0;
             try
             {
@@ -71,6 +73,7 @@ namespace WELRONIA.DAL.SysManager
         {
             // Exceptions propagate to the caller. Zero rows changed gives a failure Message and no
             // entry in Errors.
+            _result = new ResultMessage();
             int result = Mapper.Instance().Update("UpdateEnumeration", entity);
             if (result > 0)
             {
