@@ -9,8 +9,8 @@ using WELRONIA.Models.SysManager;
 namespace WELRONIA.DAL.SysManager
 {
     /// <summary>
-    /// The ResultMessage is created once per instance and reused, so Id, Message and Errors from
-    /// earlier calls persist.
+    /// A new ResultMessage is created for each Insert, Delete and Update call, so Id, Message and
+    /// Errors do not carry over from earlier calls.
     /// </summary>
     public class EnumerationTypeDao : IEnumerationTypeDao
     {
@@ -28,6 +28,7 @@ namespace WELRONIA.DAL.SysManager
         {
             // The mapped insert must return the new key. A null return throws in ToString, and a
             // value that is not an integer throws in int.Parse.
+            _result = new ResultMessage();
             object newProject = Mapper.Instance().Insert("InsertEnumerationType", entity);
             _result.Id = int.Parse(newProject.ToString());
             return _result;
@@ -39,6 +40,7 @@ namespace WELRONIA.DAL.SysManager
         /// <returns>返回结果信息</returns>
         ResultMessage IDao<EnumerationType>.Delete(int id)
         {
+            _result = new ResultMessage();
             int result = 0;
             try
             {
@@ -70,6 +72,7 @@ namespace WELRONIA.DAL.SysManager
         ResultMessage IDao<EnumerationType>.Update(EnumerationType entity)
         {
             // Exceptions are not caught. Zero affected rows only sets the failure Message.
+            _result = new ResultMessage();
             int result = Mapper.Instance().Update("UpdateEnumerationType", entity);
             if (result > 0)
             {
