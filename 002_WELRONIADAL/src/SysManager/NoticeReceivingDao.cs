@@ -9,8 +9,8 @@ using WELRONIA.Models.SysManager;
 namespace WELRONIA.DAL.SysManager
 {
     /// <summary>
-    /// A single ResultMessage is shared by every call on this instance, so state from earlier calls
-    /// carries over.
+    /// Each Insert, Delete and Update call starts with a fresh ResultMessage, so no state from
+    /// earlier calls carries over.
     /// </summary>
     public class NoticeReceivingDao : INoticeReceivingDao
     {
@@ -28,6 +28,7 @@ namespace WELRONIA.DAL.SysManager
         {
             // The insert must return the generated key. A null return throws in ToString, and a
             // non-integer key throws in int.Parse.
+            _result = new ResultMessage();
             object newProject = Mapper.Instance().Insert("InsertNoticeReceiving", entity);
             _result.Id = int.Parse(newProject.ToString());
             return _result;
@@ -39,6 +40,7 @@ namespace WELRONIA.DAL.SysManager
         /// <returns>返回结果信息</returns>
         ResultMessage IDao<NoticeReceiving>.Delete(int id)
         {
+            _result = new ResultMessage();
             int result = 0;
             try
             {
@@ -71,6 +73,7 @@ namespace WELRONIA.DAL.SysManager
         ResultMessage IDao<NoticeReceiving>.Update(NoticeReceiving entity)
         {
             // Exceptions propagate. Zero updated rows sets "修改失败" without adding to Errors.
+            _result = new ResultMessage();
             int result = Mapper.Instance().Update("UpdateNoticeReceiving", entity);
             if (result > 0)
             {
