@@ -13,8 +13,8 @@ namespace WELRONIA.DAL.SysManager
     public class SysDutyCategoryDao : ISysDutyCategoryDao
     {
         /// <summary>
-        /// One ResultMessage lives for the whole DAO instance, so Id, Message and Errors carry over
-        /// from one call to the next on the same object.
+        /// One ResultMessage field lives on the DAO instance and is replaced at the start of each
+        /// insert, update and delete, so Id, Message and Errors do not carry over between calls.
         /// </summary>
         private ResultMessage _result;
         public SysDutyCategoryDao()
@@ -25,6 +25,7 @@ namespace WELRONIA.DAL.SysManager
 
         ResultMessage Interfaces.IDao<SysDutyCategory>.Insert(SysDutyCategory entity)
         {
+            _result = new ResultMessage();
             //返回信息
             object dutyId = Mapper.Instance().Insert("InsertSysDutyCategory", entity);
             // The mapped insert returns the new key as an object, and int.Parse of its string form
@@ -35,6 +36,7 @@ namespace WELRONIA.DAL.SysManager
 
         ResultMessage Interfaces.IDao<SysDutyCategory>.Delete(Int32 id)
         {
+            _result = new ResultMessage();
             int rid = 0;
             // An exception is turned into an error entry instead of being thrown, and rid then
             // stays 0, so the "in use" error is added as well.
@@ -53,8 +55,7 @@ namespace WELRONIA.DAL.SysManager
             }
             else
             {
-                // Errors.Add is keyed by name, so a second failed delete on the same instance may
-                // clash with a key that is already there.
+                // Errors.Add is keyed by name; each key is added at most once per call.
                 _result.Errors.Add("基础信息", "此数据其它处正在使用，无法进行删除！");
             }
 
@@ -63,6 +64,7 @@ namespace WELRONIA.DAL.SysManager
 
         ResultMessage Interfaces.IDao<SysDutyCategory>.Update(SysDutyCategory entity)
         {
+            _result = new ResultMessage();
             // The update exception is not caught, and a row count of 0 is reported only as a
             // failure message, not as an error entry.
             int rid = Mapper.Instance().Update("UpdateSysDutyCategory", entity);
