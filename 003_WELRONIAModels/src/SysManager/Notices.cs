@@ -19,8 +19,7 @@ namespace WELRONIA.Models.SysManager
         {
             get
             {
-                _virtualReadStatu = VirtualReadState == 0 ? "未读" : "已读";
-                return _virtualReadStatu;
+                return _virtualReadStatu ?? (VirtualReadState == 0 ? "未读" : "已读");
             }
             set { _virtualReadStatu = value; }
         }
