@@ -401,16 +401,16 @@ namespace WELRONIA.Models.SysManager
                 this.Id = old.Id;
                 this.Depname = old.Depname;
                 this.Enable = old.Enable;
-                this.Telephone = old.Telephone;
-                this.Fax = old.Fax;
-                this.Description = old.Description;
+                this._telephone = old.Telephone;
+                this._fax = old.Fax;
+                this._description = old.Description;
                 this.Showorder = old.Showorder;
                 this.ParentId = old.ParentId;
                 this.IsStore = old.IsStore;
-                this.HeadName = old.HeadName;
-                this.HeadPhone = old.HeadPhone;
+                this._headName = old.HeadName;
+                this._headPhone = old.HeadPhone;
                 this.FoundingTime = old.FoundingTime;
-                this.DepAddress = old.DepAddress;
+                this._depAddress = old.DepAddress;
                 this.CreateTime = old.CreateTime;
                 this.OpId = old.OpId;
             }
