@@ -280,9 +280,9 @@ namespace WELRONIA.UI.AttendanceManage
             });
             if (sysDepartments.Count > 0)
             {
-                // The root is the department whose ParentId is 0. First throws if no such
+                // The root is the department whose ParentId is 0. The tree stays empty if no such
                 // department exists.
-                SysDepartment sysDepartment = sysDepartments.First(n => n.ParentId == 0);
+                SysDepartment sysDepartment = sysDepartments.FirstOrDefault(n => n.ParentId == 0);
                 if (null == sysDepartment)
                 {
                     return;
