@@ -394,7 +394,8 @@ namespace WELRONIA.UI.AttendanceManage
         #region 按钮
         private void buttonX1_Click(object sender, EventArgs e)
         {
-            // This adds a handler without removing one first.
+            // Removing before adding keeps exactly one Monitor subscription.
+            Application.Idle -= Monitor;
             Application.Idle += Monitor;
         }
 
@@ -403,6 +404,7 @@ namespace WELRONIA.UI.AttendanceManage
             FrmChooseCurrentOrgStaff frmChoose = new FrmChooseCurrentOrgStaff();
             Application.Idle -= Monitor;
             frmChoose.ShowDialog();
+            Application.Idle += Monitor;
             // The chooser returns a list in Tag and only the first employee is used. If it is null
             // or empty, the previously chosen employee remains.
             List<Employee> employees = (List<Employee>)frmChoose.Tag;
