@@ -356,8 +356,12 @@ namespace WELRONIA.UI.AttendanceManage
                 }
             }
 
-            // The record is changed in memory before the save. If the save fails, the form still
-            // holds the new State and the appended Remark.
+            // The record is changed in memory before the save. If the save fails, the previous
+            // State, IsModified, Remark and the id (an insert sets it) are put back.
+            var oldId = _historyRecord.AttendanceHistoryId;
+            var oldState = _historyRecord.State;
+            var oldIsModified = _historyRecord.IsModified;
+            var oldRemark = _historyRecord.Remark;
             _historyRecord.State = combox_state.SelectedValue.ToString();
             _historyRecord.IsModified = "Modified_Yes";
             // The reason is appended with no separator, so each successful submit adds to the
@@ -380,6 +384,10 @@ namespace WELRONIA.UI.AttendanceManage
             }
             else
             {
+                _historyRecord.AttendanceHistoryId = oldId;
+                _historyRecord.State = oldState;
+                _historyRecord.IsModified = oldIsModified;
+                _historyRecord.Remark = oldRemark;
                 // This assumes the failed result carries an "Exception" entry in Errors.
                 showBalloon(groupPanel1.Controls[0], "错误", "修改失败，原因：" + r.Errors["Exception"], DevComponents.DotNetBar.eBallonStyle.Office2007Alert);
             }
