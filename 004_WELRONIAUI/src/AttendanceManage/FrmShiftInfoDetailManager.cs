@@ -220,7 +220,7 @@ namespace WELRONIA.UI.AttendanceManage
             {
                 // In group mode, clicking an existing appointment does nothing. Only empty day
                 // cells open the editor.
-                if (this.calendarMonth.SelectedAppointments.Count > 0)
+                if (this.calendarMonth.SelectedAppointments.Count > 0 || this.calendarMonth.DateSelectionStart == null)
                 {
                     return;
                 }
