@@ -45,8 +45,9 @@ namespace WELRONIA.UI.CashManage
                     // duplicate packages stay separate.
                     CurrentCombos.Add(_tempCombo);
                     // The running total adds the unit price to the current text, e.g. "100" plus
-                    // 250 gives "350". The text must parse as a decimal.
-                    textBox_totalmoney.Text = (_tempCombo.UnitPrice + Convert.ToDecimal(textBox_totalmoney.Text.Trim())).ToString();
+                    // 250 gives "350". An empty text counts as 0; any other text must parse as a decimal.
+                    string _currentTotalText = textBox_totalmoney.Text.Trim();
+                    textBox_totalmoney.Text = (_tempCombo.UnitPrice + (_currentTotalText.Length == 0 ? 0m : Convert.ToDecimal(_currentTotalText))).ToString();
 
                     //绑定gridview1
                     ProjectCombos _tempprojectCombos = new ProjectCombos();
