@@ -527,13 +527,11 @@ namespace WELRONIA.UI.CashManage
                 }
 
                 //两个集合，去除掉对应选中行的项目数据
-                List<ChargeSerive> listChargeSerive = SeriveList.Where<ChargeSerive>(ser => ser.IsGift == false).ToList(); //只取消费项目，赠送项目在界面单独删除
-                List<ProjectInfo> listProject = CurrentProject.Where<ProjectInfo>(cur => cur.VirtualIsGift == 0).ToList(); //只取消费项目，赠送项目在界面单独删除
-                // Every entry with the selected row's SerivceID is removed, not just one row. The
-                // same ID is matched against ProjectId in CurrentProject so both lists stay in
-                // step.
-                listChargeSerive = listChargeSerive.Where<ChargeSerive>(ser => (ser.SerivceID != System.Convert.ToInt32(GvCardProject.Rows[GvCardProject.SelectedCells[0].RowIndex].Cells["SerivceID"].Value))).ToList();    //排除当前项目的chargeSerice
-                listProject = listProject.Where<ProjectInfo>(cur => (cur.ProjectId != System.Convert.ToInt32(GvCardProject.Rows[GvCardProject.SelectedCells[0].RowIndex].Cells["SerivceID"].Value))).ToList();//排除当前项目的cardProject
+                // Every entry with the selected row's SerivceID is removed, not just one row; gift
+                // rows of other projects stay. The same ID is matched against ProjectId in
+                // CurrentProject so both lists stay in step.
+                List<ChargeSerive> listChargeSerive = SeriveList.Where<ChargeSerive>(ser => (ser.SerivceID != System.Convert.ToInt32(GvCardProject.Rows[GvCardProject.SelectedCells[0].RowIndex].Cells["SerivceID"].Value))).ToList();    //排除当前项目的chargeSerice
+                List<ProjectInfo> listProject = CurrentProject.Where<ProjectInfo>(cur => (cur.ProjectId != System.Convert.ToInt32(GvCardProject.Rows[GvCardProject.SelectedCells[0].RowIndex].Cells["SerivceID"].Value))).ToList();//排除当前项目的cardProject
 
                 ////唯一一套重新添加的方式：其他方式，会使赠送项目丢失
                 SeriveList.Clear();
