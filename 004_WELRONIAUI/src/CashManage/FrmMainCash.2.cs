@@ -136,9 +136,9 @@ namespace WELRONIA.UI.CashManage
             }
             catch (Exception ex)
             {
-                // Any exception while building or saving is logged at Debug level and the user
-                // sees no message. The slip stays unsaved.
-                LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType).Debug(new LogMessage
+                // Any exception while building or saving is logged at Error level and the user
+                // is told. The slip stays unsaved.
+                LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType).Error(new LogMessage
                 {
                     Message = string.Format("收银异常，收银结账保存构建实体对象时出错！"),
                     IP = IpUtil.GetUserIp(),
@@ -146,6 +146,7 @@ namespace WELRONIA.UI.CashManage
                     UserName = CurrentUser.Username,
                     Exception = ex.Message
                 });
+                MessageBox.Show("保存单据失败！" + ex.Message);
             }
 
 
