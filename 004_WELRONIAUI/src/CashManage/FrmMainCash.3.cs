@@ -67,6 +67,11 @@ namespace WELRONIA.UI.CashManage
                     MessageBox.Show("请先选择美容师！");
                     return;
                 }
+                if (waitlist.Count == 0)
+                {
+                    MessageBox.Show("未设置顾问职位！");
+                    return;
+                }
                 FrmChooseCurrentOrgStaff frm = total.VirtualEmployees != null ? new FrmChooseCurrentOrgStaff(total.VirtualEmployees, 2, waitlist[0].Id, 1) : new FrmChooseCurrentOrgStaff();
                 DialogResult dr = frm.ShowDialog();
                 // Cancelling the chooser, or closing it without a list in Tag, leaves the row's
@@ -198,12 +203,16 @@ namespace WELRONIA.UI.CashManage
             {
                 //操作是否会丢失数据
                 DialogResult dr = MessageBox.Show("单据尚未保存！\n是否放弃该单据？", "提示", MessageBoxButtons.YesNo);
-                // If the user answers No, the current order is kept, but the free-card view below
-                // is still switched on.
+                // If the user answers No, the current order is kept and the free-card view below
+                // is not switched on.
                 if (dr == DialogResult.Yes)
                 {
                     OpenNewOrder();
                     ChangeButtonColor();
+                }
+                else
+                {
+                    return;
                 }
             }
             else
