@@ -518,7 +518,7 @@ namespace WELRONIA.UI.CashManage
 			{
 				return;
 			}
-			StaffPercentageTable nowStaffService = (StaffPercentageTable)this.gvCommsion.CurrentRow.DataBoundItem;
+			StaffPercentageTable nowStaffService = (this.gvCommsion.CurrentRow == null) ? null : (StaffPercentageTable)this.gvCommsion.CurrentRow.DataBoundItem;
 			List<StaffPercentageTable> staffPercentageTableInfos = (List<StaffPercentageTable>)this.gvCommsion.DataSource;
 			if (staffPercentageTableInfos == null || nowStaffService == null)
 			{
@@ -561,7 +561,7 @@ namespace WELRONIA.UI.CashManage
 			{
 				return;
 			}
-			StaffPercentageTable nowStaffService = (StaffPercentageTable)this.gvCommsion.CurrentRow.DataBoundItem;
+			StaffPercentageTable nowStaffService = (this.gvCommsion.CurrentRow == null) ? null : (StaffPercentageTable)this.gvCommsion.CurrentRow.DataBoundItem;
 			List<StaffPercentageTable> staffPercentageTableInfos = (List<StaffPercentageTable>)this.gvCommsion.DataSource;
 			if (nowStaffService == null || staffPercentageTableInfos == null)
 			{
