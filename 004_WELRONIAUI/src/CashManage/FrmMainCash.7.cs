@@ -314,10 +314,10 @@ namespace WELRONIA.UI.CashManage
             //此处计算提成
             foreach (var serivesInfoTable in cashManageSerialTable.VirtualSerivesInfoTables)
             {
-                // Stops at the first line without a staff list, so lines after it get no
+                // Skips a line without a staff list; lines after it still get their
                 // commission rates set.
                 if (serivesInfoTable.VirtualStaffPercentageTables == null)
-                    break;
+                    continue;
                 foreach (var staffPercentageTable in serivesInfoTable.VirtualStaffPercentageTables)
                 {
                     // Staff not marked for commission get rate 0 rather than keeping an old value.
@@ -481,8 +481,8 @@ namespace WELRONIA.UI.CashManage
                     return;
                 }
 
-                // The looked-up card becomes current even when its state is not running.
-                var memberCardInfo = CurrentMemberCardInfo = memberCardInfos[0];
+                // The looked-up card becomes current only when its state is running.
+                var memberCardInfo = memberCardInfos[0];
                 // Only running cards are bound and shown on the member tab.
                 if (memberCardInfo.State == "RUNNING")//正常状态方可调用会员
                 {
