@@ -156,6 +156,7 @@ namespace WELRONIA.UI.CashManage
                     textBoxXGuide.Text = "";
                     foreach (SerivesInfoTable serivesInfoTables2 in slotHistoryTable.VirtualSerivesInfoTables)
                     {
+                        if (serivesInfoTables2.VirtualStaffPercentageTables == null) continue;
                         foreach (StaffPercentageTable staffPercentageTable in serivesInfoTables2.VirtualStaffPercentageTables)
                         {
                             // A zero commission means the entry earns no commission. If it also
@@ -298,12 +299,11 @@ namespace WELRONIA.UI.CashManage
                     RefreshRoom();
                 }
 
-                // A null first item or staff list stops here. In that case neither the staff grid
-                // nor the free-card lookup below runs, but DefaultStaff after the block is also
-                // skipped.
-                if (serivesInfoTable == null || serivesInfoTable.VirtualStaffPercentageTables == null || serivesInfoTable.VirtualStaffPercentageTables == null)
-                    return;
-                BindGridView_GridStaff(serivesInfoTable.VirtualStaffPercentageTables);
+                // A null first item or staff list skips the staff grid. The free-card lookup below
+                // still runs, but DefaultStaff after the block is skipped.
+                bool noFirstStaff = serivesInfoTable == null || serivesInfoTable.VirtualStaffPercentageTables == null || serivesInfoTable.VirtualStaffPercentageTables == null;
+                if (!noFirstStaff)
+                    BindGridView_GridStaff(serivesInfoTable.VirtualStaffPercentageTables);
 
                 if (slotHistoryTable.FreeCardId > 0)
                 {
@@ -317,6 +317,8 @@ namespace WELRONIA.UI.CashManage
                         txtFreeCard.Text = _freeCard.FreeCardNo;
                     }
                 }
+                if (noFirstStaff)
+                    return;
             }
             DefaultStaff();
             // This reads _memberCardInfo even on the customer path, but the || short-circuits when
