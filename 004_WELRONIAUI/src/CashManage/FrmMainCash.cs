@@ -563,7 +563,10 @@ namespace WELRONIA.UI.CashManage
                         }
                         if (FrmCashdataGridfile.SelectedRows.Count == 1)
                         {
-                            FrmCashdataGridfile.CurrentCell = FrmCashdataGridfile.Rows[e.RowIndex].Cells[e.ColumnIndex];
+                            // A click on the row header (column -1) makes the row's first shown cell
+                            // current, so the menu still acts on the clicked row.
+                            int column = e.ColumnIndex >= 0 ? e.ColumnIndex : FrmCashdataGridfile.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index;
+                            FrmCashdataGridfile.CurrentCell = FrmCashdataGridfile.Rows[e.RowIndex].Cells[column];
                             FrmCashCMSSerivce.Show(Control.MousePosition.X, Control.MousePosition.Y);
                         }
                     }
