@@ -134,6 +134,7 @@ namespace WELRONIA.UI.CashManage
             if (e.Control.GetType().BaseType.Name == "TextBox")
             {
                 TextBox tb = (TextBox)e.Control;
+                tb.KeyUp -= new KeyEventHandler(control_KeyUp);
                 tb.KeyUp += new KeyEventHandler(control_KeyUp);
             }
         }
@@ -147,6 +148,7 @@ namespace WELRONIA.UI.CashManage
             if (e.Control.GetType().BaseType.Name == "TextBox")
             {
                 TextBox tb = (TextBox)e.Control;
+                tb.KeyUp -= new KeyEventHandler(control_KeyUp);
                 tb.KeyUp += new KeyEventHandler(control_KeyUp);
             }
         }
