@@ -53,6 +53,10 @@ namespace WELRONIA.UI.Customers
                 {
                     MessageBox.Show("请先选择美容师！");
                 }
+                else if (list.Count == 0)
+                {
+                    MessageBox.Show("未找到顾问职位！");
+                }
                 else
                 {
                     FrmChooseCurrentOrgStaff chooseStaff;
