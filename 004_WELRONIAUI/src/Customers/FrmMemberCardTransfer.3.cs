@@ -455,15 +455,14 @@ namespace WELRONIA.UI.Customers
                 panSecondCard.Visible = true;
                 panThirdCard.Visible = false;
             }
-            else if (memberCards.Count == 3)
+            else if (memberCards.Count >= 3)
             {
                 panFirstCard.Visible = true;
                 panSecondCard.Visible = true;
                 panThirdCard.Visible = true;
             }
 
-            // At most three cards are drawn. Any card after the third is skipped, and with more
-            // than three the panel visibility set above is not changed.
+            // At most three cards are drawn. Any card after the third is skipped.
             int count = 0;
             foreach (var cards in memberCards)
             {
