@@ -125,15 +125,15 @@ namespace WELRONIA.BLL.AppointmentManager
         [Transaction(TransactionMode.Requires)]
         ResultMessage IService<Appointment>.Insert(Appointment entity)
         {
-            // Failures are caught here and inside ServiceBase, so the transaction never sees an
-            // exception. The result object is the only signal.
+            // Failures inside ServiceBase come back in the result object; an exception that
+            // escapes it is rethrown to the caller.
             try
             {
                 return Insert(entity);
             }
             catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
 
@@ -149,7 +149,7 @@ namespace WELRONIA.BLL.AppointmentManager
             }
             catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
 
