@@ -129,15 +129,15 @@ namespace WELRONIA.BLL.AttendanceManage
         [Transaction(TransactionMode.Requires)]
         ResultMessage IService<AttendanceHistoryModification>.Insert(AttendanceHistoryModification entity)
         {
-            // Exceptions stop here or inside ServiceBase, so the [Transaction] interceptor never
-            // sees a failure. The returned ResultMessage is the only signal.
+            // Failures inside ServiceBase come back in the returned ResultMessage; an exception
+            // that escapes it is rethrown to the caller.
             try
             {
                 return Insert(entity);
             }
             catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
 
@@ -153,7 +153,7 @@ namespace WELRONIA.BLL.AttendanceManage
             }
             catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
 
