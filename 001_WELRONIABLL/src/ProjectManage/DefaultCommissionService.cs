@@ -86,8 +86,8 @@ namespace WELRONIA.BLL.ProjectManage
             }
         }
         /// <summary>
-        /// Update uses the same transaction mode as Insert, and _result is returned when an
-        /// exception occurs.
+        /// Update uses the same transaction mode as Insert, and exceptions propagate to the
+        /// caller.
         /// </summary>
         [Castle.Services.Transaction.Transaction(Castle.Services.Transaction.TransactionMode.Requires)]
         ResultMessage IService<DefaultCommission>.Update(DefaultCommission entity)
@@ -96,9 +96,9 @@ namespace WELRONIA.BLL.ProjectManage
             {
                 return this.Update(entity);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
 
@@ -109,9 +109,9 @@ namespace WELRONIA.BLL.ProjectManage
             {
                 return this.Delete(id);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                return _result;
+                throw;
             }
         }
 
