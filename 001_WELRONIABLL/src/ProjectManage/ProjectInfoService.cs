@@ -21,8 +21,7 @@ namespace WELRONIA.BLL.ProjectManage
         private readonly IProjectInfoDao _ProjectInfoDao;
 
         /// <summary>
-        /// This field is shared by every call on this instance. Each step replaces or changes it,
-        /// and the catch blocks return whatever it holds then.
+        /// This field is shared by every call on this instance. Each step replaces or changes it.
         /// </summary>
         private ResultMessage _result;
 
@@ -80,10 +79,10 @@ namespace WELRONIA.BLL.ProjectManage
             {
                 return Insert(entity);
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
-                // The exception is swallowed, and the caller gets the last stored result.
-                return _result;
+                // The exception is passed on to the caller.
+                throw;
             }
         }
         [Transaction(TransactionMode.RequiresNew)]
@@ -93,9 +92,9 @@ namespace WELRONIA.BLL.ProjectManage
             {
                 return Update(entity);
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
-                return _result;
+                throw;
             }
         }
 
@@ -106,9 +105,9 @@ namespace WELRONIA.BLL.ProjectManage
             {
                 return Delete(id);
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
-                return _result;
+                throw;
             }
         }
 
