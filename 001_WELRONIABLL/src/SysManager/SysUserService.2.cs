@@ -23,7 +23,7 @@ namespace WELRONIA.BLL.SysManager
         /// </summary>
         private readonly ISysUserDao _SysUserDao = null;
         /// <summary>
-        /// Shared across calls on this instance. The catch blocks return what it last held.
+        /// Shared across calls on this instance.
         /// </summary>
         private ResultMessage _result = null;
 
@@ -114,8 +114,7 @@ namespace WELRONIA.BLL.SysManager
 
         #region 显示接口方法
         /// <summary>
-        /// Runs inside a joined or new transaction. An exception is not rethrown; the caller gets
-        /// the current _result.
+        /// Runs inside a joined or new transaction. An exception is rethrown to the caller.
         /// </summary>
         [Transaction(TransactionMode.Requires)]
         ResultMessage IService<SysUser>.Insert(SysUser entity)
@@ -126,13 +125,12 @@ namespace WELRONIA.BLL.SysManager
             }
             catch (System.Exception)
             {
-                // This may be a value from an earlier step or an earlier call.
-                return _result;
+                throw;
             }
         }
 
         /// <summary>
-        /// Same pattern as Insert: the exception is swallowed and _result is returned.
+        /// Same pattern as Insert: the exception is rethrown.
         /// </summary>
         [Transaction(TransactionMode.Requires)]
         ResultMessage IService<SysUser>.Update(SysUser entity)
@@ -143,12 +141,12 @@ namespace WELRONIA.BLL.SysManager
             }
             catch (System.Exception)
             {
-                return _result;
+                throw;
             }
         }
 
         /// <summary>
-        /// Same pattern as Insert: the exception is swallowed and _result is returned.
+        /// Same pattern as Insert: the exception is rethrown.
         /// </summary>
         [Transaction(TransactionMode.Requires)]
         ResultMessage IService<SysUser>.Delete(int id)
@@ -159,7 +157,7 @@ namespace WELRONIA.BLL.SysManager
             }
             catch (System.Exception)
             {
-                return _result;
+                throw;
             }
         }
 
