@@ -29,6 +29,7 @@ namespace WELRONIA.DAL.MemberManager
         /// </summary>
         ResultMessage IDao<MemberInfo>.Insert(MemberInfo entity)
         {
+            _result.Id = 0;
             try
             {
                 Object Obj = Mapper.Instance().Insert("InsertMemberInfo", entity);
