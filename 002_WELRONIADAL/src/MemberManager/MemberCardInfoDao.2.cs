@@ -1891,7 +1891,7 @@ namespace WELRONIA.DAL.MemberManager
                                         TranComId = item.VirtualShowOrder;
                                     }
                                     item.MemberCombosId = TransMemComId;
-                                    item.InsertDateTime = System.DateTime.MaxValue;
+                                    item.InsertDateTime = System.DateTime.Now;
                                     item.Deadline = System.DateTime.MaxValue;
                                     item.MemberCardId = TransferCard.MemberCardId;
                                     IBatisNet.DataMapper.Mapper.Instance().Insert("InsertMemberCardProject", item);
