@@ -133,11 +133,11 @@ namespace WELRONIA.Tests
         public void ScrappingWritesTheRemainingStockAndEditingTheSlipTakesTheDifference()
         {
             var store = Warehouse("一号店仓库");
-            var goods = NewGoods(10, store.WarehouseId);
+            InvGoods goods = NewGoods(10, store.WarehouseId), dropped = NewGoods(10, store.WarehouseId);
             var scrap = new InvChuRuKuDan
             {
                 ChuRuKuDanTypeId = TypeId("12"), DanNo = NewNo(), CreatTime = DateTime.Now, WarehouseId = store.WarehouseId, ExWarehouseId = store.WarehouseId,
-                VirtualInvChuRuKuDanGoods = Lines(goods, 3, 10 - 3)
+                VirtualInvChuRuKuDanGoods = Lines(goods, 3, 10 - 3).Concat(Lines(dropped, 2, 8)).ToList()
             };
             Assert.Equal(1, _services.InvChuRuKuDanService.ExDischarge(scrap).Id);
             Assert.Equal(7, Stock(goods, store.WarehouseId));
@@ -145,7 +145,7 @@ namespace WELRONIA.Tests
             scrap.VirtualCreatWarehouseId = store.WarehouseId;
             scrap.VirtualInvChuRuKuDanGoods = Lines(goods, 5);
             Assert.Equal(1, _services.InvChuRuKuDanService.DischargeEdit(scrap).Id);
-            Assert.Equal(5, Stock(goods, store.WarehouseId));
+            Assert.Equal(new[] { 5, 10 }, new[] { Stock(goods, store.WarehouseId), Stock(dropped, store.WarehouseId) });
         }
     }
 }
