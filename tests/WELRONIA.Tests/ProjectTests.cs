@@ -29,6 +29,15 @@ namespace WELRONIA.Tests
             Assert.Equal(facial[1].ProjectId, Assert.Single(page).ProjectId);
         }
 
+        // FrmProjectManage saves a project only when Update reports IsOk.
+        [Fact]
+        public void AProjectEditAfterARefusedDeleteIsOk()
+        {
+            var project = _services.ProjectInfoService.FindAll(new ProjectInfo { ProjectCode = "P001" }).Single();
+            Assert.False(_services.ProjectInfoService.Delete(-1).IsOk);
+            Assert.True(_services.ProjectInfoService.Update(project).IsOk);
+        }
+
         [Fact]
         public void APackagesProjectsComeWithProjectAndPackage()
         {
