@@ -312,7 +312,7 @@ namespace WELRONIA.UI.AttendanceManage
             {
                 // The root store is the department whose ParentId is 0. It is then removed from
                 // the list, so the recursion only sees departments below it.
-                SysDepartment root = sysDepartments.First(n => n.ParentId == 0);
+                SysDepartment root = sysDepartments.FirstOrDefault(n => n.ParentId == 0);
                 if (root != null)
                 {
                     this.StaffTree.Nodes.Add(root.Id.ToString(), root.Depname, IconShop, IconShop);
