@@ -191,8 +191,9 @@ namespace WELRONIA.UI.CashManage
             {
                 // Column 2 is read as the package price. Only rows added in this sale
                 // (VirtualIsExist "0") are refunded from the total, e.g. total 350 minus price 250
-                // leaves 100. The total text must hold a decimal, or Convert.ToDecimal throws.
-                textBox_totalmoney.Text = (Convert.ToDecimal(textBox_totalmoney.Text.Trim()) - Convert.ToDecimal(GvCardCombos.CurrentRow.Cells[2].Value)).ToString();
+                // leaves 100. An empty total text counts as 0.
+                string _currentTotalText = textBox_totalmoney.Text.Trim();
+                textBox_totalmoney.Text = ((_currentTotalText.Length == 0 ? 0m : Convert.ToDecimal(_currentTotalText)) - Convert.ToDecimal(GvCardCombos.CurrentRow.Cells[2].Value)).ToString();
             }
             else
             {
