@@ -448,13 +448,13 @@ namespace WELRONIA.UI.CashManage
                 GiftPrice = Convert.ToDouble(rowItem.Price) * rowItem.ChargeNUM;
                 SeriveList[rowindex].ChargeCash = new decimal (0);
                 //赠送项目，应减去赠送项目的价格
-                textBox_MoneyOfQuotiety.Text = textBox_totalmoney.Text = (Convert.ToDouble(textBox_totalmoney.Text) - GiftPrice).ToString();
+                textBox_MoneyOfQuotiety.Text = textBox_totalmoney.Text = ((textBox_totalmoney.Text == "" ? 0 : Convert.ToDouble(textBox_totalmoney.Text)) - GiftPrice).ToString();
             }
             else
             {
                 GiftPrice = Convert.ToDouble(rowItem.Price) * rowItem.ChargeNUM;
                 SeriveList[rowindex].ChargeCash = Convert.ToDecimal(GiftPrice);
-                textBox_MoneyOfQuotiety.Text = textBox_totalmoney.Text = (Convert.ToDouble(textBox_totalmoney.Text) + GiftPrice).ToString();
+                textBox_MoneyOfQuotiety.Text = textBox_totalmoney.Text = ((textBox_totalmoney.Text == "" ? 0 : Convert.ToDouble(textBox_totalmoney.Text)) + GiftPrice).ToString();
             }
         }
 
