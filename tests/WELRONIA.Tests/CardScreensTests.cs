@@ -72,6 +72,30 @@ namespace WELRONIA.Tests
             Assert.Equal(projects[0].MemberCardProjectId, detail.MemberCardProjectId);
         }
 
+        [Fact]
+        public void DeletingANewProjectKeepsTheCardsGiftProject()
+        {
+            var card = NewCard("NUMCARDS", NewMember().MemberId);
+            var gift = _services.ProjectInfoService.FindAll(new ProjectInfo { ProjectCode = "P001" })[0];
+            var paid = _services.ProjectInfoService.FindAll(new ProjectInfo { ProjectCode = "P002" })[0];
+            _services.MemberCardProjectService.Insert(new MemberCardProject { MemberCardId = card.MemberCardId, ProjectId = gift.ProjectId, Price = gift.UnitPrice, Times = 5, LeavingTimes = 3, IsGift = 1 });
+            using (var form = new FrmCashCharges(card.MemberCardNo))
+            {
+                form.Show();
+                // what 挑选项目 adds for a new paid project
+                ((System.Collections.Generic.List<ChargeSerive>)typeof(FrmCashCharges).GetField("SeriveList", Flags).GetValue(form)).Add(new ChargeSerive { SerivceID = paid.ProjectId, Price = paid.UnitPrice });
+                ((System.Collections.Generic.List<ProjectInfo>)typeof(FrmCashCharges).GetField("CurrentProject", Flags).GetValue(form)).Add(paid);
+                typeof(FrmCashCharges).GetMethod("BindGridViewProjects", Flags).Invoke(form, null);
+                var grid = Control<DataGridView>(form, "GvCardProject");
+                grid.CurrentCell = grid.Rows[1].Cells["SerivceID"];
+
+                Run(form, "button_deleteProject_Click");
+
+                var left = (System.Collections.Generic.List<ChargeSerive>)typeof(FrmCashCharges).GetField("SeriveList", Flags).GetValue(form);
+                Assert.Equal(new[] { gift.ProjectId }, left.Select(ser => ser.SerivceID));
+            }
+        }
+
         [Theory]
         [InlineData(false, "100", "0")]
         [InlineData(true, "0", "0")]
