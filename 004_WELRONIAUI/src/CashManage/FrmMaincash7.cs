@@ -53,7 +53,7 @@ namespace WELRONIA.UI.CashManage
                         // CurrentRow and CurrentCell rather than on the selection.
                         if (this.FrmCashdataGridGoodsale.SelectedRows.Count == 1)//单选
                         {
-                            this.FrmCashdataGridGoodsale.CurrentCell = this.FrmCashdataGridGoodsale.Rows[e.RowIndex].Cells[e.ColumnIndex];
+                            this.FrmCashdataGridGoodsale.CurrentCell = this.FrmCashdataGridGoodsale.Rows[e.RowIndex].Cells[e.ColumnIndex >= 0 ? e.ColumnIndex : this.FrmCashdataGridGoodsale.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index];
                             this.FrmCashCMSGoods.Show(MousePosition.X, MousePosition.Y);
                         }
                     }
@@ -106,7 +106,7 @@ namespace WELRONIA.UI.CashManage
                         }
                         if (this.gvCommsion.SelectedRows.Count == 1) //单选
                         {
-                            this.gvCommsion.CurrentCell = this.gvCommsion.Rows[e.RowIndex].Cells[e.ColumnIndex];
+                            this.gvCommsion.CurrentCell = this.gvCommsion.Rows[e.RowIndex].Cells[e.ColumnIndex >= 0 ? e.ColumnIndex : this.gvCommsion.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index];
                             this.FrmCashCMSStaff.Show(MousePosition.X, MousePosition.Y);
                             return;
                         }
