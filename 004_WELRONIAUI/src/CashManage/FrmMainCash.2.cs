@@ -664,7 +664,7 @@ namespace WELRONIA.UI.CashManage
                 {
                     CashProcess.Visible = false;
                 }
-                FrmCashdatagridhistroy.CurrentCell = FrmCashdatagridhistroy.Rows[e.RowIndex].Cells[e.ColumnIndex];
+                FrmCashdatagridhistroy.CurrentCell = FrmCashdatagridhistroy.Rows[e.RowIndex].Cells[e.ColumnIndex >= 0 ? e.ColumnIndex : FrmCashdatagridhistroy.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index];
                 FrmCashProcess.Show(MousePosition.X, MousePosition.Y);
             }
         }
@@ -701,7 +701,7 @@ namespace WELRONIA.UI.CashManage
                 {
                     CashProcess.Visible = false;
                 }
-                gvSlotHistroy.CurrentCell = gvSlotHistroy.Rows[e.RowIndex].Cells[e.ColumnIndex];
+                gvSlotHistroy.CurrentCell = gvSlotHistroy.Rows[e.RowIndex].Cells[e.ColumnIndex >= 0 ? e.ColumnIndex : gvSlotHistroy.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index];
                 FrmCashProcess.Show(MousePosition.X, MousePosition.Y);
             }
         }
