@@ -276,13 +276,18 @@ namespace WELRONIA.UI.CashManage
                 MessageBox.Show("请先选择美容师！");
                 return;
             }
-            // The chooser below reads element [0], so position 1013 must exist in the current
-            // user's department.
+            // The chooser below reads element [0], so it opens only when position 1013 exists in
+            // the current user's department.
             IList<SysPositionInfo> _tempSysPositionInfoList = ServiceManager.SysPositionInfoService.FindAll(new SysPositionInfo
             {
                 PositionCode = "1013",
                 DepId = CurrentUser.Department
             });
+            if (_tempSysPositionInfoList.Count == 0)
+            {
+                MessageBox.Show("未设置顾问职位！");
+                return;
+            }
             List<ChargeStaff> _tempStaffList = new List<ChargeStaff>();
             _tempStaffList = (List<ChargeStaff>)dataGridStaff.DataSource;
             List<Employee> nowInListStaff = _tempStaffList.Select(staff =>
