@@ -609,6 +609,11 @@ namespace WELRONIA.UI.Customers
             
             //顾问选择器
             IList<SysPositionInfo> sysPositionInfolist = ServiceManager.SysPositionInfoService.FindAll(new SysPositionInfo() { PositionCode = "1013",DepId = CurrentUser.Department });
+            if (sysPositionInfolist.Count == 0)
+            {
+                MessageBox.Show("未设置顾问职位！");
+                return;
+            }
             List<ChargeStaff> currentstafflist = new List<ChargeStaff>();
             currentstafflist = (List<ChargeStaff>)dataGridStaff.DataSource;
             List<Employee> currenlist = currentstafflist.Select(staff => new Employee()
