@@ -206,6 +206,7 @@ namespace WELRONIA.UI.Customers
             if (e.Control.GetType().BaseType.Name == "TextBox")
             {
                 TextBox tb = (TextBox)e.Control;
+                tb.KeyUp -= new KeyEventHandler(control_KeyUp);
                 tb.KeyUp += new KeyEventHandler(control_KeyUp); ;
             }
         }
@@ -219,6 +220,7 @@ namespace WELRONIA.UI.Customers
             if (e.Control.GetType().BaseType.Name == "TextBox")
             {
                 TextBox tb = (TextBox)e.Control;
+                tb.KeyUp -= new KeyEventHandler(control_KeyUp);
                 tb.KeyUp += new KeyEventHandler(control_KeyUp); ;
             }
         }
