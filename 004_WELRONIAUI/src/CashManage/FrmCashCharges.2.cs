@@ -604,6 +604,7 @@ namespace WELRONIA.UI.CashManage
             {
 
                 TextBox tb = (TextBox)e.Control;
+                tb.KeyUp -= new KeyEventHandler(control_KeyUp);
                 tb.KeyUp += new KeyEventHandler(control_KeyUp);
 
             }
@@ -615,6 +616,7 @@ namespace WELRONIA.UI.CashManage
             {
 
                 TextBox tb = (TextBox)e.Control;
+                tb.KeyUp -= new KeyEventHandler(control_KeyUp);
                 tb.KeyUp += new KeyEventHandler(control_KeyUp);
 
             }
