@@ -65,7 +65,7 @@ namespace WELRONIA.Tests
         }
 
         /// <summary>Settling at the desk (BuildCashManageSerialTable, then SaveCash) pays a ticked employee the position's rate of the
-        /// line's discounted price: 160 for two at rate 10 gives 16.</summary>
+        /// line's discounted price: 160 for two at rate 10 gives 16, also after a line without staff.</summary>
         [Fact]
         public void ASettledBillPaysTheTickedEmployeeTheRateOfTheDiscountedPrice()
         {
@@ -85,9 +85,10 @@ namespace WELRONIA.Tests
             using (var desk = new FrmMainCash())
             {
                 desk.Show();
-                ((DataGridView)desk.Controls.Find("FrmCashdataGridfile", true)[0]).DataSource = new List<SerivesInfoTable> { line };
+                ((DataGridView)desk.Controls.Find("FrmCashdataGridfile", true)[0]).DataSource =
+                    new List<SerivesInfoTable> { new SerivesInfoTable { SaleProjectId = project.ProjectId, Price = 100, Num = 1, SaleRate = 10, SalePrice = 100 }, line };
                 var bill = (CashManageSerialTable)typeof(FrmMainCash).GetMethod("BuildCashManageSerialTable", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(desk, new object[] { new CheckoutType { SaveStatu = "SETTLEACCOUNTS", Cash = 160 } });
+                    .Invoke(desk, new object[] { new CheckoutType { SaveStatu = "SETTLEACCOUNTS", Cash = 260 } });
                 Assert.True(_services.CashManageSerialTableService.SaveCash(bill).IsOk);
                 desk.Close();
             }
