@@ -14,7 +14,7 @@ namespace WELRONIA.DAL.ProjectManage
     public class CombosDao : ICombosDao
     {
         /// <summary>
-        /// Shared result object for every call on this instance.
+        /// Result object of this instance; Delete and Update start a fresh one, Insert reuses it.
         /// </summary>
         private ResultMessage _result;
 
@@ -44,6 +44,7 @@ namespace WELRONIA.DAL.ProjectManage
         /// <returns></returns>
         ResultMessage IDao<Combos>.Delete(int id)
         {
+            _result = new ResultMessage();
             // Zero rows is reported as the row being in use elsewhere.
             int rows = 0;
             try
@@ -80,6 +81,7 @@ namespace WELRONIA.DAL.ProjectManage
         /// <returns></returns>
         ResultMessage IDao<Combos>.Update(Combos entity)
         {
+            _result = new ResultMessage();
             // Update exceptions propagate to the caller.
             int rows = Mapper.Instance().Update("UpdateCombos", entity);
             if (rows > 0)
