@@ -11,8 +11,8 @@ using WELRONIA.Models.MemberManager;
 namespace WELRONIA.DAL.MemberManager
 {
     /// <summary>
-    /// Data access for members. The writes share one ResultMessage per instance, so Message and
-    /// Errors accumulate across calls on the same object.
+    /// Data access for members. Insert, Delete and Update each start a fresh ResultMessage, so
+    /// Message, Id and Errors do not carry over between calls on the same object.
     /// </summary>
     public class MemberInfoDao : IMemberInfoDao
     {
@@ -29,7 +29,7 @@ namespace WELRONIA.DAL.MemberManager
         /// </summary>
         ResultMessage IDao<MemberInfo>.Insert(MemberInfo entity)
         {
-            _result.Id = 0;
+            _result = new ResultMessage();
             try
             {
                 Object Obj = Mapper.Instance().Insert("InsertMemberInfo", entity);
@@ -56,6 +56,7 @@ namespace WELRONIA.DAL.MemberManager
         /// </summary>
         ResultMessage IDao<MemberInfo>.Delete(int id)
         {
+            _result = new ResultMessage();
             int iCount = 0;
             try
             {
@@ -83,6 +84,7 @@ namespace WELRONIA.DAL.MemberManager
         /// </summary>
         ResultMessage IDao<MemberInfo>.Update(MemberInfo entity)
         {
+            _result = new ResultMessage();
             int ires = Mapper.Instance().Update("UpdateMemberInfo", entity);
             if (ires > 0)
             {
