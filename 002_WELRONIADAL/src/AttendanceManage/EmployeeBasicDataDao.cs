@@ -15,8 +15,8 @@ namespace WELRONIA.DAL.AttendanceManage
     public class EmployeeBasicDataDao : IEmployeeBasicDataDao
     {
         /// <summary>
-        /// Shared by Insert, Delete and Update, so values from earlier calls on this instance
-        /// remain in the returned object.
+        /// Insert, Delete and Update each start it afresh, so no values from earlier calls on this
+        /// instance remain in the returned object.
         /// </summary>
         private ResultMessage _result;
 
@@ -33,6 +33,7 @@ namespace WELRONIA.DAL.AttendanceManage
         /// </summary>
         ResultMessage IDao<EmployeeBasicData>.Insert(EmployeeBasicData entity)
         {
+            _result = new ResultMessage();
             try
             {
                 // IBatis完成数据插入
@@ -50,6 +51,7 @@ namespace WELRONIA.DAL.AttendanceManage
 
         ResultMessage IDao<EmployeeBasicData>.Delete(int id)
         {
+            _result = new ResultMessage();
             int flag = 0;
 
             try
@@ -76,6 +78,7 @@ namespace WELRONIA.DAL.AttendanceManage
 
         ResultMessage IDao<EmployeeBasicData>.Update(EmployeeBasicData entity)
         {
+            _result = new ResultMessage();
             // Exceptions reach the caller. Zero rows updated only sets Message, never Errors.
             int flag = Mapper.Instance().Update("UpdateEmployeeBasicData", entity);
             if (flag > 0)
