@@ -15,8 +15,8 @@ namespace WELRONIA.DAL.AppointmentManager
     public class AppointmentDao : IAppointmentDao
     {
         /// <summary>
-        /// One result object serves every Insert, Delete and Update on this instance, so Id,
-        /// Message and Errors carry over between those calls.
+        /// Insert, Delete and Update each start a fresh result object, so Id, Message and Errors
+        /// do not carry over between those calls.
         /// </summary>
         private ResultMessage _result;
 
@@ -33,6 +33,7 @@ namespace WELRONIA.DAL.AppointmentManager
         /// </summary>
         ResultMessage IDao<Appointment>.Insert(Appointment entity)
         {
+            _result = new ResultMessage();
             try
             {
                 // IBatis完成数据插入
@@ -50,6 +51,7 @@ namespace WELRONIA.DAL.AppointmentManager
 
         ResultMessage IDao<Appointment>.Delete(int id)
         {
+            _result = new ResultMessage();
             int flag = 0;
 
             try
@@ -77,6 +79,7 @@ namespace WELRONIA.DAL.AppointmentManager
 
         ResultMessage IDao<Appointment>.Update(Appointment entity)
         {
+            _result = new ResultMessage();
             // This call is not in a try, so database errors reach the caller. Zero changed rows
             // only sets Message and never adds to Errors.
             int flag = Mapper.Instance().Update("UpdateAppointment", entity);
