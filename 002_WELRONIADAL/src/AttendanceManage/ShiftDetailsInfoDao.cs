@@ -33,6 +33,7 @@ namespace WELRONIA.DAL.AttendanceManage
         /// </summary>
         ResultMessage IDao<ShiftDetailsInfo>.Insert(ShiftDetailsInfo entity)
         {
+            _result = new ResultMessage();
             try
             {
                 // IBatis完成数据插入
@@ -50,6 +51,7 @@ namespace WELRONIA.DAL.AttendanceManage
 
         ResultMessage IDao<ShiftDetailsInfo>.Delete(int id)
         {
+            _result = new ResultMessage();
             int flag = 0;
 
             try
@@ -76,6 +78,7 @@ namespace WELRONIA.DAL.AttendanceManage
 
         ResultMessage IDao<ShiftDetailsInfo>.Update(ShiftDetailsInfo entity)
         {
+            _result = new ResultMessage();
             // Exceptions propagate. Zero rows updated only changes Message.
             int flag = Mapper.Instance().Update("UpdateShiftDetailsInfo", entity);
             if (flag > 0)
