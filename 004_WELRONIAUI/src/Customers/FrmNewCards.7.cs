@@ -158,7 +158,7 @@ namespace WELRONIA.UI.Customers
                 OperationHistoryTemp.Operation = "NEWCARD";
                 OperationHistoryTemp.OperatorId = CurrentUser.Userid;
                 OperationHistoryTemp.Time = DateTime.Now;
-                OperationHistoryTemp.Remark = "【卡信息】\r\n" + combox_CardType.Text + "，储值卡，折扣：" + textBox_Discount.Text.Trim() + "初始积分：" + textBox_CardPoints.Text.Trim() + "信用额度：" + textBox_CreditLimit.Text.Trim() + "元，备注：" + textBox_RemarkOfCard.Text.Trim();
+                OperationHistoryTemp.Remark = "【卡信息】\r\n" + combox2_CardType.Text + "，储值卡，折扣：" + textBox2_Discount.Text.Trim() + "初始积分：" + textBox2_CardPoints.Text.Trim() + "信用额度：" + textBox2_CreditLimit.Text.Trim() + "元，备注：" + textBox2_RemarkOfCard.Text.Trim();
                 OperationHistoryTemp.Remark += "\r\n【初始金额】\r\n" + txtPriceCards.Text.Trim();//总金额写入日志
 
                 // The count matches stafflistbinding because the commission list was just built
@@ -240,7 +240,7 @@ namespace WELRONIA.UI.Customers
                 OperationHistoryTemp.Operation = "NEWCARD";
                 OperationHistoryTemp.OperatorId = CurrentUser.Userid;
                 OperationHistoryTemp.Time = DateTime.Now;
-                OperationHistoryTemp.Remark = "【卡信息】\r\n" + combox_CardType.Text + "，储值卡，折扣：" + textBox_Discount.Text.Trim() + "初始积分：" + textBox_CardPoints.Text.Trim() + "信用额度：" + textBox_CreditLimit.Text.Trim() + "元，备注：" + textBox_RemarkOfCard.Text.Trim();
+                OperationHistoryTemp.Remark = "【卡信息】\r\n" + combox2_CardType.Text + "，储值卡，折扣：" + textBox2_Discount.Text.Trim() + "初始积分：" + textBox2_CardPoints.Text.Trim() + "信用额度：" + textBox2_CreditLimit.Text.Trim() + "元，备注：" + textBox2_RemarkOfCard.Text.Trim();
                 OperationHistoryTemp.Remark += "\r\n【初始金额】\r\n" + txtPriceCards.Text.Trim();//总金额写入日志
 
 
