@@ -212,7 +212,7 @@ namespace WELRONIA.UI
         private void Login()
         {
             #region 登陆服务器
-            lab_Ret.Text = "验证服务器用户信息...";
+            Invoke((MethodInvoker)(() => lab_Ret.Text = "验证服务器用户信息..."));
             SysUser user;
             // HostLogin returns 1 on success, 0 when the service returns no user, and -1 when the
             // call throws.
@@ -220,25 +220,36 @@ namespace WELRONIA.UI
             switch (flag)
             {
                 case 0://密码或用户名错误
-                    lab_Ret.Text = "用户名或密码错误";
-                    prbLoading.Visible = false;
-                    labLoading.Visible = false;
+                    Invoke((MethodInvoker)(() =>
+                    {
+                        lab_Ret.Text = "用户名或密码错误";
+                        prbLoading.Visible = false;
+                        labLoading.Visible = false;
+                    }));
                     break;
                 case 1://登录成功
-                    lab_Ret.Text = "用户登陆成功,正在初始化...";
+                    Invoke((MethodInvoker)(() =>
+                    {
+                        lab_Ret.Text = "用户登陆成功,正在初始化...";
 
-                    ShowPro(30);
+                        ShowPro(30);
+                    }));
                     SetContext(user);
 
                     // This is set only after the context is populated, so whatever reads the
                     // dialog result sees the user, enumerations and company already loaded.
-                    DialogResult = DialogResult.OK;
-                    break;
+                    // The inputs are re-enabled in the same UI call, before the dialog closes.
+                    Invoke((MethodInvoker)(() =>
+                    {
+                        SetEnabled(true);
+                        DialogResult = DialogResult.OK;
+                    }));
+                    return;
                 case -1://网络错误
-                    lab_Ret.Text = "连接远程服务器失败";
                     // The DB settings button is shown only when the server cannot be reached.
                     SysConst.CrossThreadControlOperation setPortVisible = () =>
                     {
+                        lab_Ret.Text = "连接远程服务器失败";
                         btn_DBSet.Visible = true;
                     };
                     try
@@ -249,17 +260,20 @@ namespace WELRONIA.UI
                     {
                         MessageBox.Show(ex.Message);
                     }
-                    prbLoading.Visible = false;
-                    labLoading.Visible = false;
+                    Invoke((MethodInvoker)(() =>
+                    {
+                        prbLoading.Visible = false;
+                        labLoading.Visible = false;
+                    }));
 
                     break;
                 default:
                     break;
             }
             #endregion
-            // This runs after every outcome, including failure and network error, so the inputs
-            // are always re-enabled.
-            SetEnabled(true);
+            // This runs after the failure and network error outcomes; the success case re-enables
+            // the inputs before closing, so the inputs are always re-enabled.
+            Invoke((MethodInvoker)(() => SetEnabled(true)));
         }
         #endregion
         #region HostLogin
