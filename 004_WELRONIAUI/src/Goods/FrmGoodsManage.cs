@@ -193,9 +193,10 @@ namespace WELRONIA.UI.Goods
 
         private void btnTreeQuery_Click(object sender, EventArgs e)
         {
-            // Rebuilds the tree from the filter text and rebinds without resetting the page or the
-            // selected series id.
+            // Rebuilds the tree from the filter text and rebinds from page one without resetting
+            // the selected series id.
             LoadTree();
+            this.pager.CurrentPage = 1;
             BindGridView();
         }
 
