@@ -270,7 +270,7 @@ namespace WELRONIA.UI.Goods
             {
                 report.DetailGrid.Recordset.Append();
                 report.FieldByDBName("CaiGouDanNo").AsString = invCaiGouDan.CaiGouDanNo;
-                report.FieldByDBName("CreatTime").AsDateTime =System.DateTime.Now;
+                report.FieldByDBName("CreatTime").AsDateTime = invCaiGouDan.CreatTime;
                 report.FieldByDBName("Warehouse").AsString = invCaiGouDan.VirtualDeptName;
                 report.FieldByDBName("WarehouseName").AsString = invCaiGouDan.VirtualWarehouseName;
                 report.FieldByDBName("LiSuYuDept").AsString = invCaiGouDan.VirtualGetGoodsDeptName;
@@ -291,9 +291,8 @@ namespace WELRONIA.UI.Goods
             {
                 report.DetailGrid.Recordset.Append();
                 report.FieldByDBName("CaiGouDanNo").AsString = invCaiGouDan.CaiGouDanNo;
-                // This path prints the current time as the creation time, not the order's
-                // CreatTime.
-                report.FieldByDBName("CreatTime").AsDateTime = System.DateTime.Now;
+                // This path prints the order's CreatTime as the creation time.
+                report.FieldByDBName("CreatTime").AsDateTime = invCaiGouDan.CreatTime;
                 report.FieldByDBName("Warehouse").AsString = invCaiGouDan.VirtualDeptName;
                 report.FieldByDBName("WarehouseName").AsString = invCaiGouDan.VirtualWarehouseName;
                 report.FieldByDBName("LiSuYuDept").AsString = invCaiGouDan.VirtualGetGoodsDeptName;
