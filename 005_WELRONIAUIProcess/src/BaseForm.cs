@@ -172,10 +172,10 @@ namespace WELRONIA.UIProcess
                     case "System.Windows.Forms.Button":
                         ctl.Enabled = isEnable;
                         break;
-                    // Text boxes become read-only no matter what isEnable is, so calling this with
-                    // true does not unlock them.
+                    // Text boxes become read-only when isEnable is false and editable again when
+                    // it is true.
                     case "System.Windows.Forms.TextBox":
-                        ((TextBox)ctl).ReadOnly = true;
+                        ((TextBox)ctl).ReadOnly = !isEnable;
                         break;
                     case "System.Windows.Forms.ListView":
                         ctl.Enabled = isEnable;
@@ -211,7 +211,7 @@ namespace WELRONIA.UIProcess
                     // derive from TextBox. White background keeps read-only boxes from looking
                     // disabled.
                     case "DevComponents.DotNetBar.Controls.TextBoxX":
-                        ((TextBox)ctl).ReadOnly = true;
+                        ((TextBox)ctl).ReadOnly = !isEnable;
                         ctl.BackColor = Color.White;
                         break;
                     case "DevComponents.DotNetBar.Controls.ListViewX":
@@ -249,9 +249,19 @@ namespace WELRONIA.UIProcess
         /// <param name="ctl">窗体容器引用</param>  
         public void CleanAllControlsText(Control ctl)
         {
-            // Runs on a background thread, so the window can close without waiting for it to
-            // finish.
-            Thread t = new Thread(new ParameterizedThreadStart(CleanControlsText))
+            // Started from a background thread, which hands the clearing to the control's own UI
+            // thread when one exists.
+            Thread t = new Thread(new ParameterizedThreadStart(o =>
+            {
+                if (ctl.InvokeRequired)
+                {
+                    ctl.Invoke(new ParameterizedThreadStart(CleanControlsText), o);
+                }
+                else
+                {
+                    CleanControlsText(o);
+                }
+            }))
             {
                 IsBackground = true
             };
@@ -343,10 +353,10 @@ namespace WELRONIA.UIProcess
         public Enumeration GetEnumerationByValue(string enumValue)
         {
             // Returns null when the list is empty or the first item's EnumId is not positive.
-            // Otherwise ToList()[0] throws if no item matches.
+            // Otherwise returns null if no item matches.
             if (SysEnumerations.Count > 0 && SysEnumerations[0].EnumId > 0)
             {
-                return SysEnumerations.Where(p => p.EnumValue == enumValue).ToList()[0];
+                return SysEnumerations.Where(p => p.EnumValue == enumValue).FirstOrDefault();
             }
             return null;
         }
