@@ -466,14 +466,18 @@ namespace WELRONIA.UIProcess
                             // default(T) is null, so new T() is used.
                             datasource.Add(default(T) != null ? default(T) : new T());
                             //将只读标识符置为真
-                            dgv.RowTemplate = new EmptyDataRow();
-                            // ReadOnly is set for the placeholder but never set back to false in
-                            // the non-empty branch, so a grid that was once empty stays read-only.
+                            // The placeholder template keeps the grid's own ReadOnly in its Tag, and
+                            // the non-empty branch puts it back.
+                            dgv.RowTemplate = new EmptyDataRow { Tag = dgv.RowTemplate is EmptyDataRow ? dgv.RowTemplate.Tag : dgv.ReadOnly };
                             dgv.ReadOnly = true;
                         }
                         else
                         {
                             //将只读标识符置为假
+                            if (dgv.RowTemplate is EmptyDataRow)
+                            {
+                                dgv.ReadOnly = (bool)dgv.RowTemplate.Tag;
+                            }
                             dgv.RowTemplate = null;
                         }
                         // Setting DataSource to null first forces a rebind even when the same list
