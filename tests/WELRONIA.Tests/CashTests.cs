@@ -222,6 +222,12 @@ namespace WELRONIA.Tests
             });
 
             Assert.Equal(2, service.FindInfoByTableName(name).MouthCounter);
+
+            // a monthly counter last used in another month starts again at 1
+            string old = NewNo("T").ToUpper(), command = "[ST&" + old + "]%[NO&4&2]";
+            service.Insert(new SerialNumMakerTable { CounterTable = old, Counter = 57, DayCounter = 3, MouthCounter = 57, YearCounter = 57, UpdateTime = DateTime.Now.AddMonths(-1).ToString("yyyy-MM-dd") });
+            var maker = new WELRONIA.UIProcess.SerialNumMaker.SerialNumMaker();
+            Assert.Equal(new[] { old + "0001", old + "0002" }, new[] { maker.SerialNumMakerFunction(command, _user), maker.SerialNumMakerFunction(command, _user) });
         }
     }
 }

@@ -100,10 +100,10 @@ namespace WELRONIA.UIProcess.SerialNumMaker
                             switch (no_type)
                             {
                                 case "1":
-                                    cc_counternum = snmt_raw.YearCounter;
+                                    cc_counternum = snmt_raw.UpdateTime.Split('-')[0] != dt_yyyy ? 0 : snmt_raw.YearCounter;
                                     break;
                                 case "2":
-                                    cc_counternum = snmt_raw.MouthCounter;
+                                    cc_counternum = snmt_raw.UpdateTime.Split('-')[1] != dt_MM ? 0 : snmt_raw.MouthCounter;
                                     break;
                                 case "3":
                                     cc_counternum = snmt_raw.Counter;
