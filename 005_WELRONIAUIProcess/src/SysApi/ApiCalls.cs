@@ -21,10 +21,10 @@ namespace WELRONIA.UIProcess.SysApi
             int bShow
         );
         [DllImport("shell32.dll", CharSet = CharSet.Auto)]
-        public static extern long SHEmptyRecycleBin(
+        public static extern int SHEmptyRecycleBin(
             IntPtr hwnd,
             string pszRootPath,
-            long dwFlags
+            int dwFlags
         );
 
         [DllImport("shell32.dll", CharSet = CharSet.Auto)]
