@@ -153,7 +153,12 @@ namespace WELRONIA.UIProcess
 
             // The id passed here is the atom value, so it is the same number Windows later reports
             // in WParam of the hotkey message.
-            RegisterHotKey(this._hWnd, atomID, (uint)keyflags, (uint)key);
+            if (RegisterHotKey(this._hWnd, atomID, (uint)keyflags, (uint)key) == 0)
+            {
+                // 0 means "not registered", as the id properties below report.
+                GlobalDeleteAtom(atomID);
+                return 0;
+            }
             // The atom is both key and value, so UnregisterHotkeys can walk the values and
             // PreFilterMessage can match WParam against them.
             _keyIDs.Add(atomID, atomID);
