@@ -10,6 +10,7 @@ using WELRONIA.Models.ProjectManage;
 using WELRONIA.Models.SysManager;
 using WELRONIA.UI.CashManage;
 using WELRONIA.UI.Customers;
+using static WELRONIA.UIProcess.GridViewUtil;
 using Xunit;
 
 namespace WELRONIA.Tests
@@ -96,6 +97,29 @@ namespace WELRONIA.Tests
             }
         }
 
+        [Fact]
+        public void AfterTheEmptyRowAGridTakesBackItsOwnReadOnly()
+        {
+            // a count card without projects: the top-up grid shows the empty row, then a project is added
+            var card = NewCard("NUMCARDS", NewMember().MemberId);
+            var paid = _services.ProjectInfoService.FindAll(new ProjectInfo { ProjectCode = "P002" })[0];
+            using (var form = new FrmCashCharges(card.MemberCardNo))
+            {
+                form.Show();
+                ((System.Collections.Generic.List<ChargeSerive>)typeof(FrmCashCharges).GetField("SeriveList", Flags).GetValue(form)).Add(new ChargeSerive { SerivceID = paid.ProjectId, Price = paid.UnitPrice });
+                typeof(FrmCashCharges).GetMethod("BindGridViewProjects", Flags).Invoke(form, null);
+
+                Assert.False(Control<DataGridView>(form, "GvCardProject").ReadOnly);
+            }
+            // a list that is read-only by design stays so
+            using (var list = new DataGridView { ReadOnly = true })
+            {
+                GridBind<ProjectInfo>.BindGridView(list, new System.Collections.Generic.List<ProjectInfo>());
+                GridBind<ProjectInfo>.BindGridView(list, new System.Collections.Generic.List<ProjectInfo> { paid });
+                Assert.True(list.ReadOnly);
+            }
+        }
+
         [Theory]
         [InlineData(false, "100", "0")]
         [InlineData(true, "0", "0")]
@@ -119,13 +143,15 @@ namespace WELRONIA.Tests
         public void AWalkInGetsAPriceCardAndBecomesAMember()
         {
             var walkIn = NewWalkIn(new DateTime(1990, 5, 6));
-            string cardNo = Unique();
+            string cardNo = Unique(), type;
             using (var form = new FrmNewCards("PRICECARDS", walkIn.MemberNotId, 0))
             {
                 form.Show();
                 Text(form, "textBox2_CardNo", cardNo);
                 Control<ComboBox>(form, "combox2_CardType").SelectedIndex = 1;
                 Text(form, "txtPriceCards", "3000");
+                Text(form, "textBox2_RemarkOfCard", "生日卡");
+                type = Control<ComboBox>(form, "combox2_CardType").Text;
 
                 Assert.Equal(3, Run(form, "button_Save_Click"));
 
@@ -139,6 +165,10 @@ namespace WELRONIA.Tests
             var charge = _services.ChargeHistoryTableService.FindAll(new ChargeHistoryTable { MemberCardId = cardNo }).Single();
             Assert.Equal("ADDNEWCARD", charge.ChargeType);
             Assert.Equal("CONSUMETYPE_PRESALES", charge.ConsumeType);
+            // the log tells the price card's own type and remark
+            string log = _services.MemberOperationHistoryService.FindAll(new MemberOperationHistory { MemberCardId = card.MemberCardId }).Single().Remark;
+            Assert.Contains(type + "，储值卡", log);
+            Assert.Contains("备注：生日卡", log);
         }
 
         /// <summary>Each row spoils one field of an otherwise complete count card without projects (which is then refused for its
