@@ -1,5 +1,5 @@
 # Database helpers shared by run.sh and test.sh (sourced, not run).
-# PostgreSQL 15 on 127.0.0.1; role and password "welronia"; schema and seed from 002_WELRONIADAL/sql.
+# PostgreSQL 15 on 127.0.0.1; role and password "welronia"; schema and seed from WELRONIA.DAL/sql.
 
 pg_start() {
     if ! pg_lsclusters -h 2>/dev/null | grep -q online; then
@@ -11,7 +11,7 @@ pg_start() {
 
 # db_load NAME: create database NAME from schema.sql and seed.sql (drops it first when $2 is "fresh")
 db_load() {
-    local name=$1 sql=$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)/002_WELRONIADAL/sql
+    local name=$1 sql=$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)/WELRONIA.DAL/sql
     if [ "$2" = fresh ]; then
         su postgres -c "dropdb --if-exists $name"
     elif su postgres -c "psql -qtAc \"SELECT 1 FROM pg_database WHERE datname='$name'\"" | grep -q 1; then

@@ -6,11 +6,11 @@ cd "$(dirname "$0")"
 . ./db.sh
 pg_start
 db_load welronia
-dotnet build 004_WELRONIAUI/WELRONIA.UI.csproj -c Release -v q -nologo
+dotnet build WELRONIA.UI/WELRONIA.UI.csproj -c Release -v q -nologo
 export MONO_IOMAP=all
 # the forms ask for 宋体/SimSun; map them to the installed CJK font
-export FONTCONFIG_FILE="$PWD/004_WELRONIAUI/fonts.conf"
+export FONTCONFIG_FILE="$PWD/WELRONIA.UI/fonts.conf"
 # 帮助 opens Resource/help.chm through Mono's help viewer
 if command -v xchm >/dev/null; then export MONO_HELP_VIEWER=xchm; fi
-cd 004_WELRONIAUI/bin/Release/net48
+cd WELRONIA.UI/bin/Release/net48
 exec mono WELRONIA.UI.exe "$@"

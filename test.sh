@@ -3,7 +3,7 @@
 set -eo pipefail
 cd "$(dirname "$0")"
 . ./db.sh
-export MONO_IOMAP=all FONTCONFIG_FILE="$PWD/004_WELRONIAUI/fonts.conf"
+export MONO_IOMAP=all FONTCONFIG_FILE="$PWD/WELRONIA.UI/fonts.conf"
 pg_start
 db=${WELRONIA_TEST_DB:-welronia_test}
 db_load "$db" fresh

@@ -2,12 +2,12 @@
 # Stand-in for head office's shipping step. Head office's own system marks a requisition that a store has sent (要货, State 1)
 # as shipped (State 2); the store then receives it with 要货入库. This script does that one step for the requisition whose
 # number it is given, in the database the program is configured for (WELRONIA_CONNECTION, else the SqlMap.config beside the
-# program, else the one in 002_WELRONIADAL). Usage: bash stubs/HeadOffice/ship.sh <要货单号>
+# program, else the one in WELRONIA.DAL). Usage: bash stubs/HeadOffice/ship.sh <要货单号>
 set -eo pipefail
 [ -n "$1" ] || { echo "usage: $0 <requisition number>" >&2; exit 2; }
 root=$(cd "$(dirname "$0")/../.." && pwd)
-config=$root/004_WELRONIAUI/bin/Release/net48/SqlMap.config
-[ -f "$config" ] || config=$root/002_WELRONIADAL/SqlMap.config
+config=$root/WELRONIA.UI/bin/Release/net48/SqlMap.config
+[ -f "$config" ] || config=$root/WELRONIA.DAL/SqlMap.config
 conn=${WELRONIA_CONNECTION:-$(sed -n 's/.*connectionString="\([^"]*\)".*/\1/p' "$config")}
 # the Npgsql connection string ("Host=...;Port=...;...") as libpq's settings
 while IFS='=' read -r k v; do
