@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using castle = Castle.Facilities.IBatisNetIntegration;
-using bllBase = Castle.Services.Transaction;
+using Castle.Facilities.IBatisNetIntegration;
+using Castle.Services.Transaction;
 using WELRONIA.Common;
 using WELRONIA.Models.GoodsManage;
 using WELRONIA.DAL.Interfaces.GoodsManage;
@@ -13,8 +13,8 @@ namespace WELRONIA.BLL.GoodsManage
     /// <summary>
     /// InvChuRuKuDanGoodsService
     /// </summary>
-    [castle.UsesAutomaticSessionCreation]
-    [bllBase.Transactional]
+    [UsesAutomaticSessionCreation]
+    [Transactional]
     public class InvChuRuKuDanGoodsService : ServiceBase<InvChuRuKuDanGoods>, IInvChuRuKuDanGoodsService
     {
        	/// <summary >
@@ -82,7 +82,7 @@ namespace WELRONIA.BLL.GoodsManage
         /// Requires joins the caller's transaction or starts one, so a nested service call commits
         /// or rolls back with the outer work.
         /// </summary>
-        [bllBase.Transaction(bllBase.TransactionMode.Requires)]
+        [Transaction(TransactionMode.Requires)]
         ResultMessage WELRONIA.BLL.Interfaces.IService<InvChuRuKuDanGoods>.Insert(InvChuRuKuDanGoods entity)
         {
             try
@@ -97,7 +97,7 @@ namespace WELRONIA.BLL.GoodsManage
                 return _result;
             }
         }
-        [bllBase.Transaction(bllBase.TransactionMode.Requires)]
+        [Transaction(TransactionMode.Requires)]
         ResultMessage WELRONIA.BLL.Interfaces.IService<InvChuRuKuDanGoods>.Update(InvChuRuKuDanGoods entity)
         {
             try
@@ -112,7 +112,7 @@ namespace WELRONIA.BLL.GoodsManage
                 return _result;
             }
         }
-        [bllBase.Transaction(bllBase.TransactionMode.Requires)]
+        [Transaction(TransactionMode.Requires)]
         ResultMessage WELRONIA.BLL.Interfaces.IService<InvChuRuKuDanGoods>.Delete(int id)
         {
             try

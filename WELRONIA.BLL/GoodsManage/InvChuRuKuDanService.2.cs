@@ -1,6 +1,6 @@
 using System;
-using castle = Castle.Facilities.IBatisNetIntegration;
-using bllBase = Castle.Services.Transaction;
+using Castle.Facilities.IBatisNetIntegration;
+using Castle.Services.Transaction;
 using WELRONIA.Common;
 using WELRONIA.Models.GoodsManage;
 using WELRONIA.DAL.Interfaces.GoodsManage;
@@ -13,8 +13,8 @@ namespace WELRONIA.BLL.GoodsManage
     /// <summary>
     /// InvChuRuKuDanService
     /// </summary>
-    [castle.UsesAutomaticSessionCreation]
-    [bllBase.Transactional]
+    [UsesAutomaticSessionCreation]
+    [Transactional]
     public class InvChuRuKuDanService : ServiceBase<InvChuRuKuDan>, IInvChuRuKuDanService
     {
        	/// <summary >
@@ -81,7 +81,7 @@ namespace WELRONIA.BLL.GoodsManage
         /// Requires reuses an ambient transaction when one is open, otherwise starts a new one for
         /// this insert.
         /// </summary>
-        [bllBase.Transaction(bllBase.TransactionMode.Requires)]
+        [Transaction(TransactionMode.Requires)]
         ResultMessage WELRONIA.BLL.Interfaces.IService<InvChuRuKuDan>.Insert(InvChuRuKuDan entity)
         {
             try
@@ -96,7 +96,7 @@ namespace WELRONIA.BLL.GoodsManage
                 return _result;
             }
         }
-        [bllBase.Transaction(bllBase.TransactionMode.Requires)]
+        [Transaction(TransactionMode.Requires)]
         ResultMessage WELRONIA.BLL.Interfaces.IService<InvChuRuKuDan>.Update(InvChuRuKuDan entity)
         {
             try
@@ -110,7 +110,7 @@ namespace WELRONIA.BLL.GoodsManage
                 return _result;
             }
         }
-        [bllBase.Transaction(bllBase.TransactionMode.Requires)]
+        [Transaction(TransactionMode.Requires)]
         ResultMessage WELRONIA.BLL.Interfaces.IService<InvChuRuKuDan>.Delete(int id)
         {
             try

@@ -1,6 +1,6 @@
 using System;
-using castle = Castle.Facilities.IBatisNetIntegration;
-using bllBase = Castle.Services.Transaction;
+using Castle.Facilities.IBatisNetIntegration;
+using Castle.Services.Transaction;
 using WELRONIA.Common;
 using WELRONIA.Models.GoodsManage;
 using WELRONIA.DAL.Interfaces.GoodsManage;
@@ -12,8 +12,8 @@ namespace WELRONIA.BLL.GoodsManage
     /// <summary>
     /// InvChuRuKuDanTypeService
     /// </summary>
-    [castle.UsesAutomaticSessionCreation]
-    [bllBase.Transactional]
+    [UsesAutomaticSessionCreation]
+    [Transactional]
     public class InvChuRuKuDanTypeService : ServiceBase<InvChuRuKuDanType>, IInvChuRuKuDanTypeService
     {
        	/// <summary >
@@ -77,7 +77,7 @@ namespace WELRONIA.BLL.GoodsManage
         /// <summary>
         /// Requires joins or starts a transaction around the whole insert.
         /// </summary>
-        [bllBase.Transaction(bllBase.TransactionMode.Requires)]
+        [Transaction(TransactionMode.Requires)]
         ResultMessage WELRONIA.BLL.Interfaces.IService<InvChuRuKuDanType>.Insert(InvChuRuKuDanType entity)
         {
             try
@@ -91,7 +91,7 @@ namespace WELRONIA.BLL.GoodsManage
                 return _result;
             }
         }
-        [bllBase.Transaction(bllBase.TransactionMode.Requires)]
+        [Transaction(TransactionMode.Requires)]
         ResultMessage WELRONIA.BLL.Interfaces.IService<InvChuRuKuDanType>.Update(InvChuRuKuDanType entity)
         {
             try
@@ -105,7 +105,7 @@ namespace WELRONIA.BLL.GoodsManage
                 return _result;
             }
         }
-        [bllBase.Transaction(bllBase.TransactionMode.Requires)]
+        [Transaction(TransactionMode.Requires)]
         ResultMessage WELRONIA.BLL.Interfaces.IService<InvChuRuKuDanType>.Delete(int id)
         {
             try

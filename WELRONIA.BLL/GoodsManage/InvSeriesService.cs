@@ -1,6 +1,6 @@
 using System;
-using castle = Castle.Facilities.IBatisNetIntegration;
-using bllBase = Castle.Services.Transaction;
+using Castle.Facilities.IBatisNetIntegration;
+using Castle.Services.Transaction;
 using WELRONIA.Common;
 using WELRONIA.Models.GoodsManage;
 using WELRONIA.DAL.Interfaces.GoodsManage;
@@ -12,8 +12,8 @@ namespace WELRONIA.BLL.GoodsManage
     /// <summary>
     /// InvSeriesService
     /// </summary>
-    [castle.UsesAutomaticSessionCreation]
-    [bllBase.Transactional]
+    [UsesAutomaticSessionCreation]
+    [Transactional]
     public class InvSeriesService : ServiceBase<InvSeries>, IInvSeriesService
     {
        	/// <summary >
@@ -77,7 +77,7 @@ namespace WELRONIA.BLL.GoodsManage
         /// <summary>
         /// Requires joins the caller's transaction or starts one for this insert.
         /// </summary>
-        [bllBase.Transaction(bllBase.TransactionMode.Requires)]
+        [Transaction(TransactionMode.Requires)]
         ResultMessage WELRONIA.BLL.Interfaces.IService<InvSeries>.Insert(InvSeries entity)
         {
             try
@@ -90,7 +90,7 @@ namespace WELRONIA.BLL.GoodsManage
                 throw;
             }
         }
-        [bllBase.Transaction(bllBase.TransactionMode.Requires)]
+        [Transaction(TransactionMode.Requires)]
         ResultMessage WELRONIA.BLL.Interfaces.IService<InvSeries>.Update(InvSeries entity)
         {
             try
@@ -103,7 +103,7 @@ namespace WELRONIA.BLL.GoodsManage
                 throw;
             }
         }
-        [bllBase.Transaction(bllBase.TransactionMode.Requires)]
+        [Transaction(TransactionMode.Requires)]
         ResultMessage WELRONIA.BLL.Interfaces.IService<InvSeries>.Delete(int id)
         {
             try
