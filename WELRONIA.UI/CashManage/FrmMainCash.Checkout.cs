@@ -15,6 +15,7 @@ using WELRONIA.Models.FreeCardManage;
 using WELRONIA.Models.MemberManager;
 using WELRONIA.Models.NotMemberManager;
 using WELRONIA.UIProcess;
+using WELRONIA.Common.Parameter;
 
 namespace WELRONIA.UI.CashManage
 {
@@ -414,13 +415,13 @@ namespace WELRONIA.UI.CashManage
             {
                 switch (saletype)
                 {
-                    case 1:
+                    case ServicesOrGoodsType.Services:
                         serivesInfoTables = FrmCashdataGridfile.DataSource != null
                                                     ? ((List<SerivesInfoTable>)FrmCashdataGridfile.DataSource).Where(
                                                         serives => serives.SaleProjectId != 0).ToList()
                                                     : serivesInfoTables;
                         break;
-                    case 2:
+                    case ServicesOrGoodsType.Goods:
                         serivesInfoTables = FrmCashdataGridGoodsale.DataSource != null
                                                     ? ((List<SerivesInfoTable>)FrmCashdataGridGoodsale.DataSource).Where(
                                                         goods => goods.SaleGoodsId != 0).ToList()

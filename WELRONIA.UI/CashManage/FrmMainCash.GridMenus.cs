@@ -12,6 +12,7 @@ using WELRONIA.Models.CashManage;
 using WELRONIA.Models.SysManager;
 using WELRONIA.Utility;
 using System.Linq;
+using WELRONIA.Common.Parameter;
 
 
 namespace WELRONIA.UI.CashManage
@@ -200,7 +201,7 @@ namespace WELRONIA.UI.CashManage
                         service.SalePrice = (decimal)(num * (double)service.Price * service.SaleRate / 10);
                         // Totals are rebuilt from both grids after each keystroke, so the footer
                         // follows the typed quantity at once.
-                        BindTotalInfo(GetSaleInfo(1), GetSaleInfo(2));
+                        BindTotalInfo(GetSaleInfo(ServicesOrGoodsType.Services), GetSaleInfo(ServicesOrGoodsType.Goods));
                     }
                     else if (Tab_Sale.SelectedTabIndex == 1) //可消费商品列表
                     {
@@ -245,7 +246,7 @@ namespace WELRONIA.UI.CashManage
                         service.Num = num;
                         //应收
                         service.SalePrice = (decimal)(num * (double)service.Price * service.SaleRate / 10);
-                        BindTotalInfo(GetSaleInfo(1), GetSaleInfo(2));
+                        BindTotalInfo(GetSaleInfo(ServicesOrGoodsType.Services), GetSaleInfo(ServicesOrGoodsType.Goods));
                     }
             }
 
@@ -399,7 +400,7 @@ namespace WELRONIA.UI.CashManage
         /// <param name="e"></param>
         private void MenuServiceDelete_Click(object sender, EventArgs e)
         {
-            List<SerivesInfoTable> sale = GetSaleInfo(1);
+            List<SerivesInfoTable> sale = GetSaleInfo(ServicesOrGoodsType.Services);
 
             if (sale != null && sale.Count > 0)
             {
@@ -422,7 +423,7 @@ namespace WELRONIA.UI.CashManage
                 //绑定项目信息到服务表
                 BindGridView_Gridfile(sale);
                 //绑定信息到合计
-                BindTotalInfo(sale, GetSaleInfo(2));
+                BindTotalInfo(sale, GetSaleInfo(ServicesOrGoodsType.Goods));
                 //项目表有记录
                 if (this.FrmCashdataGridfile.RowCount > 0)
                 {
@@ -458,7 +459,7 @@ namespace WELRONIA.UI.CashManage
         /// <param name="e"></param>
         private void MenuGoodsDelete_Click(object sender, EventArgs e)
         {
-            List<SerivesInfoTable> goods = GetSaleInfo(2);
+            List<SerivesInfoTable> goods = GetSaleInfo(ServicesOrGoodsType.Goods);
             if (goods != null && goods.Count > 0)
             {
                 // When the last product is removed, the product grid and the totals are emptied.
@@ -478,7 +479,7 @@ namespace WELRONIA.UI.CashManage
                 //绑定商品信息到服务表
                 BindGridView_GridGoodsale(goods);
                 //绑定信息到合计
-                BindTotalInfo(GetSaleInfo(1), goods);
+                BindTotalInfo(GetSaleInfo(ServicesOrGoodsType.Services), goods);
                 //商品表有记录
                 if (this.FrmCashdataGridGoodsale.RowCount > 0)
                 {

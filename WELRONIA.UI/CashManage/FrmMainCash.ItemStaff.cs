@@ -11,6 +11,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using WELRONIA.UI.Project;
+using WELRONIA.Common.Parameter;
 
 namespace WELRONIA.UI.CashManage
 {
@@ -99,7 +100,7 @@ namespace WELRONIA.UI.CashManage
 				this.BindGridView_Gridfile(list);
 				// The totals are rebuilt from the grids after the rebind, so they include the gift
 				// lines just added.
-				this.BindTotalInfo(this.GetSaleInfo(1), this.GetSaleInfo(2));
+				this.BindTotalInfo(this.GetSaleInfo(ServicesOrGoodsType.Services), this.GetSaleInfo(ServicesOrGoodsType.Goods));
 			}
 			this.InitGvNum();
 		}

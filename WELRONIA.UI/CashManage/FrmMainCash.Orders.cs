@@ -17,6 +17,7 @@ using WELRONIA.UIProcess;
 using WELRONIA.BLL.Interfaces;
 using WELRONIA.UI.Customers;
 using WELRONIA.Utility;
+using WELRONIA.Common.Parameter;
 
 namespace WELRONIA.UI.CashManage
 {
@@ -215,7 +216,7 @@ namespace WELRONIA.UI.CashManage
 
                     BindGridView_Gridfile(projectList);
                     BindGridView_GridGoodsale(saleGoodsList);
-                    BindTotalInfo(GetSaleInfo(1), GetSaleInfo(2));
+                    BindTotalInfo(GetSaleInfo(ServicesOrGoodsType.Services), GetSaleInfo(ServicesOrGoodsType.Goods));
                 }
                 if (!string.IsNullOrEmpty(slotHistoryTable.MemberNo)) //开卡的会员
                 {
@@ -352,7 +353,7 @@ namespace WELRONIA.UI.CashManage
             FrmCashdataGridfile.DataSource = null;
             FrmCashdataGridGoodsale.DataSource = null;
             gvCommsion.DataSource = null;
-            BindTotalInfo(GetSaleInfo(1), GetSaleInfo(2));
+            BindTotalInfo(GetSaleInfo(ServicesOrGoodsType.Services), GetSaleInfo(ServicesOrGoodsType.Goods));
             FrmCashBtnSaveFlie.Enabled = FrmCashBtnChecked.Enabled = true;
             _cashManageSerialTable.FileStatus = "NEWFILE";
             FileStatu = "NEWFILE";
@@ -393,7 +394,7 @@ namespace WELRONIA.UI.CashManage
             FrmCashdataGridfile.DataSource = null;
             FrmCashdataGridGoodsale.DataSource = null;
             gvCommsion.DataSource = null;
-            BindTotalInfo(GetSaleInfo(1), GetSaleInfo(2));
+            BindTotalInfo(GetSaleInfo(ServicesOrGoodsType.Services), GetSaleInfo(ServicesOrGoodsType.Goods));
             FrmCashBtnSaveFlie.Enabled = FrmCashBtnChecked.Enabled = true;
             _cashManageSerialTable.FileStatus = "NEWFILE";
             FileStatu = "NEWFILE";
@@ -437,7 +438,7 @@ namespace WELRONIA.UI.CashManage
                     // them.
                     var dataSourceTable = (List<SerivesInfoTable>)FrmCashdataGridfile.DataSource;
                     BindGridView_Gridfile(dataSourceTable);
-                    BindTotalInfo(GetSaleInfo(1), GetSaleInfo(2));
+                    BindTotalInfo(GetSaleInfo(ServicesOrGoodsType.Services), GetSaleInfo(ServicesOrGoodsType.Goods));
                     dataGridViewRow.Cells[4].Value = i;
                 }
             }
@@ -455,7 +456,7 @@ namespace WELRONIA.UI.CashManage
                     // not the goods grid.
                     var dataSourceTable = (List<SerivesInfoTable>)FrmCashdataGridfile.DataSource;
                     BindGridView_Gridfile(dataSourceTable);
-                    BindTotalInfo(GetSaleInfo(1), GetSaleInfo(2));
+                    BindTotalInfo(GetSaleInfo(ServicesOrGoodsType.Services), GetSaleInfo(ServicesOrGoodsType.Goods));
                     dataGridViewRow.Cells[4].Value = i;
                 }
             }

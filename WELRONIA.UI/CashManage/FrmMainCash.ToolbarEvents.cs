@@ -23,6 +23,7 @@ using WELRONIA.UIProcess.SmallTicketMaker;
 using WELRONIA.Models.FreeCardManage;
 using WELRONIA.BLL;
 using System.Data.SqlClient;
+using WELRONIA.Common.Parameter;
 
 namespace WELRONIA.UI.CashManage
 {
@@ -418,11 +419,11 @@ namespace WELRONIA.UI.CashManage
                 }
                 else if (FrmCashdataGridfile.DataSource == null && FrmCashdataGridGoodsale.DataSource != null)
                 {
-                    _serivesInfoTable = GetSaleInfo(2);
+                    _serivesInfoTable = GetSaleInfo(ServicesOrGoodsType.Goods);
                 }
                 else if (FrmCashdataGridfile.DataSource != null && FrmCashdataGridGoodsale.DataSource == null)
                 {
-                    _serivesInfoTable = GetSaleInfo(1);
+                    _serivesInfoTable = GetSaleInfo(ServicesOrGoodsType.Services);
                 }
                 _cashManageSerialTable.VirtualSerivesInfoTables = _serivesInfoTable;
                 _result = ServiceManager.CashManageSerialTableService.SaveCash(_cashManageSerialTable, _serivesInfoTable);
