@@ -179,6 +179,12 @@ namespace WELRONIA.UI.CashManage
             // This is a fresh instance on every click, so a checkout completed in an earlier
             // attempt cannot carry IsCheckOuted into this one.
             _checkoutType = new CheckoutType();
+            // The gift box is parsed below, so text that is no amount (such as ".") is refused here.
+            if (!this.IsdecimalString(this.textBoxCashForGift.Text))
+            {
+                System.Windows.Forms.MessageBox.Show("请正确输入！");
+                return;
+            }
             // The amount to pay is the total minus the gift cash, with an empty gift box counting
             // as 0. For example, 1000 - 200 = 800. A negative result stops the charge.
             decimal payMoney = decimal.Parse(this.textBox_totalmoney.Text.Trim()) -
@@ -497,7 +503,7 @@ namespace WELRONIA.UI.CashManage
                 }
                 this._memberOperationHistorylist.Add(operationhistory);
 
-
+                List<Combos> combosBeforeCharge = new List<Combos>(initializingCombos);
                 #region
                 if (this.CurrentCombos.Count > 0)//select 套餐 
                 {
@@ -554,10 +560,16 @@ namespace WELRONIA.UI.CashManage
                 }
                 else
                 {
-                    // On failure the form stays open. The lists filled above and the changes made
-                    // to CardInfo (arrears, balance, points) remain, so another click appends to
-                    // them again.
+                    // On failure the form stays open. Nothing was saved, so the card is read again
+                    // and the rows built above are dropped; another click starts afresh.
                     MessageBox.Show("充值失败！");
+                    CardInfo = ServiceManager.MemberCardInfoService.FindAll(new MemberCardInfo { MemberCardNo = CardInfo.MemberCardNo })[0];
+                    initializingCombos = combosBeforeCharge;
+                    _chargeDetiallist.Clear();
+                    CardProjectlist.Clear();
+                    StaffPercentage.Clear();
+                    _memberOperationHistorylist.Clear();
+                    _memberCombosList.Clear();
                 }
             }
 
@@ -570,7 +582,7 @@ namespace WELRONIA.UI.CashManage
             SmallTicketPrint._memberCombosList = _memberCombosList;
             SmallTicketPrint.ChargeProject = CardProjectlist;
             SmallTicketPrint.CashCardCharge = decimal.Parse(textBox_totalmoney.Text.ToString());
-            SmallTicketPrint.CashCardChargefree = decimal.Parse(this.textBoxCashForGift.Text.ToString());
+            SmallTicketPrint.CashCardChargefree = decimal.Parse(this.textBoxCashForGift.Text.Trim() == string.Empty ? 0.ToString() : this.textBoxCashForGift.Text.Trim());
             SmallTicketPrint.CashCardpiont = PiontForGift;
 
             SmallTicketPrint.department = "示例门店" + base.CurrentUser.VirtualDepartment[0].VirtualParentDepartmentName + base.CurrentUser.VirtualDepartment[0].Depname;
@@ -671,9 +683,14 @@ namespace WELRONIA.UI.CashManage
                 // 15 on 800 gives 120.
                 if (dg != null && dg.CurrentCell.RowIndex > -1 && dg.CurrentCell.ColumnIndex == 2)
                 {
-                    decimal num = (decimal)Convert.ToInt32(((DataGridViewTextBoxEditingControl)sender).EditingControlFormattedValue);
+                    // An emptied rate cell or commission base counts as 0 while typing.
+                    int rate;
+                    int.TryParse(Convert.ToString(((DataGridViewTextBoxEditingControl)sender).EditingControlFormattedValue), out rate);
+                    decimal quotiety;
+                    decimal.TryParse(this.textBox_MoneyOfQuotiety.Text, out quotiety);
+                    decimal num = rate;
                     decimal hour = (num / 100);
-                    decimal total = hour * decimal.Parse(this.textBox_MoneyOfQuotiety.Text);
+                    decimal total = hour * quotiety;
                     this.stafflistbinding[dg.CurrentCell.RowIndex].ChargePrice = total;
                     this.BindGridViewstaff();
 

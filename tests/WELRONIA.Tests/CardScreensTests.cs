@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using WELRONIA.BLL;
@@ -120,11 +121,41 @@ namespace WELRONIA.Tests
             }
         }
 
+        /// <summary>A save that fails leaves the card as stored, so the next 充值结账 raises it once.</summary>
+        [Fact]
+        public void ATopUpAfterAFailedSaveRaisesTheCardOnce()
+        {
+            var card = NewCard("PRICECARDS", NewMember().MemberId);
+            var saving = _services.ChargeHistoryTableService;
+            _services.ChargeHistoryTableService = new FailsOnce(saving);
+            try
+            {
+                using (var form = new FrmCashCharges(card.MemberCardNo))
+                {
+                    form.Show();
+                    Text(form, "textBox_totalmoney", "500");
+                    Text(form, "textBoxPiont", "20");
+
+                    // no staff: go on; FrmCheckOut; "充值失败", then "充值成功"
+                    Assert.Equal(3, Run(form, "FrmCashChargebtncharge_Click"));
+                    Assert.Equal(3, Run(form, "FrmCashChargebtncharge_Click"));
+                }
+            }
+            finally
+            {
+                _services.ChargeHistoryTableService = saving;
+            }
+            var after = FindCard(card.MemberCardNo);
+            Assert.Equal(600m, after.Balance);
+            Assert.Equal(20, after.Points);
+        }
+
         [Theory]
         [InlineData(false, "100", "0")]
         [InlineData(true, "0", "0")]
         [InlineData(true, "100", "200")]
-        public void TopUpIsRefusedWithoutACardOrATotalOrWithMoreGiftThanTotal(bool withCard, string total, string gift)
+        [InlineData(true, "100", ".")]
+        public void TopUpIsRefusedWithoutACardOrATotalOrWithMoreGiftThanTotalOrAGiftThatIsNoAmount(bool withCard, string total, string gift)
         {
             var card = NewCard("PRICECARDS", NewMember().MemberId);
             using (var form = withCard ? new FrmCashCharges(card.MemberCardNo) : new FrmCashCharges())
@@ -286,5 +317,32 @@ namespace WELRONIA.Tests
         }
 
         private const System.Reflection.BindingFlags Flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+
+        /// <summary>Refuses the first top-up as a lost database would, then saves through the program's own service.</summary>
+        private class FailsOnce : WELRONIA.BLL.Interfaces.CashManage.IChargeHistoryTableService
+        {
+            private readonly WELRONIA.BLL.Interfaces.CashManage.IChargeHistoryTableService _saving;
+            private bool _failed;
+
+            public FailsOnce(WELRONIA.BLL.Interfaces.CashManage.IChargeHistoryTableService saving) { _saving = saving; }
+
+            public ResultMessage ChargeInsert(ChargeHistoryTable history, List<ChargeDetailsTable> details, List<StaffPercentageTable> staff, MemberCardInfo card,
+                List<MemberCardProject> projects, IList<MemberCardProject> held, LossesRecordTable losses, List<MemberOperationHistory> log, List<MemberCombos> combos, int warehouseId)
+            {
+                if (_failed)
+                    return _saving.ChargeInsert(history, details, staff, card, projects, held, losses, log, combos, warehouseId);
+                _failed = true;
+                var refused = new ResultMessage();
+                refused.Errors.Add("ChargeHistoryException", "connection lost");
+                return refused;
+            }
+
+            public ResultMessage Insert(ChargeHistoryTable entity) => _saving.Insert(entity);
+            public ResultMessage Update(ChargeHistoryTable entity) => _saving.Update(entity);
+            public ResultMessage Delete(int id) => _saving.Delete(id);
+            public ChargeHistoryTable FindById(int id) => _saving.FindById(id);
+            public IList<ChargeHistoryTable> FindAll(ChargeHistoryTable condition) => _saving.FindAll(condition);
+            public int GetCount(ChargeHistoryTable condition) => _saving.GetCount(condition);
+        }
     }
 }
