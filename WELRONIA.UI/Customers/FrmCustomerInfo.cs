@@ -711,6 +711,7 @@ namespace WELRONIA.UI.Customers
             label_Sex.Text = memberNotInfoF.VirtualSexName;
             label_InserTime.Text = memberNotInfoF.InsertDateTime.ToString();
             label_Remark.Text = memberNotInfoF.Remark;
+            label_IDcard.Text = memberNotInfoF.IdCard;
             label_Department.Text = memberNotInfoF.VirtualDepartmentName;
             label_Operator.Text = memberNotInfoF.VirtualSysUserName;
             label_Head.Text = "【顾客信息(非会员)】";

@@ -162,6 +162,32 @@ namespace WELRONIA.Tests
             }
         }
 
+        /// <summary>顾客信息: a walk-in found by name after a member shows its own ID card number, not the member's.</summary>
+        [Fact]
+        public void AWalkInFoundAfterAMemberShowsItsOwnIdCard()
+        {
+            var member = new MemberInfo { MemberNo = "VIP" + Unique(), MemberName = "会员", Sex = "WOMAN", IdCard = "110101199001011234", RegisterDeptId = _user.Department, InsertDateTime = DateTime.Now };
+            _services.MemberInfoService.Insert(member);
+            var card = new MemberCardInfo { MemberCardNo = "C" + Unique(), MemberId = member.MemberId, State = "RUNNING", InsertDateTime = DateTime.Now,
+                MemberCardSaleTypeId = _services.MemberCardSaleTypeInfoService.FindAll(new MemberCardSaleTypeInfo { MemberCardSaleTypeNo = "PRICECARDS" })[0].MemberCardSaleTypeId };
+            _services.MemberCardInfoService.Insert(card);
+            var walkIn = new MemberNotInfo { MemberNotNo = "GK" + Unique(), MemberNotName = "散客" + Unique(), Sex = "WOMAN", MemberNotBirthday = new DateTime(1988, 2, 2), IdCard = "220202198802021111",
+                MemberNotType = "UNMEMBERWOMAN", RegisterDeptId = _user.Department, InsertDateTime = DateTime.Now };
+            _services.MemberNotInfoService.Insert(walkIn);
+            using (var form = new FrmCustomerInfo())
+            {
+                form.Show();
+                Text(form, "txtMemberCardNo", card.MemberCardNo);
+                Click(form, "btn_SearchMember_Click");
+                Assert.Equal(member.IdCard, Control<Control>(form, "label_IDcard").Text);
+
+                Text(form, "txtNotMemberName", walkIn.MemberNotName);
+                Click(form, "btn_SearchCustomer_Click");
+
+                Assert.Equal(walkIn.IdCard, Control<Control>(form, "label_IDcard").Text);
+            }
+        }
+
         private static string Unique() => Guid.NewGuid().ToString("N").Substring(0, 12);
 
         private static T Control<T>(Form form, string name) where T : Control => (T)form.Controls.Find(name, true).Single();
