@@ -130,12 +130,18 @@ namespace WELRONIA.UI.AppointmentManager
                 textBoxname.Text = DisplayAp.GuestName;
                 textBoxphone.Text = DisplayAp.GuestPhone;
             }
-            // A completed booking can no longer be edited or completed again.
+            // A completed booking can no longer be edited or completed again. Any other booking
+            // turns both buttons back on, since a booking shown before may have turned them off.
             if (DisplayAp.Doned)
             {
                 btnUpdate.Enabled = false;
                 btnAPdoned.Enabled = false;
 
+            }
+            else
+            {
+                btnUpdate.Enabled = true;
+                btnAPdoned.Enabled = true;
             }
             // A booking can only be completed once its time has been reached. btnAPdoned_Click
             // repeats this check, so completing stays blocked even if the button is somehow

@@ -140,6 +140,29 @@ namespace WELRONIA.Tests
             Assert.Equal(day.AddDays(1).AddHours(16), AppointmentsOn(day.AddDays(1)).Single().Appointmentdate);
         }
 
+        /// <summary>After a completed appointment, clicking a pending one whose time has come offers 修改 and 完成 again.</summary>
+        [Fact]
+        public void FrmdetailsOffersEditingAndCompletingAgainAfterACompletedAppointment()
+        {
+            const System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            var done = NewAppointment(DateTime.Today.AddHours(-2));
+            done.Doned = true;
+            var model = new DevComponents.Schedule.Model.CalendarModel();
+            model.Appointments.Add(new DevComponents.Schedule.Model.Appointment { Id = 1, StartTime = DateTime.Today.AddHours(-1), EndTime = DateTime.Today });
+            using (var form = new Frmdetails(done, model, new List<Appointment> { done, NewAppointment(DateTime.Today.AddHours(-1)) }))
+            {
+                object Field(string name) => typeof(Frmdetails).GetField(name, flags).GetValue(form);
+                var calendar = (DevComponents.DotNetBar.Schedule.CalendarView)Field("calendarDay");
+                var selected = (List<DevComponents.DotNetBar.Schedule.AppointmentView>)calendar.GetType().GetField("_selected", flags).GetValue(calendar);
+                selected.Add(new DevComponents.DotNetBar.Schedule.AppointmentView(model.Appointments[0]));
+
+                typeof(Frmdetails).GetMethod("calendarDay_ItemClick_1", flags).Invoke(form, new object[] { calendar, EventArgs.Empty });
+
+                Assert.True(((Control)Field("btnUpdate")).Enabled);
+                Assert.True(((Control)Field("btnAPdoned")).Enabled);
+            }
+        }
+
         [Fact]
         public void AnAppointmentsProjectsAreReplacedOnUpdate()
         {
