@@ -490,17 +490,14 @@ namespace WELRONIA.Models.MemberManager
         {
             get
             {
-                // The guard checks VirtualSysUser, but the value read below comes from
-                // VirtualState, so VirtualState must be loaded and non-empty whenever
-                // VirtualSysUser has a user with a nonzero Userid.
+                // Without a loaded operator the name set earlier is returned.
                 if (VirtualSysUser == null || VirtualSysUser.Count == 0 || VirtualSysUser[0].Userid == 0)
                 {
                     return _virtualSysUserName;
                 }
 
-                // The getter overwrites the stored field, so any value set earlier is lost after
-                // the first read that takes this branch.
-                _virtualSysUserName = VirtualState[0].EnumKey;
+                // A loaded operator's name replaces the stored one.
+                _virtualSysUserName = VirtualSysUser[0].Truename;
                 return _virtualSysUserName;
             }
             set
