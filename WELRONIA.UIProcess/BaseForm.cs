@@ -284,16 +284,15 @@ namespace WELRONIA.UIProcess
                     case "System.Windows.Forms.TextBox":
                         ctl.Text = "";
                         break;
-                    // Combo boxes lose all their items, not just the shown text, and must be
-                    // filled again before they are used.
+                    // Combo boxes lose only the shown choice and keep their items.
                     case "System.Windows.Forms.ComboBox":
-                        ((ComboBox)ctl).Items.Clear();
+                        ((ComboBox)ctl).SelectedIndex = -1;
                         break;
                     case "DevComponents.DotNetBar.Controls.TextBoxX":
                         ctl.Text = "";
                         break;
                     case "DevComponents.DotNetBar.Controls.ComboBoxX":
-                        ((ComboBox)ctl).Items.Clear();
+                        ((ComboBox)ctl).SelectedIndex = -1;
                         break;
                     case "DevComponents.Editors.DateTimeAdv.DateTimeInput":
                         ctl.Text = "";

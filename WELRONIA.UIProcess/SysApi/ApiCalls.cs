@@ -12,7 +12,7 @@ namespace WELRONIA.UIProcess.SysApi
         [DllImport("winmm.dll", CharSet = CharSet.Auto)]
         public static extern int mciSendString(
             string lpstrCommand,
-            string lpstrReturnstring,
+            System.Text.StringBuilder lpstrReturnstring,
             int uReturnLength,
             int hwndCallback
         );
